@@ -1,0 +1,578 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using System.Media;
+
+namespace TelvaVia
+{
+    /// <summary>
+    /// 透析記入
+    /// </summary>
+    public partial class BPYD_His_Edit : Form
+    {
+        //更新
+        #region 7
+        private void button8_Click(object sender, EventArgs e)
+        {
+            // Saves section 7. Each of the ten rows is built from three boxes: textBox71nn holds
+            // the date, textBox72nn the first value and textBox70nn the second value. Row nn =
+            // 01..10 fills data[nn-1], and the section is stored in fp8.
+            string[] data = new string[10];
+            string dt;
+            DateTime dtd;
+            // Dates are stored as whole days since 1899-12-30. For example, 2020-01-01 becomes
+            // 43831 and 1900-01-01 becomes 2. A date earlier than the base gives a negative
+            // number, and any time of day is dropped by ts.Days.
+            DateTime base_dt = new DateTime(1899, 12, 30);
+            TimeSpan ts;
+            int ii;
+            int result;
+
+            dt = textBox7101.Text.Trim();
+            try
+            {
+                // DateTime.Parse follows the current culture. An empty box or unreadable text
+                // throws, the catch below takes it, and that row becomes null. The two value boxes
+                // are written as typed, without any check.
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                // A section 7 line has six fields: serial, first value, empty, second value,
+                // empty, empty. The empty fields keep each value in its fixed column.
+                data[0] = ii.ToString() + "," + textBox7201.Text.Trim() + ",,"
+                            + textBox7001.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[0] = null;
+            }
+
+            dt = textBox7102.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[1] = ii.ToString() + "," + textBox7202.Text.Trim() + ",,"
+                            + textBox7002.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[1] = null;
+            }
+            dt = textBox7103.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[2] = ii.ToString() + "," + textBox7203.Text.Trim() + ",,"
+                            + textBox7003.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[2] = null;
+            }
+            dt = textBox7104.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[3] = ii.ToString() + "," + textBox7204.Text.Trim() + ",,"
+                            + textBox7004.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[3] = null;
+            }
+            dt = textBox7105.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[4] = ii.ToString() + "," + textBox7205.Text.Trim() + ",,"
+                            + textBox7005.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[4] = null;
+            }
+            dt = textBox7106.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[5] = ii.ToString() + "," + textBox7206.Text.Trim() + ",,"
+                            + textBox7006.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[5] = null;
+            }
+            dt = textBox7107.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[6] = ii.ToString() + "," + textBox7207.Text.Trim() + ",,"
+                            + textBox7007.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[6] = null;
+            }
+            dt = textBox7108.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[7] = ii.ToString() + "," + textBox7208.Text.Trim() + ",,"
+                            + textBox7008.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[7] = null;
+            }
+            dt = textBox7109.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[8] = ii.ToString() + "," + textBox7209.Text.Trim() + ",,"
+                            + textBox7009.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[8] = null;
+            }
+            dt = textBox7110.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[9] = ii.ToString() + "," + textBox7210.Text.Trim() + ",,"
+                            + textBox7010.Text.Trim() + ",,";
+            }
+            catch
+            {
+                data[9] = null;
+            }
+            result = 0;
+            // The first line goes through sub_fput2 and the other nine through sub_fput. The nine
+            // are written only when that first call returns 0. Any other code is shown together
+            // with the fp8 path.
+            result = call_lib.sub_fput2(fp8, data[0]);
+            if (result == 0)
+            {
+                for (int i = 1; i < 10; i++)
+                {
+                    result = call_lib.sub_fput(fp8, data[i]);
+                }
+                MessageBox.Show("更新しました", "メッセージ");
+            }
+            else
+            {
+                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp8.ToString(), "エラーメッセージ");
+            }
+            // This runs on both the success and the error path, so the screen is always reloaded
+            // from the file as it now stands.
+            call_lib.fnc_csv_refresh2(fp8, fp8, 104, 1, 1, 0);
+            fnc_disp();
+        }//更新
+        #endregion
+        #region 8
+        /// <summary>
+        /// Saves section 8 into fp9, using the same box numbering as section 7 but with 8 as the
+        /// leading digit.
+        /// </summary>
+        private void button9_Click(object sender, EventArgs e)
+        {
+            string[] data = new string[10];
+            string dt;
+            DateTime dtd;
+            // Same day-serial base as section 7. Rows must agree with it across sections, or the
+            // dates shift.
+            DateTime base_dt = new DateTime(1899, 12, 30);
+            TimeSpan ts;
+            int ii;
+            int result;
+
+            dt = textBox8101.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                // The section 8 layout differs from section 7: serial, first value, empty, empty,
+                // second value, empty. The second value sits in the fifth field, so the section 7
+                // format cannot be reused here.
+                data[0] = ii.ToString() + "," + textBox8201.Text.Trim() + ",,,"
+                            + textBox8001.Text.Trim() + ",";
+            }
+            catch
+            {
+                // An empty or unparseable date turns this row into null rather than stopping the
+                // save.
+                data[0] = null;
+            }
+
+            dt = textBox8102.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[1] = ii.ToString() + "," + textBox8202.Text.Trim() + ",,,"
+                            + textBox8002.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[1] = null;
+            }
+            dt = textBox8103.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[2] = ii.ToString() + "," + textBox8203.Text.Trim() + ",,,"
+                            + textBox8003.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[2] = null;
+            }
+            dt = textBox8104.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[3] = ii.ToString() + "," + textBox8204.Text.Trim() + ",,,"
+                            + textBox8004.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[3] = null;
+            }
+            dt = textBox8105.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[4] = ii.ToString() + "," + textBox8205.Text.Trim() + ",,,"
+                            + textBox8005.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[4] = null;
+            }
+            dt = textBox8106.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[5] = ii.ToString() + "," + textBox8206.Text.Trim() + ",,,"
+                            + textBox8006.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[5] = null;
+            }
+            dt = textBox8107.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[6] = ii.ToString() + "," + textBox8207.Text.Trim() + ",,,"
+                            + textBox8007.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[6] = null;
+            }
+            dt = textBox8108.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[7] = ii.ToString() + "," + textBox8208.Text.Trim() + ",,,"
+                            + textBox8008.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[7] = null;
+            }
+            dt = textBox8109.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[8] = ii.ToString() + "," + textBox8209.Text.Trim() + ",,,"
+                            + textBox8009.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[8] = null;
+            }
+            dt = textBox8110.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[9] = ii.ToString() + "," + textBox8210.Text.Trim() + ",,,"
+                            + textBox8010.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[9] = null;
+            }
+            result = 0;
+            // Same write order as section 7. The first line goes through sub_fput2, and the
+            // remaining nine are written only if it returns 0.
+            result = call_lib.sub_fput2(fp9, data[0]);
+            if (result == 0)
+            {
+                for (int i = 1; i < 10; i++)
+                {
+                    result = call_lib.sub_fput(fp9, data[i]);
+                }
+                MessageBox.Show("更新しました", "メッセージ");
+            }
+            else
+            {
+                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp9.ToString(), "エラーメッセージ");
+            }
+            // Runs whatever the write result was. Its numeric arguments differ from section 7's
+            // and are kept per section.
+            call_lib.fnc_csv_refresh2(fp9, fp9, 105, 1, 2, 0);
+            fnc_disp();
+        }
+        #endregion
+        #region 9
+        /// <summary>
+        /// Saves section 9 into fp10, with the boxes numbered 9xxx.
+        /// </summary>
+        private void button10_Click(object sender, EventArgs e)
+        {
+            string[] data = new string[10];
+            string dt;
+            DateTime dtd;
+            DateTime base_dt = new DateTime(1899, 12, 30);
+            TimeSpan ts;
+            int ii;
+            int result;
+
+            dt = textBox9101.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                // Section 9 uses the same six-field layout as section 8, with the second value in
+                // the fifth field.
+                data[0] = ii.ToString() + "," + textBox9201.Text.Trim() + ",,,"
+                            + textBox9001.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[0] = null;
+            }
+
+            dt = textBox9102.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[1] = ii.ToString() + "," + textBox9202.Text.Trim() + ",,,"
+                            + textBox9002.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[1] = null;
+            }
+            dt = textBox9103.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[2] = ii.ToString() + "," + textBox9203.Text.Trim() + ",,,"
+                            + textBox9003.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[2] = null;
+            }
+            dt = textBox9104.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[3] = ii.ToString() + "," + textBox9204.Text.Trim() + ",,,"
+                            + textBox9004.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[3] = null;
+            }
+            dt = textBox9105.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[4] = ii.ToString() + "," + textBox9205.Text.Trim() + ",,,"
+                            + textBox9005.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[4] = null;
+            }
+            dt = textBox9106.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[5] = ii.ToString() + "," + textBox9206.Text.Trim() + ",,,"
+                            + textBox9006.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[5] = null;
+            }
+            dt = textBox9107.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[6] = ii.ToString() + "," + textBox9207.Text.Trim() + ",,,"
+                            + textBox9007.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[6] = null;
+            }
+            dt = textBox9108.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[7] = ii.ToString() + "," + textBox9208.Text.Trim() + ",,,"
+                            + textBox9008.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[7] = null;
+            }
+            dt = textBox9109.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[8] = ii.ToString() + "," + textBox9209.Text.Trim() + ",,,"
+                            + textBox9009.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[8] = null;
+            }
+            dt = textBox9110.Text.Trim();
+            try
+            {
+                dtd = DateTime.Parse(dt);
+                ts = dtd - base_dt;
+                ii = ts.Days;
+                data[9] = ii.ToString() + "," + textBox9210.Text.Trim() + ",,,"
+                            + textBox9010.Text.Trim() + ",";
+            }
+            catch
+            {
+                data[9] = null;
+            }
+            result = 0;
+            result = call_lib.sub_fput2(fp10, data[0]);
+            if (result == 0)
+            {
+                for (int i = 1; i < 10; i++)
+                {
+                    result = call_lib.sub_fput(fp10, data[i]);
+                }
+                MessageBox.Show("更新しました", "メッセージ");
+            }
+            else
+            {
+                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp10.ToString(), "エラーメッセージ");
+            }
+            // The refresh and redisplay run even after a write error.
+            call_lib.fnc_csv_refresh2(fp10, fp10, 105, 1, 1, 0);
+            fnc_disp();
+        }
+        #endregion
+
+        private void button99_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        //ファイル再取り込み
+        private void button01_Click(object sender, EventArgs e)
+        {
+            // When user_fp has no parent, tb_di is null. The string concatenation below then
+            // treats it as empty, so the name starts with a bare backslash.
+            DirectoryInfo tb_di = Directory.GetParent(BPYD_Main.user_fp);
+            string tb_fn;
+
+            // The import source is the user's own text file, named after p_username, in the parent
+            // directory of user_fp.
+            tb_fn = tb_di + "\\" + BPYD_Main.p_username + ".txt";
+            // All ten section files are rebuilt from the same text file. fp1–fp6 go through
+            // fnc_csv_refresh and fp7–fp10 through fnc_csv_refresh2, the variant the save handlers
+            // also use for fp8–fp10.
+            call_lib.fnc_csv_refresh(tb_fn, fp1, 104, 2, 2, 0);
+            call_lib.fnc_csv_refresh(tb_fn, fp2, 104, 2, 1, 0);
+            call_lib.fnc_csv_refresh(tb_fn, fp3, 105, 2, 2, 0);
+            call_lib.fnc_csv_refresh(tb_fn, fp4, 105, 2, 1, 0);
+            call_lib.fnc_csv_refresh(tb_fn, fp5, 106, 2, 2, 0);
+            call_lib.fnc_csv_refresh(tb_fn, fp6, 106, 2, 1, 0);
+            call_lib.fnc_csv_refresh2(tb_fn, fp7, 104, 2, 2, 0);
+            call_lib.fnc_csv_refresh2(tb_fn, fp8, 104, 2, 1, 0);
+            call_lib.fnc_csv_refresh2(tb_fn, fp9, 106, 2, 2, 0);
+            call_lib.fnc_csv_refresh2(tb_fn, fp10, 106, 2, 1, 0);
+            // The screen is redrawn once, after all ten sections have been reloaded.
+            fnc_disp();
+        }
+
+
+        protected override void Dispose(bool disposing)
+        {
+            // Components are released only on an explicit dispose. The base class is called on
+            // both paths.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}

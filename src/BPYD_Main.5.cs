@@ -1,0 +1,78 @@
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+using System.Data.OleDb;
+using System.Data.Odbc;
+
+
+namespace TelvaVia
+{
+    public partial class BPYD_Main : System.Windows.Forms.Form
+    {
+        public static int GamenPrintYesNo = (int)0;
+        public static int graph_numdisp = (int)0;
+        public static string UG_Name = "";
+        public static int yuukousu = (int)8;
+        /// <summary>
+        /// Default settings file text, used as written with "\n" separators and [Section] headers.
+        /// Its datamax=120 matches the datamax field below. The gpx1..gpx25 and gpy1..gpy25 keys
+        /// each take -1 by default. Keys under [LowData] and [HighData] use the same names as the
+        /// rows of the graph-settings default.
+        /// </summary>
+        public static string bpyd_ini_def = "[Program]\n数値外=00F0F0F0\n生化学=00FFE0E0\n血球計数=00E0E0FF\n選択セル=FFC0FFC0\nFontName=ＭＳ Ｐゴシック\nFontSize=10\nDefaultFolder=\nTop=0\nLeft=0\nWidth=780\nHeight=540\nnumdisp=1\ndatamax=120\ndataroll=50\ngpx1=-1\ngpx2=-1\ngpx3=-1\ngpx4=-1\ngpx5=-1\ngpx6=-1\ngpx7=-1\ngpx8=-1\ngpx9=-1\ngpx10=-1\ngpx11=-1\ngpx12=-1\ngpx13=-1\ngpx14=-1\ngpx15=-1\ngpx16=-1\ngpx17=-1\ngpx18=-1\ngpx19=-1\ngpx20=-1\ngpx21=-1\ngpx22=-1\ngpx23=-1\ngpx24=-1\ngpx25=-1\ngpy1=-1\ngpy2=-1\ngpy3=-1\ngpy4=-1\ngpy5=-1\ngpy6=-1\ngpy7=-1\ngpy8=-1\ngpy9=-1\ngpy10=-1\ngpy11=-1\ngpy12=-1\ngpy13=-1\ngpy14=-1\ngpy15=-1\ngpy16=-1\ngpy17=-1\ngpy18=-1\ngpy19=-1\ngpy20=-1\ngpy21=-1\ngpy22=-1\ngpy23=-1\ngpy24=-1\ngpy25=-1\n[LowData]\nKET_H=124\nKET_L=75\nMYK=50\nMKP=40\nAVP=0\n[HighData]\nKET_H=129\nKET_L=85\nMYK=90\nMKP=60\nAVP=103.5\n[Graph]\nTop=5\nLeft=5\nWidth=\nHeight=\nGraphType=0";
+        /// <summary>
+        /// One row per measured item, in the same order as the [LowData] and [HighData] keys. Each
+        /// row holds the key followed by six numbers.
+        /// </summary>
+        public static string BPYD_gset_ini_def = "KET_H,2,10,1,5,1,2\nKET_L,2,10,1,5,1,2\nMYK,2,10,2,5,2,5\nMKP,2,10,2,5,2,5\nAVP,2,10,2,5,2,5\n";
+        /// <summary>
+        /// Rows are numbered 0 to 7. Rows 1 and 2 hold only a full-width space, so rows 3 to 7 are
+        /// the measured items.
+        /// </summary>
+        public static string BPYD_Ingredient_ini_def = "0,項目,0\n1,　\n2,　\n3,血圧(上) mmHg,0\n4,血圧(下) mmHg,0\n5,脈拍数 回／分,0\n6,脈圧(血圧上下差),0\n7,血圧平均値,0\n";
+        /// <summary>
+        /// Row numbers match the item rows above, so row 3 here is the normal range for row 3
+        /// there.
+        /// </summary>
+        public static string BPYD_Standard_ini_def = "0,標準値\n1,\n2,\n3,120～129 mmHg\n4,80～84 mmHg\n5,60～100 回/分\n6,40～60\n7,90未満\n";
+        public static int Age = (int)0;
+        public static int cdatamax = (int)366;
+        public static int datamax = (int)120;
+        public static int UG_datasu = (int)0;
+        public static int dataroll = (int)0;
+        public static int itemsu = (int)6;
+        public static string UG_BR_DIR = "\\SampleVendor\\BPRecorder";
+        public static string UG_BR_WORKDIR = "";
+        public static string UG_BR_WORKDIR_BLOOD = "";
+        public static string UG_BR_WORKDIR_DATA = "";
+        public static string UG_URL_DENET = "http://samplevendor.example/";
+        public static string UG_ZENKAI_DT = "";
+        public static string UG_ZENZENKAI_DT = "";
+        public static int UG_howto = (int)0;
+        public static string user_fp = "";
+        public static string date_oldest = "";
+        public static string date_youngest = "";
+        /// <summary>
+        /// Lower and upper bounds for each item, in pairs. The first four pairs repeat the ranges
+        /// shown in the standard-value text above, so a change in one needs the same change in the
+        /// other.
+        /// </summary>
+        public static double hyoujun_BPC1 = 120.0;
+        public static double hyoujun_BPC2 = 129.0;
+        public static double hyoujun_BPE1 = 80.0;
+        public static double hyoujun_BPE2 = 84.0;
+        public static double hyoujun_PLS1 = 60.0;
+        public static double hyoujun_PLS2 = 100.0;
+        public static double hyoujun_MYP1 = 40.0;
+        public static double hyoujun_MYP2 = 60.0;
+        public static double hyoujun_AVP1 = 80.0;
+        public static double hyoujun_AVP2 = 90.0;
+        public static string UG_BR_WORKDIR_GC = "";
+        public static string GC_FP = "";
+        public static string GC_User = "";
+        public static string GC_Data_002 = "", GC_Data_003 = "", GC_Data_004 = "", GC_Data_005 = "";
+        public static string GC_FP2 = "";
+        public static string GC_Data2_002 = "", GC_Data2_003 = "", GC_Data2_0031 = "", GC_Data2_0032 = "", GC_Data2_0033 = "", GC_Data2_004 = "", GC_Data2_005 = "";
+
+    }
+}

@@ -1,0 +1,1503 @@
+using System;
+using System.Text;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace TelvaVia
+{
+    public partial class BPYD_Main : Form
+    {
+        // 初期化
+        private void fnc_Init(string fp)
+        {
+            // 利用者のホームは固定64bit化でエラー(Windows7）
+            string dir = Directory.GetCurrentDirectory();
+            dir = BPYD_Main.UG_BR_WORKDIR;
+
+            KL_data = new double[16];
+            KH_data = new double[16];
+            KX_idx = new int[16];
+
+            //-----------------------------------------
+            // 記録項目（見出し1行目）
+            string fn;
+
+            int[] dt_c = new int[8];
+
+            h1_seibun = new string[8];
+
+            sub_lib sb = new sub_lib();
+
+            fn = BPYD_Main.UG_BR_WORKDIR + @"\BPYD_Ingredient.ini";
+            if (!File.Exists(fn))
+            {
+                sb = new sub_lib();
+                sb.sub_fput2(fn, BPYD_Ingredient_ini_def);
+            }
+            // Reads eight entries from line 1 of the file into h1_seibun. The file is written from
+            // the built-in default first when it is missing, so the read always has a file.
+            sb.sub_fget(fn, 1, 8, ref h1_seibun);      // 20120828 chg
+
+            // Counts the first-line headings. A name must be at least non-null to survive Trim(),
+            // so a missing entry throws here instead of being counted out.
+            yuukousu = 0;
+
+            for (int i = 0; i < 8; i++)
+            {
+                if (h1_seibun[i].Trim() != null)
+                {
+                    yuukousu++;
+                }
+            }
+
+            //-----------------------------------------
+            // 記録項目（見出し2行目）　※１行目を見て２分割分併記する項目の添字を作る
+            h2_seibun = new string[8];
+            // Line 2 of the same file marks which items take two columns.
+            sb.sub_fget(fn, 2, 8, ref h2_seibun);    // 20120828 chg
+
+            int max_i = 0;
+            int idx_k = 0;
+            // Walks heading items 3..7 of the second line and fills two grid columns per item, so
+            // it writes KX_idx[0..9]. KX_idx must hold at least 10 entries; it is allocated with
+            // 16.
+            for (int k = 3; k < 8; k++)
+            {
+                // Any value other than "1" makes both columns share one data index. "1" gives each
+                // column its own index. Example: "1","x","1","x","x" gives KX_idx =
+                // 0,1,2,2,3,4,5,5,6,6.
+                if (h2_seibun[k].Trim() != "1")    // 記録項目が1行なら
+                {
+                    KX_idx[idx_k] = max_i;	// 1列目の添字
+                    idx_k++;
+                    KX_idx[idx_k] = max_i;	// 2列目の添字（同一の添字を入れる）
+                    idx_k++;
+                    max_i++;
+                }
+                else			       // 記録項目が2行なら
+                {
+                    KX_idx[idx_k] = max_i;	// 1列目の添字
+                    idx_k++;
+                    max_i++;
+                    KX_idx[idx_k] = max_i;	// 2列目の添字
+                    idx_k++;
+                    max_i++;
+                }
+            }
+
+            // 記録項目（見出し１行目）にデータを記入
+            fnc_column_add(0, h1_seibun, dt_c, yuukousu);
+
+            // 記録項目（見出し２行目）初期値
+            h2_kijun = new string[8];
+
+            fn = BPYD_Main.UG_BR_WORKDIR+ @"\BPYD_Standard.ini";
+            if (!File.Exists(fn))
+            {
+                sb = new sub_lib();
+                sb.sub_fput2(fn, BPYD_Standard_ini_def);
+            }
+            sb.sub_fget(fn, 1, 8, ref h2_kijun);     // 20120828 chg
+
+            // 表示項目　※画面（gridview）の見出し下段
+            P_base = new string[30];     // 20121126 add
+            K_base = new string[22];     // 20121126 add
+
+            // 記録項目の基準値
+            // 基準値一覧
+            fnc_hyoujun_make();
+
+            // "###" prints nothing for 0 and drops the fraction with rounding. For example, 139.6
+            // prints as "140", and a low limit of 0 shows as "～90 mmHg".
+            h2_kijun[3] = KL_data[0].ToString("###") + "～" + KH_data[0].ToString("###") + " mmHg";
+            h2_kijun[4] = KL_data[1].ToString("###") + "～" + KH_data[1].ToString("###") + " mmHg";
+            h2_kijun[5] = KL_data[2].ToString("###") + "～" + KH_data[2].ToString("###") + " 回/分";
+            // "###.##" keeps up to two decimals and no trailing zeros, so 60.5 shows as "60.5".
+            h2_kijun[6] = KL_data[3].ToString("###.##") + "～" + KH_data[3].ToString("###.##") + " mmHg";
+            h2_kijun[7] = KL_data[4].ToString("###.##") + "～" + KH_data[4].ToString("###.##") + " mmHg";
+
+            // 20120921 mod
+            hyoujun_BPC1 = KL_data[0];
+            hyoujun_BPC2 = KH_data[0];
+            hyoujun_BPE1 = KL_data[1];
+            hyoujun_BPE2 = KH_data[1];
+            hyoujun_PLS1 = KL_data[2];
+            hyoujun_PLS2 = KH_data[2];
+            hyoujun_MYP1 = KL_data[3];
+            hyoujun_MYP2 = KH_data[3];
+            hyoujun_AVP1 = KL_data[4];
+            hyoujun_AVP2 = KH_data[4];
+
+            // 記録項目（見出し２行目）にデータを記入
+            fnc_column_add(1, h2_kijun, dt_c, yuukousu);
+
+            // 記録表を作る
+            fnc_disp01(fp);
+
+            // 次の記録データを待つ
+            fnc_reTimer();
+        }
+
+        // 設定ファイル（bpyd3.ini）のread
+        private void fnc_ini_read()
+        {
+            // グラフユーザ設定 初期化
+            graph_xkey[0] = "";
+            graph_ykey[0] = "";
+            for (int k = 1; k <= 8; k++)
+            {
+                graph_xkey[k] = "gpx" + k.ToString();
+                graph_ykey[k] = "gpy" + k.ToString();
+            }
+
+            // 設定ファイル
+            string fn = BPYD_Main.ini_name;
+            // Every ini file is kept under UG_BR_WORKDIR. The value set on the line above is
+            // overwritten here.
+            fn = BPYD_Main.UG_BR_WORKDIR + @"\" + BPYD_Main.ini_name;      // 20131210 mod 位置と移動設定を同じpathに
+            if (!File.Exists(fn))
+            {
+                sub_lib sb = new sub_lib();
+                sb.sub_fput2(fn, bpyd_ini_def);
+            }
+
+            // 設定機器（保存経路）
+                // ユーザ設定値の初期化
+                try
+                {
+                    StreamReader sr = new StreamReader(fn, System.Text.Encoding.Default);
+                    int i = 0;  // read line cnt
+                    string strLine = "";
+                    int section = 0;
+                    // Reads key=value lines. A section header sets the section, and only keys
+                    // inside [Program] are applied. [LowData] and [HighData] lines are skipped
+                    // here. Lines before any header have section 0 and are ignored.
+                    do
+                    {
+                        strLine = sr.ReadLine();
+                        if (strLine != null && strLine != "")
+                        {
+                            // A line without "=" leaves only s_wk[0]. When such a line matches a
+                            // key name, s_wk[1] throws inside the inner try, and the fallback
+                            // value is used.
+                            string[] s_wk = strLine.Split('=');
+                            if (s_wk[0] == "[Program]")
+                            {
+                                section = 1;
+                            }
+                            if (s_wk[0] == "[LowData]")	// 20120921 add
+                            {
+                                section = 2;
+                            }
+                            if (s_wk[0] == "[HighData]")	// 20120921 add
+                            {
+                                section = 3;
+                            }
+
+                            if (section == 1)
+                            {
+                                // グラフユーザ設定
+                                for (int k = 1; k <= 8; k++)
+                                {
+                                    // X方向 表示位置
+                                    if (s_wk[0] == graph_xkey[k])
+                                    {
+                                        try
+                                        {
+                                            // A value that won't convert sets position 0, not the
+                                            // earlier value.
+                                            graph_posx[k] = System.Convert.ToInt32(s_wk[1]);
+                                        }
+                                        catch
+                                        {
+                                            graph_posx[k] = 0;
+                                        }
+                                    }
+
+                                    // Y方向 表示位置
+                                    if (s_wk[0] == graph_ykey[k])
+                                    {
+                                        try
+                                        {
+                                            graph_posy[k] = System.Convert.ToInt32(s_wk[1]);
+                                        }
+                                        catch
+                                        {
+                                            graph_posy[k] = 0;
+                                        }
+                                    }
+                                }
+
+                                // グラフ表示数
+                                if (s_wk[0] == "numdisp")
+                                {
+                                    try
+                                    {
+                                        graph_numdisp = System.Convert.ToInt32(s_wk[1]);
+                                    }
+                                    catch
+                                    {
+                                        graph_numdisp = 0;
+                                    }
+                                }
+
+                                // データ格納数
+                                if (s_wk[0] == "datamax")
+                                {
+                                    try
+                                    {
+                                        datamax = System.Convert.ToInt32(s_wk[1]);
+                                    }
+                                    catch
+                                    {
+                                        // A bad datamax falls back to 120. A missing datamax key
+                                        // leaves the field as it was.
+                                        datamax = 120;
+                                    }
+                                }
+
+                                // データ保持数　0:保持しない
+                                if (s_wk[0] == "dataroll")
+                                {
+                                    try
+                                    {
+                                        // 0 means no data is kept.
+                                        dataroll = System.Convert.ToInt32(s_wk[1]);
+                                    }
+                                    catch
+                                    {
+                                        dataroll = 0;
+                                    }
+                                }
+                            }
+
+                            i++;
+                        }
+                    }
+                    while (strLine != null);
+
+                    sr.Close();
+                }
+                catch
+                {
+                    // 無処理
+                }
+
+            //----- 20121126 add 気温天気チェック
+
+            // 天気チェック設定（下限）
+            string fn1 = "";
+            fn1 = UG_BR_WORKDIR + @"\BPYD_WeatherCHK.ini";      // 20131110 ini put個所をmy document配下に
+
+            // 初期値
+            if (!File.Exists(fn1))
+            {
+                sub_lib sb1 = new sub_lib();
+                sb1.sub_fput2(fn1, fc_ini_name1_def);
+            }
+
+            // ファイルより初期化
+            try
+            {
+                StreamReader sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
+                int i1 = 0;  // read line cnt
+                string strLine1 = "";
+                string[] s_wk1;
+                do
+                {
+                    strLine1 = sr1.ReadLine();
+                    if (strLine1 != null && strLine1 != "")
+                    {
+                        // The weather threshold file is comma separated. A first field of exactly
+                        // "#" marks a comment line. K1 and L01..L04 hold one value, and the M/F
+                        // keys hold two (fields 1 and 2).
+                        s_wk1 = strLine1.Split(',');
+                        if (s_wk1[0] != "#")
+                        {
+                            switch (s_wk1[0])
+                            {
+                                case "K1":
+                                    fc_K1_s = s_wk1[1];
+                                    try
+                                    {
+                                        // A bad number leaves the _d value unchanged while the _s
+                                        // string is still updated, so the two can disagree.
+                                        fc_K1_d = System.Convert.ToDouble(fc_K1_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "L01":
+                                    fc_L01_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_L01_d = System.Convert.ToDouble(fc_L01_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "L02":
+                                    fc_L02_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_L02_d = System.Convert.ToDouble(fc_L02_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "L03":
+                                    fc_L03_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_L03_d = System.Convert.ToDouble(fc_L03_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "L04":
+                                    fc_L04_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_L04_d = System.Convert.ToDouble(fc_L04_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "M30":
+                                    // Field 1 is stored in the u values and field 2 in the d
+                                    // values. A line with only two fields throws on s_wk1[2]
+                                    // outside any inner try. The outer catch then stops reading
+                                    // the rest of the file.
+                                    fc_M30u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_M30u_d = System.Convert.ToDouble(fc_M30u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_M30d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_M30d_d = System.Convert.ToDouble(fc_M30d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "M40":
+                                    fc_M40u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_M40u_d = System.Convert.ToDouble(fc_M40u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_M40d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_M40d_d = System.Convert.ToDouble(fc_M40d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "M50":
+                                    fc_M50u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_M50u_d = System.Convert.ToDouble(fc_M50u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_M50d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_M50d_d = System.Convert.ToDouble(fc_M50d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "M60":
+                                    fc_M60u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_M60u_d = System.Convert.ToDouble(fc_M60u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_M60d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_M60d_d = System.Convert.ToDouble(fc_M60d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "M70":
+                                    fc_M70u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_M70u_d = System.Convert.ToDouble(fc_M70u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_M70d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_M70d_d = System.Convert.ToDouble(fc_M70d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "F30":
+                                    fc_F30u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_F30u_d = System.Convert.ToDouble(fc_F30u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_F30d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_F30d_d = System.Convert.ToDouble(fc_F30d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "F40":
+                                    fc_F40u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_F40u_d = System.Convert.ToDouble(fc_F40u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_F40d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_F40d_d = System.Convert.ToDouble(fc_F40d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "F50":
+                                    fc_F50u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_F50u_d = System.Convert.ToDouble(fc_F50u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_F50d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_F50d_d = System.Convert.ToDouble(fc_F50d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "F60":
+                                    fc_F60u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_F60u_d = System.Convert.ToDouble(fc_F60u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_F60d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_F60d_d = System.Convert.ToDouble(fc_F60d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+
+                                case "F70":
+                                    fc_F70u_s = s_wk1[1];
+                                    try
+                                    {
+                                        fc_F70u_d = System.Convert.ToDouble(fc_F70u_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    fc_F70d_s = s_wk1[2];
+                                    try
+                                    {
+                                        fc_F70d_d = System.Convert.ToDouble(fc_F70d_s);
+                                    }
+                                    catch
+                                    {
+                                        // 無処理
+                                    }
+                                    break;
+                            }
+                        }
+
+                        i1++;
+                    }
+                }
+                while (strLine1 != null);
+
+                sr1.Close();
+            }
+            catch
+            {
+                // 無処理
+            }
+
+            // 天気メッセージ
+            fn1 = "";
+            fn1 = UG_BR_WORKDIR + @"\BPYD_WeatherMSG.ini";
+
+            // 初期値
+            if (!File.Exists(fn1))
+            {
+                sub_lib sb1 = new sub_lib();
+                sb1.sub_fput2(fn1, fc_ini_name2_def);
+            }
+
+            // ファイルより初期化
+            try
+            {
+                StreamReader sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
+                int i1 = 0;  // read line cnt
+                string strLine1 = "";
+                string[] s_wk1;
+                do
+                {
+                    strLine1 = sr1.ReadLine();
+                    if (strLine1 != null && strLine1 != "")
+                    {
+                        s_wk1 = strLine1.Split(',');
+                        if (s_wk1[0] != "#")
+                        {
+                            // Message lines are key,level,text. Only the level names L01..L03 are
+                            // used. The text is field 2, so a message containing a comma is cut at
+                            // the comma.
+                            switch (s_wk1[0])
+                            {
+                                case "A1":
+                                    // A line with only a key throws on s_wk1[1] here, and the
+                                    // outer catch ends the read of the remaining messages.
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_A1_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_A1_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_A1_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "B1":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_B1_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_B1_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_B1_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "C1":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_C1_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_C1_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_C1_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "D1":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_D1_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_D1_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_D1_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "E1":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_E1_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_E1_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_E1_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "A2":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_A2_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_A2_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_A2_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "B2":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_B2_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_B2_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_B2_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "C2":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_C2_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_C2_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_C2_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "D2":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_D2_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_D2_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_D2_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "E2":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_E2_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_E2_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_E2_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "A3":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_A3_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_A3_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_A3_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "B3":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_B3_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_B3_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_B3_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "C3":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_C3_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_C3_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_C3_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "D3":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_D3_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_D3_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_D3_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                                case "E3":
+                                    if (s_wk1[1] == "L01")
+                                    {
+                                        try
+                                        {
+                                            fc_E3_L01_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L02")
+                                    {
+                                        try
+                                        {
+                                            fc_E3_L02_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    if (s_wk1[1] == "L03")
+                                    {
+                                        try
+                                        {
+                                            fc_E3_L03_msg = s_wk1[2];
+                                        }
+                                        catch
+                                        {
+                                            // 無処理
+                                        }
+                                    }
+                                    break;
+
+                            }
+
+                        }
+
+                        i1++;
+                    }
+                }
+                while (strLine1 != null);
+
+                sr1.Close();
+            }
+            catch
+            {
+                // 無処理
+            }
+
+        }
+
+        // 記録ファイルのリードと記録表の描写
+        private void fnc_disp01(string fp)
+        {
+            ReadBlood(fp);
+            // Graph settings are read after the record file, so ReadBlood runs with the values
+            // from the earlier start-up steps.
+            ReadGset();		// 20131108 GraphSetting値取得位置を下に移動
+
+        }
+
+        // 朝昼夜を文字列で判定
+        private string fnc_asahiruyoru(string hhmi)
+        {
+            // Returns a full-width space when the time can't be parsed or falls in no range.
+            string rtnstr = "　";
+            try
+            {
+                // Every time is parsed as a time of day on today's date, so only the clock part is
+                // compared.
+                DateTime d00 = DateTime.Parse(hhmi);
+
+                string s04 = "04:00:00";
+                DateTime d04 = DateTime.Parse(s04);
+
+                string s10 = "10:00:00";
+                DateTime d10 = DateTime.Parse(s10);
+
+                string s17 = "17:00:00";
+                DateTime d17 = DateTime.Parse(s17);
+
+                string s23 = "23:59:59";
+                DateTime d23 = DateTime.Parse(s23);
+
+                string s30 = "00:00:00";
+                DateTime d30 = DateTime.Parse(s30);
+
+                // Times from 00:00 up to before 04:00 are night, 04:00 up to before 10:00 are
+                // morning, and 10:00 up to before 17:00 are day. From 17:00 to 23:59:59 is night
+                // again. A time with fractional seconds after 23:59:59 matches no range.
+                if (d00 >= d30 && d00 < d04)
+                {
+                    rtnstr = "夜";
+                }
+
+                if (d00 >= d04 && d00 < d10)
+                {
+                    rtnstr = "朝";
+                }
+
+                if (d00 >= d10 && d00 < d17)
+                {
+                    rtnstr = "昼";
+                }
+
+                if (d00 >= d17 && d00 <= d23)
+                {
+                    rtnstr = "夜";
+                }
+
+            }
+            catch
+            {
+                // 無処理
+            }
+
+            return rtnstr;
+        }
+
+        // グラフユーザ設定値読込み
+        private void ReadGset()
+        {
+            // 利用者のホームは固定64bit化でエラー(Windows7）
+            string dir = Directory.GetCurrentDirectory();
+            dir = BPYD_Main.UG_BR_WORKDIR;
+
+            string wk = dir;
+
+            string fn = wk + @"\BPYD_gset.ini";					// 20131110 ini put個所をmy document配下に
+            fn = BPYD_Main.UG_BR_WORKDIR + @"\BPYD_gset.ini";
+
+            if (!File.Exists(fn))
+            {
+                sub_lib sb = new sub_lib();
+                sb.sub_fput2(fn, BPYD_gset_ini_def);
+            }
+
+            // Unlike the other readers, this has no try. A missing-access or I/O error here
+            // reaches the caller.
+            StreamReader sr = new StreamReader(fn, System.Text.Encoding.Default);
+
+            int i = 0;
+            string strLine = "";
+
+            do
+            {
+                strLine = sr.ReadLine();
+                if (strLine != null && strLine != "")
+                {
+                    // Each line is one graph: field 0 is not used, and fields 1..6 are read. Any
+                    // field that is missing or not a number gets its own default (2 or 1).
+                    string[] s_wk = strLine.Split(',');
+
+                    // X方向 大Tick数
+                    try
+                    {
+                        xmajor[i] = System.Convert.ToInt32(s_wk[1]);
+                    }
+                    catch
+                    {
+                        xmajor[i] = 2;
+                    }
+
+                    // Y方向 大Tick数
+                    try
+                    {
+                        ymajor[i] = System.Convert.ToInt32(s_wk[2]);
+                    }
+                    catch
+                    {
+                        ymajor[i] = 2;
+                    }
+
+                    // X方向 小Tick数
+                    try
+                    {
+                        xmainor[i] = System.Convert.ToInt32(s_wk[3]);
+                    }
+                    catch
+                    {
+                        xmainor[i] = 1;
+                    }
+
+                    // Y方向 小Tick数
+                    try
+                    {
+                        ymainor[i] = System.Convert.ToInt32(s_wk[4]);
+                    }
+                    catch
+                    {
+                        ymainor[i] = 1;
+                    }
+
+                    // X方向 大目盛表示の間隔
+                    try
+                    {
+                        xmajMark[i] = System.Convert.ToInt32(s_wk[5]);
+                    }
+                    catch
+                    {
+                        xmajMark[i] = 2;
+                    }
+
+                    // Y方向 大目盛表示の間隔
+                    try
+                    {
+                        ymajMark[i] = System.Convert.ToInt32(s_wk[6]);
+                    }
+                    catch
+                    {
+                        ymajMark[i] = 2;
+                    }
+                }
+
+                // i also counts blank lines and the final null read, so line n of the file always
+                // fills slot n - 1. The tick arrays must be at least as long as the file's line
+                // count, or an index exception is thrown.
+                i++;
+            }
+            while (strLine != null);
+
+            sr.Close();
+        }
+
+        private void fnc_column_add(int clm, string[] dt, int[] dtc, int recsu)
+        {
+
+            // A zero count is treated as the full eight items, so the grid still gets its five
+            // heading rows.
+            if (recsu == 0)
+            {
+                recsu = 8;
+            }
+
+            // Only the first column (clm 0) clears the grid and creates the rows. Column 1 relies
+            // on those rows already existing, so it must be added after column 0.
+            if (clm == 0)
+            {
+                // 初期化
+                dataGridView1.Rows.Clear();
+                dataGridView1.Columns.Clear();
+                dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            }
+
+            int i2 = recsu;
+
+            // 列追加で見出し1行目追加
+            string cna = clm.ToString();
+            // The column name is the column number as a string, and dt[0] becomes the header text.
+            dataGridView1.Columns.Add(cna, dt[0]);
+
+            // 列追加で記録スペース行
+            if (clm == 0)
+            {
+                // Adds recsu - 3 blank rows. Example: recsu 8 gives 5 rows, which matches the five
+                // headings written below (i = 1, 4, 5, 6, 7). The row count and the skip rule in
+                // the next loop must change together, or Rows[j - 1] goes out of range.
+                for (int i = 0; i < (recsu - 2 - 1); i++)
+                {
+                    dataGridView1.Rows.Add();
+                }
+            }
+
+
+            // 列にデータ見出し2行、4行からデータを行作成
+            int j = 1;
+            int idx = 3;
+
+            // Runs i from 1 to recsu - 1 and skips i = 2 and 3, so with recsu 8 it writes
+            // dt[3]..dt[7] into rows 0..4. The cells are taken from index 3 upward; dt[1] and
+            // dt[2] are never shown.
+            for (int i = 1; i < i2; i++)
+            {
+                if (i == 2 || i == 3)
+                {
+                    // noset
+                }
+                else
+                {
+                    dataGridView1.Rows[j - 1].Cells[clm].Value = dt[idx];
+
+                    // A non-zero entry in dtc at the same index turns that cell red. The dt_c
+                    // array passed from fnc_Init is newly allocated, so every entry is 0 there.
+                    if (dtc[idx] != 0)
+                    {
+                        dataGridView1.Rows[j - 1].Cells[clm].Style.ForeColor = Color.Red;
+                    }
+
+                    dataGridView1.Columns[clm].Resizable = DataGridViewTriState.False;
+
+                    j++;
+                    idx++;
+                }
+            }
+
+            dataGridView1.Columns[clm].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        // 単位を足す
+        private string fnc_plus_jadge(int leng, string Str, string Jadge)
+        {
+
+            // Pads Str with spaces to leng characters and then appends the unit. Example: leng 5,
+            // "120" becomes "120  mmHg".
+            int tutalleng = leng;
+            int strlenth;
+
+            try
+            {
+                strlenth = Str.Length;
+            }
+            catch
+            {
+                // A null Str counts as length 0. A gap of 8 or more, or no gap, appends the unit
+                // with no space.
+                strlenth = 0;
+            }
+
+            int ask = tutalleng - strlenth;
+
+            // Only gaps from 1 to 7 are padded. Example: leng 10 with an empty string is a gap of
+            // 10, so no padding is added.
+            switch (ask)
+            {
+                case 1:
+                    Str = Str + " " + Jadge;
+                    break;
+                case 2:
+                    Str = Str + "  " + Jadge;
+                    break;
+                case 3:
+                    Str = Str + "   " + Jadge;
+                    break;
+                case 4:
+                    Str = Str + "    " + Jadge;
+                    break;
+                case 5:
+                    Str = Str + "     " + Jadge;
+                    break;
+                case 6:
+                    Str = Str + "      " + Jadge;
+                    break;
+                case 7:
+                    Str = Str + "       " + Jadge;
+                    break;
+                default:
+                    Str = Str + Jadge;
+                    break;
+            }
+
+            return Str;
+        }
+    }
+}
