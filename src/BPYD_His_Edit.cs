@@ -699,14 +699,5 @@ namespace TelvaVia
         TextBox textBox9302;
         Label label286;
         TextBox textBox9301;
-
-        public BPYD_His_Edit()
-        {
-            // Every control field in this class is declared without an initializer, so each one
-            // stays null until InitializeComponent assigns it. Any code that reads a text box,
-            // label or button has to run after this call; touching one from a field initializer or
-            // before this line throws NullReferenceException.
-            InitializeComponent();
-        }
     }
 }

@@ -35,6 +35,8 @@ namespace TelvaVia
         /// there.
         /// </summary>
         public static string BPYD_Standard_ini_def = "0,標準値\n1,\n2,\n3,120～129 mmHg\n4,80～84 mmHg\n5,60～100 回/分\n6,40～60\n7,90未満\n";
+        public static string fc_ini_name1_def = "";
+        public static string fc_ini_name2_def = "";
         public static int Age = (int)0;
         public static int cdatamax = (int)366;
         public static int datamax = (int)120;

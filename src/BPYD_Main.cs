@@ -8,12 +8,289 @@ namespace TelvaVia
 {
     public partial class BPYD_Main : Form
     {
+        // 記録ファイル・表示データ
+        public static string UG_FP = "";
+        public static string p_username = "";
+        public static string[] head = new string[7];
+        public static string[] reg_yyyymmdd = new string[cdatamax];
+        public static string[] reg_hhmi = new string[cdatamax];
+        public static string[,] blddt = new string[cdatamax + 1, 6];
+        public static string[,] bpyd_dt = new string[cdatamax + 1, 6];
+        public static string[] h1_seibun = new string[8];
+        public static string[] h2_seibun = new string[8];
+        public static string[] h2_kijun = new string[8];
+        public static string[] P_base;
+        public static string[] K_base;
+        public static double[] KL_data = new double[16];
+        public static double[] KH_data = new double[16];
+        public static int[] KX_idx = new int[16];
+        public static string ini_name = "bpyd3.ini";
+        public static string UG_IPC_URL = "ipc://BPYDChannel/BPYDInfo";
+
+        // グラフ
+        public static int[] gFlg = new int[8];
+        public static int graph01_wkupfg = 0;
+        public static int graph02_wkupfg = 0;
+        public static string[] graph_xkey = new string[9];
+        public static string[] graph_ykey = new string[9];
+        public static int[] graph_posx = new int[9];
+        public static int[] graph_posy = new int[9];
+        public static int[] xmajor = new int[16];
+        public static int[] ymajor = new int[16];
+        public static int[] xmainor = new int[16];
+        public static int[] ymainor = new int[16];
+        public static int[] xmajMark = new int[16];
+        public static int[] ymajMark = new int[16];
+
+        // 印刷位置補正
+        public static int UG_INJI_X = 0;
+        public static int UG_INJI_Y = 0;
+
+        private string fp = "";
+        private int sex = 0;
+        private string p_usersex = "";
+        private string p_userblood = "";
+        private string p_userrh = "";
+        private string new_datetime = "";
+        private int selected_row = 0;
+        private int selected_col = 0;
+        private int select_flg = 0;
+        private int UG_Ipc_error = 0;
+        private int UG_fin = 0;
+        private IpcClient ipcClient;
+
+        // 画面設定（bpyd3.ini [Program]）
+        private string P_SUUCHIGAI_COR, P_SEIKAGAKU_COR, P_KEKKYUKEISU_COR, P_SENTAKU_COR;
+        private int P_SU_A, P_SU_R, P_SU_G, P_SU_B, P_SE_A, P_SE_R, P_SE_G, P_SE_B;
+        private int P_KE_A, P_KE_R, P_KE_G, P_KE_B, P_SN_A, P_SN_R, P_SN_G, P_SN_B;
+        private string P_FontName, P_FontSize, P_DefaultFolder, P_Top, P_Left, P_Width, P_Height;
+
+        // 天気予報（健康指標）
+        private int fc_datesu = 7;
+        private string[] fc_average;
+        private string[,] buf_wk;
+        private string fc_message = "";
+        private string fc_weather_meter = "";
+        private int abnormal_cnt = 0;
+        private int sts_bpu1, sts_bpd1, sts_myk1, sts_mka1, sts_avp1;
+        private int sts_bpu2, sts_bpd2, sts_myk2, sts_mka2, sts_avp2;
+        private int sts_bpu3, sts_bpd3, sts_myk3, sts_mka3, sts_avp3;
+        private double fc_bpu_b0_d, fc_bpu_b1_d, fc_bpu_b2_d, fc_bpd_b0_d, fc_bpd_b1_d, fc_bpd_b2_d;
+        private double fc_myk_b0_d, fc_myk_b1_d, fc_myk_b2_d, fc_mka_b0_d, fc_mka_b1_d, fc_mka_b2_d;
+        private double fc_avb_b0_d, fc_avb_b1_d, fc_avb_b2_d;
+        private double fc_MYKu_d, fc_MYKd_d, fc_MKAu_d, fc_MKAd_d, fc_AVBu_d, fc_AVBd_d;
+        private string fc_K1_s, fc_L01_s, fc_L02_s, fc_L03_s, fc_L04_s;
+        private double fc_K1_d, fc_L01_d, fc_L02_d, fc_L03_d, fc_L04_d;
+        private string fc_M30u_s, fc_M30d_s, fc_M40u_s, fc_M40d_s, fc_M50u_s, fc_M50d_s, fc_M60u_s, fc_M60d_s, fc_M70u_s, fc_M70d_s;
+        private double fc_M30u_d, fc_M30d_d, fc_M40u_d, fc_M40d_d, fc_M50u_d, fc_M50d_d, fc_M60u_d, fc_M60d_d, fc_M70u_d, fc_M70d_d;
+        private string fc_F30u_s, fc_F30d_s, fc_F40u_s, fc_F40d_s, fc_F50u_s, fc_F50d_s, fc_F60u_s, fc_F60d_s, fc_F70u_s, fc_F70d_s;
+        private double fc_F30u_d, fc_F30d_d, fc_F40u_d, fc_F40d_d, fc_F50u_d, fc_F50d_d, fc_F60u_d, fc_F60d_d, fc_F70u_d, fc_F70d_d;
+        private string fc_A1_L01_msg, fc_A1_L02_msg, fc_A1_L03_msg, fc_A2_L01_msg, fc_A2_L02_msg, fc_A2_L03_msg, fc_A3_L01_msg, fc_A3_L02_msg, fc_A3_L03_msg;
+        private string fc_B1_L01_msg, fc_B1_L02_msg, fc_B1_L03_msg, fc_B2_L01_msg, fc_B2_L02_msg, fc_B2_L03_msg, fc_B3_L01_msg, fc_B3_L02_msg, fc_B3_L03_msg;
+        private string fc_C1_L01_msg, fc_C1_L02_msg, fc_C1_L03_msg, fc_C2_L01_msg, fc_C2_L02_msg, fc_C2_L03_msg, fc_C3_L01_msg, fc_C3_L02_msg, fc_C3_L03_msg;
+        private string fc_D1_L01_msg, fc_D1_L02_msg, fc_D1_L03_msg, fc_D2_L01_msg, fc_D2_L02_msg, fc_D2_L03_msg, fc_D3_L01_msg, fc_D3_L02_msg, fc_D3_L03_msg;
+        private string fc_E1_L01_msg, fc_E1_L02_msg, fc_E1_L03_msg, fc_E2_L01_msg, fc_E2_L02_msg, fc_E2_L03_msg, fc_E3_L01_msg, fc_E3_L02_msg, fc_E3_L03_msg;
+
+        // fp: 記録ファイル　howto: 0=単独起動 1以上=呼出し元プログラムから起動
+        // 残りは呼出し元から渡される利用者データ（空文字は記録ファイルの値のまま）
+        public BPYD_Main(string fp, int howto, string username, string usersex, string userblood, string userrh, string userbirth, string userage)
+        {
+            InitializeComponent();
+
+            this.fp = fp;
+            UG_FP = fp;
+            user_fp = fp;
+            UG_howto = howto;
+
+            // 作業フォルダ（マイドキュメント配下）
+            UG_BR_WORKDIR = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + UG_BR_DIR;
+            UG_BR_WORKDIR_BLOOD = UG_BR_WORKDIR + @"\Blood";
+            UG_BR_WORKDIR_DATA = UG_BR_WORKDIR + @"\data";
+            UG_BR_WORKDIR_GC = UG_BR_WORKDIR + @"\GC";
+            Directory.CreateDirectory(UG_BR_WORKDIR_BLOOD);
+            Directory.CreateDirectory(UG_BR_WORKDIR_DATA);
+            Directory.CreateDirectory(UG_BR_WORKDIR_GC);
+            GC_FP = UG_BR_WORKDIR_GC + @"\BPDiary_GC.txt";
+            GC_FP2 = UG_BR_WORKDIR_GC + @"\BPDiary_GC2.txt";
+
+            if (UG_howto >= 1)
+            {
+                try
+                {
+                    ipcClient = new IpcClient();
+                    ipcClient.RemoteObject = (ClassFileInfo)Activator.GetObject(typeof(ClassFileInfo), UG_IPC_URL);
+                }
+                catch
+                {
+                    UG_Ipc_error = 1;
+                }
+            }
+
+            fnc_Init(UG_FP);
+
+            if (username != "") p_username = username;
+            if (usersex != "") p_usersex = usersex;
+            if (userblood != "") p_userblood = userblood;
+            if (userrh != "") p_userrh = userrh;
+            if (userbirth != "") head[2] = userbirth;
+            if (userage != "") int.TryParse(userage, out Age);
+        }
+
+        // 記録ファイルを読み込み、記録表（新しい順）と前回値を作る
+        private void ReadBlood(string fp)
+        {
+            DateTime d0 = new DateTime(1899, 12, 30);
+            string[] lines = new string[0];
+            try
+            {
+                lines = File.ReadAllLines(fp, Encoding.Default);
+            }
+            catch
+            {
+                // 無処理（空の記録表）
+            }
+            user_fp = fp;
+
+            // 見出し（基本データ）
+            head = new string[7];
+            string[] h = (lines.Length > 0) ? lines[0].Split(',') : new string[0];
+            for (int k = 0; k < 7; k++)
+            {
+                head[k] = (k < h.Length) ? h[k] : "";
+            }
+            p_username = head[0];
+            p_usersex = head[1];
+            p_userblood = head[3];
+            p_userrh = head[4];
+            sex = (p_usersex.IndexOf("女") >= 0) ? 1 : 0;
+            GC_User = p_username;
+            Age = 0;
+            DateTime birth;
+            if (DateTime.TryParse(head[2], out birth))
+            {
+                Age = DateTime.Today.Year - birth.Year;
+                if (birth.AddYears(Age) > DateTime.Today) Age--;
+            }
+
+            // 記録データ（新しい順）
+            blddt = new string[cdatamax + 1, 6];
+            bpyd_dt = new string[cdatamax + 1, 6];
+            reg_yyyymmdd = new string[cdatamax];
+            reg_hhmi = new string[cdatamax];
+            int n = 0;
+            for (int j = lines.Length - 1; j >= 1 && n < datamax && n < cdatamax; j--)
+            {
+                string[] d = lines[j].Split(',');
+                int serial;
+                if (!int.TryParse(d[0], out serial)) continue;
+                for (int c = 0; c < 6; c++)
+                {
+                    blddt[n, c] = (c < d.Length) ? d[c] : "";
+                    bpyd_dt[n, c] = blddt[n, c];
+                }
+                n++;
+            }
+            UG_datasu = n;
+
+            string[] dt = new string[8];
+            int[] dtc = new int[8];
+            fnc_column_add(2, dt, dtc, yuukousu);
+
+            double[,] val = new double[3, 5];
+            for (int k = 0; k < n; k++)
+            {
+                DateTime day = d0.AddDays(Convert.ToInt32(blddt[k, 0]));
+                reg_yyyymmdd[k] = day.ToString("yyyy/MM/dd");
+                reg_hhmi[k] = blddt[k, 1];
+                dt = new string[8];
+                dtc = new int[8];
+                dt[0] = reg_yyyymmdd[k] + " " + reg_hhmi[k];
+                double u, l, p;
+                double.TryParse(blddt[k, 3], out u);
+                double.TryParse(blddt[k, 4], out l);
+                double.TryParse(blddt[k, 5], out p);
+                string[] s = { blddt[k, 3], blddt[k, 4], blddt[k, 5], "", "" };
+                double[] v = { u, l, p, 0, 0 };
+                if (u != 0 && l != 0)
+                {
+                    v[3] = u - l;
+                    v[4] = l + (u - l) / 3;
+                    s[3] = v[3].ToString("###.0");
+                    s[4] = v[4].ToString("###.0");
+                }
+                for (int r = 0; r < 5; r++)
+                {
+                    string mark = "";
+                    if (s[r] != "")
+                    {
+                        dtc[r + 3] = fnc_kijun_check(sex, r + 3, v[r]);
+                        if (dtc[r + 3] == 1) mark = "▼";
+                        if (dtc[r + 3] == 2) mark = "▲";
+                    }
+                    dt[r + 3] = fnc_plus_jadge(6, s[r], mark);
+                    if (k < 3) val[k, r] = v[r];
+                }
+                fnc_column_add(3 + k, dt, dtc, yuukousu);
+            }
+
+            // ファイル名用の期間（全記録の最古～最新）
+            date_oldest = "";
+            date_youngest = "";
+            if (n > 0)
+            {
+                date_youngest = reg_yyyymmdd[0].Replace("/", "");
+                date_oldest = d0.AddDays(Convert.ToInt32(lines[1].Split(',')[0])).ToString("yyyyMMdd");
+                new_datetime = reg_yyyymmdd[0] + " " + reg_hhmi[0];
+            }
+            else
+            {
+                new_datetime = "";
+            }
+
+            // 最新・前回・前々回
+            fc_bpu_b0_d = val[0, 0]; fc_bpd_b0_d = val[0, 1]; fc_myk_b0_d = val[0, 2]; fc_mka_b0_d = val[0, 3]; fc_avb_b0_d = val[0, 4];
+            fc_bpu_b1_d = val[1, 0]; fc_bpd_b1_d = val[1, 1]; fc_myk_b1_d = val[1, 2]; fc_mka_b1_d = val[1, 3]; fc_avb_b1_d = val[1, 4];
+            fc_bpu_b2_d = val[2, 0]; fc_bpd_b2_d = val[2, 1]; fc_myk_b2_d = val[2, 2]; fc_mka_b2_d = val[2, 3]; fc_avb_b2_d = val[2, 4];
+            UG_ZENKAI_DT = (n > 0) ? blddt[0, 3] + "%" + blddt[0, 4] + "%" + blddt[0, 5] : "";
+            UG_ZENZENKAI_DT = (n > 1) ? blddt[1, 3] + "%" + blddt[1, 4] + "%" + blddt[1, 5] : "";
+
+            // 脈拍・脈圧・平均血圧の基準値
+            fc_MYKd_d = KL_data[2];
+            fc_MYKu_d = KH_data[2];
+            fc_MKAd_d = KL_data[3];
+            fc_MKAu_d = KH_data[3];
+            fc_AVBd_d = KL_data[4];
+            fc_AVBu_d = KH_data[4];
+
+            fnc_best_disp();
+            fnc_weather_disp();
+        }
+
+        // 呼出し元へ終了を通知して閉じる（最後の読込みから5分後）
+        private void fnc_finish(object sender, EventArgs e)
+        {
+            myTimer.Stop();
+            try
+            {
+                ipcClient.RemoteObject.DataTrance(UG_howto, UG_FP);
+                UG_fin = 1;
+            }
+            catch
+            {
+                UG_Ipc_error = 1;
+            }
+            Close();
+        }
+
         // 初期化
         private void fnc_Init(string fp)
         {
             // 利用者のホームは固定64bit化でエラー(Windows7）
             string dir = Directory.GetCurrentDirectory();
             dir = BPYD_Main.UG_BR_WORKDIR;
+
+            // 設定ファイルを読み直す（設定変更を反映）
+            fnc_ini_read();
 
             KL_data = new double[16];
             KH_data = new double[16];
