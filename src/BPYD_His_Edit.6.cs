@@ -412,6 +412,7 @@ namespace TelvaVia
             label183 = new Label();
             textBox6001 = new TextBox();
             label184 = new Label();
+            button7 = new Button();
             tabPage8 = new System.Windows.Forms.TabPage();
             label188 = new Label();
             textBox7210 = new TextBox();
@@ -464,6 +465,7 @@ namespace TelvaVia
             label209 = new Label();
             textBox7001 = new TextBox();
             label210 = new Label();
+            button8 = new Button();
             tabPage9 = new System.Windows.Forms.TabPage();
             label214 = new Label();
             textBox8210 = new TextBox();
@@ -516,6 +518,7 @@ namespace TelvaVia
             label235 = new Label();
             textBox8001 = new TextBox();
             label236 = new Label();
+            button9 = new Button();
             tabPage10 = new System.Windows.Forms.TabPage();
             label240 = new Label();
             textBox9210 = new TextBox();
@@ -568,6 +571,7 @@ namespace TelvaVia
             label261 = new Label();
             textBox9001 = new TextBox();
             label262 = new Label();
+            button10 = new Button();
             button01 = new Button();
             button99 = new Button();
             label157 = new Label();

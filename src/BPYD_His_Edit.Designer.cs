@@ -240,6 +240,7 @@ namespace TelvaVia
             this.tabPage7.Controls.Add(this.label183);
             this.tabPage7.Controls.Add(this.textBox6001);
             this.tabPage7.Controls.Add(this.label184);
+            this.tabPage7.Controls.Add(this.button7);
             this.tabPage7.Location = new System.Drawing.Point(4, 22);
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
@@ -698,6 +699,19 @@ namespace TelvaVia
             this.label184.TabIndex = 347;
             this.label184.Text = "１位";
             // 
+            // button7
+            // 
+            this.button7.BackgroundImage = global::TelvaVia.Properties.Resources.ボタン1;
+            this.button7.Font = new System.Drawing.Font("メイリオ", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button7.ForeColor = System.Drawing.SystemColors.MenuHighlight;
+            this.button7.Location = new System.Drawing.Point(600, 193);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(100, 60);
+            this.button7.TabIndex = 485;
+            this.button7.Text = "更 新";
+            this.button7.UseVisualStyleBackColor = true;
+            this.button7.Click += new System.EventHandler(this.button7_Click);
+            // 
             // tabPage8
             // 
             this.tabPage8.Controls.Add(this.label212);
@@ -772,6 +786,7 @@ namespace TelvaVia
             this.tabPage8.Controls.Add(this.label209);
             this.tabPage8.Controls.Add(this.textBox7001);
             this.tabPage8.Controls.Add(this.label210);
+            this.tabPage8.Controls.Add(this.button8);
             this.tabPage8.Location = new System.Drawing.Point(4, 22);
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
@@ -1230,6 +1245,19 @@ namespace TelvaVia
             this.label210.TabIndex = 347;
             this.label210.Text = "１位";
             // 
+            // button8
+            // 
+            this.button8.BackgroundImage = global::TelvaVia.Properties.Resources.ボタン1;
+            this.button8.Font = new System.Drawing.Font("メイリオ", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button8.ForeColor = System.Drawing.SystemColors.MenuHighlight;
+            this.button8.Location = new System.Drawing.Point(600, 193);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(100, 60);
+            this.button8.TabIndex = 485;
+            this.button8.Text = "更 新";
+            this.button8.UseVisualStyleBackColor = true;
+            this.button8.Click += new System.EventHandler(this.button8_Click);
+            // 
             // tabPage9
             // 
             this.tabPage9.Controls.Add(this.label265);
@@ -1304,6 +1332,7 @@ namespace TelvaVia
             this.tabPage9.Controls.Add(this.label235);
             this.tabPage9.Controls.Add(this.textBox8001);
             this.tabPage9.Controls.Add(this.label236);
+            this.tabPage9.Controls.Add(this.button9);
             this.tabPage9.Location = new System.Drawing.Point(4, 22);
             this.tabPage9.Name = "tabPage9";
             this.tabPage9.Padding = new System.Windows.Forms.Padding(3);

@@ -403,6 +403,7 @@ namespace TelvaVia
         /// added to the TabControl's TabPages collection.
         /// </summary>
         TabPage tabPage7;
+        Button button7;
         Label label162;
         TextBox textBox6210;
         TextBox textBox6110;
@@ -455,6 +456,7 @@ namespace TelvaVia
         TextBox textBox6001;
         Label label184;
         TabPage tabPage8;
+        Button button8;
         Label label188;
         TextBox textBox7210;
         TextBox textBox7110;
@@ -507,6 +509,7 @@ namespace TelvaVia
         TextBox textBox7001;
         Label label210;
         TabPage tabPage9;
+        Button button9;
         Label label214;
         TextBox textBox8210;
         TextBox textBox8110;
@@ -559,6 +562,7 @@ namespace TelvaVia
         TextBox textBox8001;
         Label label236;
         TabPage tabPage10;
+        Button button10;
         Label label240;
         TextBox textBox9210;
         TextBox textBox9110;

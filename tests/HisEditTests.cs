@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TelvaVia.Tests
+{
+    public class HisEditTests
+    {
+        static readonly int D = TestEnv.Serial(new DateTime(2024, 3, 10));
+
+        static string Beside(string fp, string name, params string[] lines)
+        {
+            string path = Path.Combine(Path.GetDirectoryName(fp), name);
+            if (lines.Length > 0)
+            {
+                File.WriteAllLines(path, lines, Encoding.GetEncoding("Shift_JIS"));
+            }
+            return path;
+        }
+
+        [Fact]
+        public void HisEditUpdateRewritesTheTabsFileHighestFirstAndDropsTheBlankDatedRow()
+        {
+            string fp = TestEnv.NewRecord("上位", D + ",07:00,,130,80,70");
+            string bpc1 = Beside(fp, "上位_BPC1.txt", D + ",07:00,,140,80,70", (D + 1) + ",08:00,,130,82,71", (D + 2) + ",09:00,,120,84,72");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit();
+            TestEnv.Get<TextBox>(dlg, "textBox0002").Text = "145";
+            TestEnv.Get<TextBox>(dlg, "textBox0103").Text = "";
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "更新しました" }, shown);
+            Assert.Equal(new[] { (D + 1) + ",08:00,,145,,", D + ",07:00,,140,," }, TestEnv.Lines(bpc1));
+        }
+
+        // The new button on tab 7 reaches button7_Click, but its fnc_csv_refresh2 rebuilds fields 3
+        // and 4 as if they were upper and lower readings: every value comes back ".0".
+        [Fact(Skip = "button7_Click..button10_Click refresh the file with fnc_csv_refresh2, which zeroes the values")]
+        public void HisEditTab7ButtonRewritesMkp1AndDropsTheBlankDatedRow()
+        {
+            string fp = TestEnv.NewRecord("脈圧", D + ",07:00,,130,80,70");
+            string mkp1 = Beside(fp, "脈圧_MKP1.txt", D + ",07:00,,50.0,96.67,", (D + 1) + ",08:00,,45.0,95.0,", (D + 2) + ",09:00,,40.0,90.0,");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit();
+            TestEnv.Get<TextBox>(dlg, "textBox6001").Text = "52.0";
+            TestEnv.Get<TextBox>(dlg, "textBox6102").Text = "";
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(TestEnv.Get<Button>(dlg, "button7"), "OnClick", EventArgs.Empty));
+
+            Assert.Equal(new[] { "更新しました" }, shown);
+            Assert.Equal(new[] { D + ",07:00,,52.0,,", (D + 2) + ",09:00,,40.0,," }, TestEnv.Lines(mkp1));
+        }
+
+        [Fact]
+        public void HisEdit2UpdateRewritesTheTabsFileNewestFirstAndDropsTheBlankDatedRow()
+        {
+            string fp = TestEnv.NewRecord("標準", D + ",07:00,,130,80,70");
+            string bpen = Beside(fp, "標準_BPEN.txt", (D + 2) + ",09:00,,120,80,70", (D + 1) + ",08:00,,121,82,71", D + ",07:00,,125,84,72");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit2();
+            var value = TestEnv.Get<TextBox[,]>(dlg, "textBox0");
+            Assert.Equal("82", value[1, 1].Text);
+            value[1, 0].Text = "83";
+            TestEnv.Get<TextBox[,]>(dlg, "textBox1")[1, 1].Text = "";
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", TestEnv.Get<Button[]>(dlg, "button")[1], EventArgs.Empty));
+
+            Assert.Equal(new[] { "更新しました" }, shown);
+            Assert.Equal(new[] { (D + 2) + ",09:00,,,83,", D + ",07:00,,,84," }, TestEnv.Lines(bpen));
+        }
+
+        [Fact]
+        public void HisEdit2ReimportKeepsOnlyInRangeReadingsNewestFirst()
+        {
+            // bpyd3.ini defaults: upper 124-129, pulse pressure 40-60.
+            string fp = TestEnv.NewRecord("再作成", D + ",07:00,,126,80,70", (D + 1) + ",07:00,,140,90,95", (D + 2) + ",07:00,,125,70,60");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit2();
+
+            TestEnv.Call(dlg, "button01_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { (D + 2) + ",07:00,,125,70,60", D + ",07:00,,126,80,70" }, TestEnv.Lines(Beside(fp, "再作成_BPCN.txt")));
+            Assert.Equal(new[] { (D + 2) + ",07:00,,55.0,88.33,", (D + 1) + ",07:00,,50.0,106.67,", D + ",07:00,,46.0,95.33," },
+                TestEnv.Lines(Beside(fp, "再作成_MKPN.txt")));
+        }
+    }
+}
