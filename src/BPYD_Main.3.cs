@@ -100,6 +100,9 @@ namespace TelvaVia
 
                 for (int i = 0; i < fc_datesu; i++)
                 {
+                    // lib_date_get returns at once for a day without a date, so its values are
+                    // blanked here instead of repeating the previous day's.
+                    for (int k = 0; k < sp1.Length; k++) { sp1[k] = ""; }
                     lib_c.lib_date_get(fc_average[i], ref sp1, ref sp2, p_usersex);
 
                     for (int j = 0; j < itemsu; j++)
@@ -235,36 +238,44 @@ namespace TelvaVia
                     }
                 }
 
-                average0 = wk0 / cnt;
-                average1 = wk1 / cnt;
-                average2 = wk2 / cnt;
-                average3 = wk3 / cnt;
-                average4 = wk4 / cnt;
+                if (cnt > 0)
+                {
+                    average0 = wk0 / cnt;
+                    average1 = wk1 / cnt;
+                    average2 = wk2 / cnt;
+                    average3 = wk3 / cnt;
+                    average4 = wk4 / cnt;
 
-                // Midday has no on-screen labels, so only the statuses and the file line are set.
-                // fnc_health_calc does not read the midday statuses.
-                if (average0 > hyoujun_BPC2) { sts_bpu2 = 1; }
-                else if (average0 < hyoujun_BPC1) { sts_bpu2 = -1; }
-                if (average1 > hyoujun_BPE2) { sts_bpd2 = 1; }
-                else if (average1 < hyoujun_BPE1) { sts_bpd2 = -1; }
-                if (average2 > hyoujun_PLS2) { sts_myk2 = 1; }
-                else if (average2 < hyoujun_PLS1) { sts_myk2 = -1; }
-                if (average3 > hyoujun_MYP2) { sts_mka2 = 1; }
-                else if (average3 < hyoujun_MYP1) { sts_mka2 = -1; }
-                if (average4 > hyoujun_AVP2) { sts_avp2 = 1; }
-                else if (average4 < hyoujun_AVP1) { sts_avp2 = -1; }
+                    // Midday has no on-screen labels, so only the statuses and the file line are set.
+                    // fnc_health_calc does not read the midday statuses.
+                    if (average0 > hyoujun_BPC2) { sts_bpu2 = 1; }
+                    else if (average0 < hyoujun_BPC1) { sts_bpu2 = -1; }
+                    if (average1 > hyoujun_BPE2) { sts_bpd2 = 1; }
+                    else if (average1 < hyoujun_BPE1) { sts_bpd2 = -1; }
+                    if (average2 > hyoujun_PLS2) { sts_myk2 = 1; }
+                    else if (average2 < hyoujun_PLS1) { sts_myk2 = -1; }
+                    if (average3 > hyoujun_MYP2) { sts_mka2 = 1; }
+                    else if (average3 < hyoujun_MYP1) { sts_mka2 = -1; }
+                    if (average4 > hyoujun_AVP2) { sts_avp2 = 1; }
+                    else if (average4 < hyoujun_AVP1) { sts_avp2 = -1; }
 
-                // The midday averages are formatted directly rather than taken from label text.
-                GC_Data2_0032 = average0.ToString("##0.0") + ",";
-                GC_Data2_0032 = GC_Data2_0032 + average1.ToString("##0.0") + ",";
-                GC_Data2_0032 = GC_Data2_0032 + average2.ToString("##0.0") + ",";
-                GC_Data2_0032 = GC_Data2_0032 + average3.ToString("##0.0") + ",";
-                GC_Data2_0032 = GC_Data2_0032 + average4.ToString("##0.0") + ",";
-                GC_Data2_0032 = GC_Data2_0032 + sts_bpu2.ToString() + ",";
-                GC_Data2_0032 = GC_Data2_0032 + sts_bpd2.ToString() + ",";
-                GC_Data2_0032 = GC_Data2_0032 + sts_myk2.ToString() + ",";
-                GC_Data2_0032 = GC_Data2_0032 + sts_mka2.ToString() + ",";
-                GC_Data2_0032 = GC_Data2_0032 + sts_avp2.ToString();
+                    // The midday averages are formatted directly rather than taken from label text.
+                    GC_Data2_0032 = average0.ToString("##0.0") + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + average1.ToString("##0.0") + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + average2.ToString("##0.0") + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + average3.ToString("##0.0") + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + average4.ToString("##0.0") + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + sts_bpu2.ToString() + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + sts_bpd2.ToString() + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + sts_myk2.ToString() + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + sts_mka2.ToString() + ",";
+                    GC_Data2_0032 = GC_Data2_0032 + sts_avp2.ToString();
+                }
+                else
+                {
+                    // No midday readings: empty values and 0 statuses, as morning and evening write.
+                    GC_Data2_0032 = ",,,,,0,0,0,0,0";
+                }
 
                 wk0 = 0;  //BPU
                 wk1 = 0;  //BPD
@@ -481,16 +492,16 @@ namespace TelvaVia
             {
                 // These are the amounts by which the current readings exceed their limits. Upper
                 // pressure counts only when it is high, and lower pressure only when it is low.
-                // For pulse and pulse pressure, the low side gives a negative value, which
-                // increases the score when subtracted.
+                // For pulse, pulse pressure and mean pressure, the low side gives a negative
+                // value, which increases the score when subtracted.
                 if (fc_bpu_b0_d > temp6u) { temp0u = fc_bpu_b0_d - temp6u; }
                 if (fc_bpd_b0_d < temp6d) { temp0d = temp6d - fc_bpd_b0_d; }
                 if (fc_myk_b0_d > fc_MYKu_d) { temp1 = fc_myk_b0_d - fc_MYKu_d; }
                 if (fc_myk_b0_d < fc_MYKd_d) { temp1 = fc_myk_b0_d - fc_MYKd_d; }
                 if (fc_mka_b0_d > fc_MKAu_d) { temp2 = fc_mka_b0_d - fc_MKAu_d; }
                 if (fc_mka_b0_d < fc_MKAd_d) { temp2 = fc_mka_b0_d - fc_MKAd_d; }
-                if (fc_avb_b0_d > fc_MYKu_d) { temp3 = fc_avb_b0_d - fc_AVBu_d; }
-                if (fc_avb_b0_d < fc_MYKd_d) { temp3 = fc_avb_b0_d - fc_AVBu_d; }
+                if (fc_avb_b0_d > fc_AVBu_d) { temp3 = fc_avb_b0_d - fc_AVBu_d; }
+                if (fc_avb_b0_d < fc_AVBd_d) { temp3 = fc_avb_b0_d - fc_AVBd_d; }
 
                 fc_message = "";
 
