@@ -774,7 +774,7 @@ namespace TelvaVia
                 if (num2 == 1 && num >= 0)
                 {
                     int num4 = this.selected_row + 1;
-                    if (BPYD_Main.gFlg[num4] != 1)
+                    if (BPYD_Main.gFlg[num4 - 1] != 1)
                     {
                         string[] array = new string[5];
                         array[0] = BPYD_Main.h1_seibun[num + 3];
