@@ -1,16 +1,743 @@
-using System.Windows.Forms;
-
 namespace TelvaVia
 {
+    using TelvaVia;
+    using TelvaVia.Properties;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.IO;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Enters a new reading: date, time, upper, lower and pulse, with the previous two readings
+    /// beside each value. Same layout as BPYD_data_E.
+    /// </summary>
     public class BPYD_data_R : Form
     {
+        private IContainer components;
+        private Button button9;
+        private Button button1;
+        private Panel panel4;
+        private Label label001;
+        private NumericUpDown numericUpDown04;
+        private Label label2;
+        private NumericUpDown numericUpDown03;
+        private Label label1;
+        private ComboBox comboBox1;
+        private NumericUpDown numericUpDown02;
+        private Label label20;
+        private Label label18;
+        private Label label17;
+        private NumericUpDown numericUpDown01;
+        private Panel panel2;
+        private Label label11;
+        private TextBox textBox1202;
+        private Label label12;
+        private TextBox textBox1201;
+        private Label label13;
+        private Label label1201;
+        private Label label15;
+        private Label label4;
+        private NumericUpDown numericUpDown12;
+        private Panel panel3;
+        private Label label16;
+        private TextBox textBox1302;
+        private Label label19;
+        private TextBox textBox1301;
+        private Label label21;
+        private Label label1301;
+        private Label label23;
+        private Label label5;
+        private NumericUpDown numericUpDown13;
+        private Panel panel1;
+        private Label label10;
+        private TextBox textBox1102;
+        private Label label9;
+        private TextBox textBox1101;
+        private Label label8;
+        private Label label1101;
+        private Label label6;
+        private Label label3;
+        private NumericUpDown numericUpDown11;
+
         public BPYD_data_R(string name)
         {
-            InitializeComponent();
+            this.InitializeComponent();
+            if (BPYD_Main.UG_howto == 0)
+            {
+                this.StartPosition = FormStartPosition.CenterScreen;
+            }
+            // Previous and before-previous readings are '%'-separated in the order upper, lower,
+            // pulse; the spin boxes start at the previous reading.
+            string[] strArray = BPYD_Main.UG_ZENKAI_DT.Split(new char[] { '%' });
+            string[] strArray2 = BPYD_Main.UG_ZENZENKAI_DT.Split(new char[] { '%' });
+            TextBox[] zenkai = new TextBox[] { this.textBox1101, this.textBox1201, this.textBox1301 };
+            TextBox[] zenzenkai = new TextBox[] { this.textBox1102, this.textBox1202, this.textBox1302 };
+            NumericUpDown[] values = new NumericUpDown[] { this.numericUpDown11, this.numericUpDown12, this.numericUpDown13 };
+            for (int i = 0; i < 3; i++)
+            {
+                zenkai[i].Text = "---";
+                zenzenkai[i].Text = "---";
+                if ((i < strArray.Length) && (strArray[i] != ""))
+                {
+                    zenkai[i].Text = strArray[i].Split(new char[] { '.' })[0];
+                    try
+                    {
+                        values[i].Value = Convert.ToInt32(zenkai[i].Text);
+                    }
+                    catch
+                    {
+                    }
+                }
+                if ((i < strArray2.Length) && (strArray2[i] != ""))
+                {
+                    zenzenkai[i].Text = strArray2[i].Split(new char[] { '.' })[0];
+                }
+            }
+            this.label001.Text = name;
+            DateTime now = DateTime.Now;
+            this.numericUpDown01.Value = now.Year;
+            this.comboBox1.SelectedIndex = now.Month - 1;
+            this.numericUpDown02.Value = now.Day;
+            this.numericUpDown03.Value = now.Hour;
+            this.numericUpDown04.Value = now.Minute;
+        }
+
+        private void button9_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            string uG_FP = BPYD_Main.UG_FP;
+            if (!File.Exists(uG_FP))
+            {
+                MessageBox.Show("記録ファイルがありません。\n基本データを登録してください。", "エラーメッセージ");
+                return;
+            }
+            DateTime time;
+            try
+            {
+                time = DateTime.Parse(((decimal)this.numericUpDown01.Value) + "年" + this.comboBox1.Text.Trim() + ((decimal)this.numericUpDown02.Value) + "日");
+            }
+            catch
+            {
+                MessageBox.Show("日付が正しくありません。", "エラーメッセージ");
+                return;
+            }
+            // The record is "serial,HH:mm,,upper,lower,pulse", serial counted from 1899-12-30.
+            int num = (time - new DateTime(1899, 12, 30)).Days;
+            string hhmm = ((decimal)this.numericUpDown03.Value).ToString("00") + ":" + ((decimal)this.numericUpDown04.Value).ToString("00");
+            string str = num + "," + hhmm + ",," + this.numericUpDown11.Text.Trim() + "," + this.numericUpDown12.Text.Trim() + "," + this.numericUpDown13.Text.Trim();
+            sub_lib lib = new sub_lib();
+            int num2 = lib.sub_fput(uG_FP, str);
+            if (num2 != 0)
+            {
+                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                return;
+            }
+            lib.sub_sort(uG_FP, 0, 1);
+            // The ranking files beside UG_FP, updated as BPYD_data_E.button1_Click does.
+            string str3 = Directory.GetParent(uG_FP) + @"\" + BPYD_Main.p_username;
+            lib.sub_fup_best(str3 + "_BPC1.txt", str, 1);
+            lib.sub_fup_worst(str3 + "_BPC2.txt", str, 1);
+            lib.sub_fup_best(str3 + "_BPE1.txt", str, 2);
+            lib.sub_fup_worst(str3 + "_BPE2.txt", str, 2);
+            lib.sub_fup_best(str3 + "_PLS1.txt", str, 3);
+            lib.sub_fup_worst(str3 + "_PLS2.txt", str, 3);
+            lib.sub_fup_normal(str3 + "_BPCN.txt", str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
+            lib.sub_fup_normal(str3 + "_BPEN.txt", str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
+            lib.sub_fup_normal(str3 + "_PLSN.txt", str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
+            double num3 = 0.0;
+            double num4 = 0.0;
+            string str6 = "";
+            string str7 = "";
+            try
+            {
+                num3 = Convert.ToDouble(this.numericUpDown11.Text.Trim());
+            }
+            catch
+            {
+                num3 = 0.0;
+            }
+            try
+            {
+                num4 = Convert.ToDouble(this.numericUpDown12.Text.Trim());
+            }
+            catch
+            {
+                num4 = 0.0;
+            }
+            if ((num3 != 0.0) && (num4 != 0.0))
+            {
+                // Pulse pressure (upper - lower) and mean pressure (lower + a third of it).
+                str6 = (num3 - num4).ToString("###.0");
+                str7 = (((num3 - num4) / 3.0) + num4).ToString("###.0");
+            }
+            // Same layout with pulse pressure and mean pressure in place of upper and lower.
+            str = num + "," + hhmm + ",," + str6 + "," + str7 + ",";
+            lib.sub_fup_best(str3 + "_MKP1.txt", str, 1);
+            lib.sub_fup_worst(str3 + "_MKP2.txt", str, 1);
+            lib.sub_fup_best(str3 + "_AVP1.txt", str, 2);
+            lib.sub_fup_worst(str3 + "_AVP2.txt", str, 2);
+            lib.sub_fup_normal(str3 + "_MKPN.txt", str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
+            lib.sub_fup_normal(str3 + "_AVPN.txt", str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
+            MessageBox.Show("登録しました。", "完了メッセージ");
+            base.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.button9 = new Button();
+            this.button1 = new Button();
+            this.panel4 = new Panel();
+            this.label001 = new Label();
+            this.numericUpDown04 = new NumericUpDown();
+            this.label2 = new Label();
+            this.numericUpDown03 = new NumericUpDown();
+            this.label1 = new Label();
+            this.comboBox1 = new ComboBox();
+            this.numericUpDown02 = new NumericUpDown();
+            this.label20 = new Label();
+            this.label18 = new Label();
+            this.label17 = new Label();
+            this.numericUpDown01 = new NumericUpDown();
+            this.panel2 = new Panel();
+            this.label11 = new Label();
+            this.textBox1202 = new TextBox();
+            this.label12 = new Label();
+            this.textBox1201 = new TextBox();
+            this.label13 = new Label();
+            this.label1201 = new Label();
+            this.label15 = new Label();
+            this.label4 = new Label();
+            this.numericUpDown12 = new NumericUpDown();
+            this.panel3 = new Panel();
+            this.label16 = new Label();
+            this.textBox1302 = new TextBox();
+            this.label19 = new Label();
+            this.textBox1301 = new TextBox();
+            this.label21 = new Label();
+            this.label1301 = new Label();
+            this.label23 = new Label();
+            this.label5 = new Label();
+            this.numericUpDown13 = new NumericUpDown();
+            this.panel1 = new Panel();
+            this.label10 = new Label();
+            this.textBox1102 = new TextBox();
+            this.label9 = new Label();
+            this.textBox1101 = new TextBox();
+            this.label8 = new Label();
+            this.label1101 = new Label();
+            this.label6 = new Label();
+            this.label3 = new Label();
+            this.numericUpDown11 = new NumericUpDown();
+            this.panel4.SuspendLayout();
+            this.numericUpDown04.BeginInit();
+            this.numericUpDown03.BeginInit();
+            this.numericUpDown02.BeginInit();
+            this.numericUpDown01.BeginInit();
+            this.panel2.SuspendLayout();
+            this.numericUpDown12.BeginInit();
+            this.panel3.SuspendLayout();
+            this.numericUpDown13.BeginInit();
+            this.panel1.SuspendLayout();
+            this.numericUpDown11.BeginInit();
+            base.SuspendLayout();
+            this.button9.BackgroundImage = Resources.ボタン1;
+            this.button9.Font = new Font("メイリオ", 18f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.button9.Location = new Point(0x246, 0x1f5);
+            this.button9.Name = "button9";
+            this.button9.Size = new Size(150, 60);
+            this.button9.TabIndex = 20;
+            this.button9.Text = "閉じる";
+            this.button9.UseVisualStyleBackColor = true;
+            this.button9.Click += new EventHandler(this.button9_Click);
+            this.button1.BackgroundImage = Resources.ボタン1;
+            this.button1.Font = new Font("メイリオ", 21.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.button1.ForeColor = Color.LightSeaGreen;
+            this.button1.Location = new Point(0x129, 0x1f5);
+            this.button1.Name = "button1";
+            this.button1.Size = new Size(150, 60);
+            this.button1.TabIndex = 0x12;
+            this.button1.Text = "更 新";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new EventHandler(this.button1_Click);
+            this.panel4.BackgroundImage = Resources.背景head0;
+            this.panel4.Controls.Add(this.label001);
+            this.panel4.Controls.Add(this.numericUpDown04);
+            this.panel4.Controls.Add(this.label2);
+            this.panel4.Controls.Add(this.numericUpDown03);
+            this.panel4.Controls.Add(this.label1);
+            this.panel4.Controls.Add(this.comboBox1);
+            this.panel4.Controls.Add(this.numericUpDown02);
+            this.panel4.Controls.Add(this.label20);
+            this.panel4.Controls.Add(this.label18);
+            this.panel4.Controls.Add(this.label17);
+            this.panel4.Controls.Add(this.numericUpDown01);
+            this.panel4.Location = new Point(0, 3);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new Size(740, 0x34);
+            this.panel4.TabIndex = 0x11;
+            this.label001.AutoSize = true;
+            this.label001.BackColor = Color.Transparent;
+            this.label001.Font = new Font("メイリオ", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label001.ForeColor = Color.Green;
+            this.label001.Location = new Point(7, 1);
+            this.label001.Name = "label001";
+            this.label001.Size = new Size(90, 0x18);
+            this.label001.TabIndex = 11;
+            this.label001.Text = "血圧よし子";
+            this.numericUpDown04.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown04.Location = new Point(0x21b, 0x17);
+            NumericUpDown num = this.numericUpDown04;
+            int[] bits = new int[4];
+            bits[0] = 0x3b;
+            num.Maximum = new decimal(bits);
+            this.numericUpDown04.Name = "numericUpDown04";
+            this.numericUpDown04.Size = new Size(0x31, 20);
+            this.numericUpDown04.TabIndex = 8;
+            this.numericUpDown04.TextAlign = HorizontalAlignment.Right;
+            NumericUpDown num2 = this.numericUpDown04;
+            int[] numArray2 = new int[4];
+            numArray2[0] = 30;
+            num2.Value = new decimal(numArray2);
+            this.label2.AutoSize = true;
+            this.label2.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label2.Location = new Point(0x24f, 0x1a);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(0x21, 13);
+            this.label2.TabIndex = 9;
+            this.label2.Text = "分頃";
+            this.numericUpDown03.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown03.Location = new Point(0x1cd, 0x17);
+            NumericUpDown num3 = this.numericUpDown03;
+            int[] numArray3 = new int[4];
+            numArray3[0] = 0x18;
+            num3.Maximum = new decimal(numArray3);
+            this.numericUpDown03.Name = "numericUpDown03";
+            this.numericUpDown03.Size = new Size(0x31, 20);
+            this.numericUpDown03.TabIndex = 6;
+            this.numericUpDown03.TextAlign = HorizontalAlignment.Right;
+            NumericUpDown num4 = this.numericUpDown03;
+            int[] numArray4 = new int[4];
+            numArray4[0] = 0x12;
+            num4.Value = new decimal(numArray4);
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label1.Location = new Point(0x201, 0x1a);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(20, 13);
+            this.label1.TabIndex = 7;
+            this.label1.Text = "時";
+            this.comboBox1.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.Items.AddRange(new object[] { 
+                " 1月", " 2月", " 3月", " 4月", " 5月", " 6月", " 7月", " 8月", " 9月", "10月", 
+                "11月", "12月"
+             });
+            this.comboBox1.Location = new Point(0x13f, 0x16);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new Size(0x3a, 0x15);
+            this.comboBox1.TabIndex = 1;
+            this.numericUpDown02.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown02.Location = new Point(0x17f, 0x17);
+            NumericUpDown num5 = this.numericUpDown02;
+            int[] numArray5 = new int[4];
+            numArray5[0] = 0x1f;
+            num5.Maximum = new decimal(numArray5);
+            NumericUpDown num6 = this.numericUpDown02;
+            int[] numArray6 = new int[4];
+            numArray6[0] = 1;
+            num6.Minimum = new decimal(numArray6);
+            this.numericUpDown02.Name = "numericUpDown02";
+            this.numericUpDown02.Size = new Size(0x31, 20);
+            this.numericUpDown02.TabIndex = 2;
+            this.numericUpDown02.TextAlign = HorizontalAlignment.Right;
+            NumericUpDown num7 = this.numericUpDown02;
+            int[] numArray7 = new int[4];
+            numArray7[0] = 15;
+            num7.Value = new decimal(numArray7);
+            this.label20.AutoSize = true;
+            this.label20.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label20.Location = new Point(0x1b3, 0x1a);
+            this.label20.Name = "label20";
+            this.label20.Size = new Size(20, 13);
+            this.label20.TabIndex = 5;
+            this.label20.Text = "日";
+            this.label18.AutoSize = true;
+            this.label18.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label18.Location = new Point(0x128, 0x1a);
+            this.label18.Name = "label18";
+            this.label18.Size = new Size(20, 13);
+            this.label18.TabIndex = 3;
+            this.label18.Text = "年";
+            this.label17.AutoSize = true;
+            this.label17.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label17.Location = new Point(0x56, 0x1a);
+            this.label17.Name = "label17";
+            this.label17.Size = new Size(0x80, 13);
+            this.label17.TabIndex = 1;
+            this.label17.Text = "血圧計測 年月日時分";
+            this.numericUpDown01.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown01.Location = new Point(0xdf, 0x17);
+            NumericUpDown num8 = this.numericUpDown01;
+            int[] numArray8 = new int[4];
+            numArray8[0] = 0x861;
+            num8.Maximum = new decimal(numArray8);
+            NumericUpDown num9 = this.numericUpDown01;
+            int[] numArray9 = new int[4];
+            numArray9[0] = 0x799;
+            num9.Minimum = new decimal(numArray9);
+            this.numericUpDown01.Name = "numericUpDown01";
+            this.numericUpDown01.Size = new Size(70, 20);
+            this.numericUpDown01.TabIndex = 0;
+            this.numericUpDown01.TextAlign = HorizontalAlignment.Right;
+            NumericUpDown num10 = this.numericUpDown01;
+            int[] numArray10 = new int[4];
+            numArray10[0] = 0x7df;
+            num10.Value = new decimal(numArray10);
+            this.panel2.BackgroundImage = Resources.背景1;
+            this.panel2.Controls.Add(this.label11);
+            this.panel2.Controls.Add(this.textBox1202);
+            this.panel2.Controls.Add(this.label12);
+            this.panel2.Controls.Add(this.textBox1201);
+            this.panel2.Controls.Add(this.label13);
+            this.panel2.Controls.Add(this.label1201);
+            this.panel2.Controls.Add(this.label15);
+            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.numericUpDown12);
+            this.panel2.Location = new Point(0, 0xcb);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new Size(740, 140);
+            this.panel2.TabIndex = 15;
+            this.label11.AutoSize = true;
+            this.label11.BackColor = Color.Transparent;
+            this.label11.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label11.Location = new Point(0x29f, 0x36);
+            this.label11.Name = "label11";
+            this.label11.Size = new Size(0x33, 20);
+            this.label11.TabIndex = 0x10;
+            this.label11.Text = "mmHg";
+            this.textBox1202.BackColor = Color.White;
+            this.textBox1202.BorderStyle = BorderStyle.None;
+            this.textBox1202.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1202.Location = new Point(0x26b, 0x2f);
+            this.textBox1202.Name = "textBox1202";
+            this.textBox1202.ReadOnly = true;
+            this.textBox1202.Size = new Size(0x2e, 0x20);
+            this.textBox1202.TabIndex = 15;
+            this.textBox1202.Text = "87";
+            this.textBox1202.TextAlign = HorizontalAlignment.Right;
+            this.label12.AutoSize = true;
+            this.label12.BackColor = Color.Transparent;
+            this.label12.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label12.Location = new Point(0x29f, 0x17);
+            this.label12.Name = "label12";
+            this.label12.Size = new Size(0x33, 20);
+            this.label12.TabIndex = 14;
+            this.label12.Text = "mmHg";
+            this.textBox1201.BackColor = Color.White;
+            this.textBox1201.BorderStyle = BorderStyle.None;
+            this.textBox1201.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1201.Location = new Point(0x26b, 0x10);
+            this.textBox1201.Name = "textBox1201";
+            this.textBox1201.ReadOnly = true;
+            this.textBox1201.Size = new Size(0x2e, 0x20);
+            this.textBox1201.TabIndex = 13;
+            this.textBox1201.Text = "143";
+            this.textBox1201.TextAlign = HorizontalAlignment.Right;
+            this.label13.AutoSize = true;
+            this.label13.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label13.Location = new Point(0x222, 0x2f);
+            this.label13.Name = "label13";
+            this.label13.Size = new Size(0x4d, 0x1f);
+            this.label13.TabIndex = 12;
+            this.label13.Text = "前々回";
+            this.label1201.AutoSize = true;
+            this.label1201.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label1201.ForeColor = Color.LightSeaGreen;
+            this.label1201.Location = new Point(0x20d, 0x58);
+            this.label1201.Name = "label1201";
+            this.label1201.Size = new Size(0x55, 0x1f);
+            this.label1201.TabIndex = 11;
+            this.label1201.Text = "ｍｍHg";
+            this.label15.AutoSize = true;
+            this.label15.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label15.Location = new Point(0x237, 0x10);
+            this.label15.Name = "label15";
+            this.label15.Size = new Size(0x38, 0x1f);
+            this.label15.TabIndex = 10;
+            this.label15.Text = "前回";
+            this.label4.AutoSize = true;
+            this.label4.BackColor = Color.Transparent;
+            this.label4.Font = new Font("メイリオ", 48f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label4.ForeColor = Color.Gray;
+            this.label4.Location = new Point(3, 0x17);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(0xfe, 0x60);
+            this.label4.TabIndex = 4;
+            this.label4.Text = "血圧 下";
+            this.numericUpDown12.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 72f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown12.ForeColor = Color.LightSeaGreen;
+            this.numericUpDown12.Location = new Point(0x101, 0x10);
+            NumericUpDown num11 = this.numericUpDown12;
+            int[] numArray11 = new int[4];
+            numArray11[0] = 300;
+            num11.Maximum = new decimal(numArray11);
+            NumericUpDown num12 = this.numericUpDown12;
+            int[] numArray12 = new int[4];
+            numArray12[0] = 30;
+            num12.Minimum = new decimal(numArray12);
+            this.numericUpDown12.Name = "numericUpDown12";
+            this.numericUpDown12.Size = new Size(0x108, 0x67);
+            this.numericUpDown12.TabIndex = 3;
+            this.numericUpDown12.TextAlign = HorizontalAlignment.Center;
+            NumericUpDown num13 = this.numericUpDown12;
+            int[] numArray13 = new int[4];
+            numArray13[0] = 0x55;
+            num13.Value = new decimal(numArray13);
+            this.panel3.BackgroundImage = Resources.背景1;
+            this.panel3.Controls.Add(this.label16);
+            this.panel3.Controls.Add(this.textBox1302);
+            this.panel3.Controls.Add(this.label19);
+            this.panel3.Controls.Add(this.textBox1301);
+            this.panel3.Controls.Add(this.label21);
+            this.panel3.Controls.Add(this.label1301);
+            this.panel3.Controls.Add(this.label23);
+            this.panel3.Controls.Add(this.label5);
+            this.panel3.Controls.Add(this.numericUpDown13);
+            this.panel3.Location = new Point(0, 0x15b);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new Size(740, 140);
+            this.panel3.TabIndex = 0x10;
+            this.label16.AutoSize = true;
+            this.label16.BackColor = Color.Transparent;
+            this.label16.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label16.Location = new Point(0x29f, 0x36);
+            this.label16.Name = "label16";
+            this.label16.Size = new Size(0x29, 20);
+            this.label16.TabIndex = 0x10;
+            this.label16.Text = "回/分";
+            this.textBox1302.BackColor = Color.White;
+            this.textBox1302.BorderStyle = BorderStyle.None;
+            this.textBox1302.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1302.Location = new Point(0x26b, 0x2f);
+            this.textBox1302.Name = "textBox1302";
+            this.textBox1302.ReadOnly = true;
+            this.textBox1302.Size = new Size(0x2e, 0x20);
+            this.textBox1302.TabIndex = 15;
+            this.textBox1302.Text = "87";
+            this.textBox1302.TextAlign = HorizontalAlignment.Right;
+            this.label19.AutoSize = true;
+            this.label19.BackColor = Color.Transparent;
+            this.label19.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label19.Location = new Point(0x29f, 0x17);
+            this.label19.Name = "label19";
+            this.label19.Size = new Size(0x29, 20);
+            this.label19.TabIndex = 14;
+            this.label19.Text = "回/分";
+            this.textBox1301.BackColor = Color.White;
+            this.textBox1301.BorderStyle = BorderStyle.None;
+            this.textBox1301.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1301.Location = new Point(0x26b, 0x10);
+            this.textBox1301.Name = "textBox1301";
+            this.textBox1301.ReadOnly = true;
+            this.textBox1301.Size = new Size(0x2e, 0x20);
+            this.textBox1301.TabIndex = 13;
+            this.textBox1301.Text = "143";
+            this.textBox1301.TextAlign = HorizontalAlignment.Right;
+            this.label21.AutoSize = true;
+            this.label21.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label21.Location = new Point(0x222, 0x2f);
+            this.label21.Name = "label21";
+            this.label21.Size = new Size(0x4d, 0x1f);
+            this.label21.TabIndex = 12;
+            this.label21.Text = "前々回";
+            this.label1301.AutoSize = true;
+            this.label1301.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label1301.ForeColor = Color.LightSeaGreen;
+            this.label1301.Location = new Point(0x20d, 0x58);
+            this.label1301.Name = "label1301";
+            this.label1301.Size = new Size(0x41, 0x1f);
+            this.label1301.TabIndex = 11;
+            this.label1301.Text = "回/分";
+            this.label23.AutoSize = true;
+            this.label23.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label23.Location = new Point(0x237, 0x10);
+            this.label23.Name = "label23";
+            this.label23.Size = new Size(0x38, 0x1f);
+            this.label23.TabIndex = 10;
+            this.label23.Text = "前回";
+            this.label5.AutoSize = true;
+            this.label5.BackColor = Color.Transparent;
+            this.label5.Font = new Font("メイリオ", 48f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label5.ForeColor = Color.Gray;
+            this.label5.Location = new Point(3, 0x17);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(0xfe, 0x60);
+            this.label5.TabIndex = 6;
+            this.label5.Text = "脈拍 数";
+            this.numericUpDown13.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 72f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown13.ForeColor = Color.LightSeaGreen;
+            this.numericUpDown13.Location = new Point(0x101, 0x10);
+            NumericUpDown num14 = this.numericUpDown13;
+            int[] numArray14 = new int[4];
+            numArray14[0] = 300;
+            num14.Maximum = new decimal(numArray14);
+            NumericUpDown num15 = this.numericUpDown13;
+            int[] numArray15 = new int[4];
+            numArray15[0] = 30;
+            num15.Minimum = new decimal(numArray15);
+            this.numericUpDown13.Name = "numericUpDown13";
+            this.numericUpDown13.Size = new Size(0x108, 0x67);
+            this.numericUpDown13.TabIndex = 5;
+            this.numericUpDown13.TextAlign = HorizontalAlignment.Center;
+            NumericUpDown num16 = this.numericUpDown13;
+            int[] numArray16 = new int[4];
+            numArray16[0] = 0x4c;
+            num16.Value = new decimal(numArray16);
+            this.panel1.BackgroundImage = Resources.背景1;
+            this.panel1.Controls.Add(this.label10);
+            this.panel1.Controls.Add(this.textBox1102);
+            this.panel1.Controls.Add(this.label9);
+            this.panel1.Controls.Add(this.textBox1101);
+            this.panel1.Controls.Add(this.label8);
+            this.panel1.Controls.Add(this.label1101);
+            this.panel1.Controls.Add(this.label6);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.numericUpDown11);
+            this.panel1.Location = new Point(0, 0x3b);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(740, 140);
+            this.panel1.TabIndex = 14;
+            this.label10.AutoSize = true;
+            this.label10.BackColor = Color.Transparent;
+            this.label10.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label10.Location = new Point(0x29f, 0x36);
+            this.label10.Name = "label10";
+            this.label10.Size = new Size(0x33, 20);
+            this.label10.TabIndex = 9;
+            this.label10.Text = "mmHg";
+            this.textBox1102.BackColor = Color.White;
+            this.textBox1102.BorderStyle = BorderStyle.None;
+            this.textBox1102.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1102.Location = new Point(0x26b, 0x2f);
+            this.textBox1102.Name = "textBox1102";
+            this.textBox1102.ReadOnly = true;
+            this.textBox1102.Size = new Size(0x2e, 0x20);
+            this.textBox1102.TabIndex = 8;
+            this.textBox1102.Text = "87";
+            this.textBox1102.TextAlign = HorizontalAlignment.Right;
+            this.label9.AutoSize = true;
+            this.label9.BackColor = Color.Transparent;
+            this.label9.Font = new Font("メイリオ", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label9.Location = new Point(0x29f, 0x17);
+            this.label9.Name = "label9";
+            this.label9.Size = new Size(0x33, 20);
+            this.label9.TabIndex = 7;
+            this.label9.Text = "mmHg";
+            this.textBox1101.BackColor = Color.White;
+            this.textBox1101.BorderStyle = BorderStyle.None;
+            this.textBox1101.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.textBox1101.Location = new Point(0x26b, 0x10);
+            this.textBox1101.Name = "textBox1101";
+            this.textBox1101.ReadOnly = true;
+            this.textBox1101.Size = new Size(0x2e, 0x20);
+            this.textBox1101.TabIndex = 6;
+            this.textBox1101.Text = "143";
+            this.textBox1101.TextAlign = HorizontalAlignment.Right;
+            this.label8.AutoSize = true;
+            this.label8.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label8.Location = new Point(0x222, 0x2f);
+            this.label8.Name = "label8";
+            this.label8.Size = new Size(0x4d, 0x1f);
+            this.label8.TabIndex = 5;
+            this.label8.Text = "前々回";
+            this.label1101.AutoSize = true;
+            this.label1101.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label1101.ForeColor = Color.LightSeaGreen;
+            this.label1101.Location = new Point(0x20d, 0x58);
+            this.label1101.Name = "label1101";
+            this.label1101.Size = new Size(0x55, 0x1f);
+            this.label1101.TabIndex = 4;
+            this.label1101.Text = "ｍｍHg";
+            this.label6.AutoSize = true;
+            this.label6.Font = new Font("メイリオ", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label6.Location = new Point(0x237, 0x10);
+            this.label6.Name = "label6";
+            this.label6.Size = new Size(0x38, 0x1f);
+            this.label6.TabIndex = 3;
+            this.label6.Text = "前回";
+            this.label3.AutoSize = true;
+            this.label3.BackColor = Color.Transparent;
+            this.label3.Font = new Font("メイリオ", 48f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.label3.ForeColor = Color.Gray;
+            this.label3.Location = new Point(3, 0x17);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(0xfe, 0x60);
+            this.label3.TabIndex = 2;
+            this.label3.Text = "血圧 上";
+            this.numericUpDown11.Font = new Font("HG丸ｺﾞｼｯｸM-PRO", 72f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+            this.numericUpDown11.ForeColor = Color.LightSeaGreen;
+            this.numericUpDown11.Location = new Point(0x101, 0x10);
+            NumericUpDown num17 = this.numericUpDown11;
+            int[] numArray17 = new int[4];
+            numArray17[0] = 300;
+            num17.Maximum = new decimal(numArray17);
+            NumericUpDown num18 = this.numericUpDown11;
+            int[] numArray18 = new int[4];
+            numArray18[0] = 30;
+            num18.Minimum = new decimal(numArray18);
+            this.numericUpDown11.Name = "numericUpDown11";
+            this.numericUpDown11.Size = new Size(0x108, 0x67);
+            this.numericUpDown11.TabIndex = 1;
+            this.numericUpDown11.TextAlign = HorizontalAlignment.Center;
+            NumericUpDown num19 = this.numericUpDown11;
+            int[] numArray19 = new int[4];
+            numArray19[0] = 130;
+            num19.Value = new decimal(numArray19);
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.White;
+            base.ClientSize = new Size(0x2e6, 0x23d);
+            base.Controls.Add(this.button9);
+            base.Controls.Add(this.button1);
+            base.Controls.Add(this.panel4);
+            base.Controls.Add(this.panel2);
+            base.Controls.Add(this.panel3);
+            base.Controls.Add(this.panel1);
+            this.ForeColor = SystemColors.ControlText;
+            base.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            base.Name = "BPYD_data_R";
+            base.StartPosition = FormStartPosition.Manual;
+            this.Text = " 血圧・脈拍数の入力";
+            this.panel4.ResumeLayout(false);
+            this.panel4.PerformLayout();
+            this.numericUpDown04.EndInit();
+            this.numericUpDown03.EndInit();
+            this.numericUpDown02.EndInit();
+            this.numericUpDown01.EndInit();
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            this.numericUpDown12.EndInit();
+            this.panel3.ResumeLayout(false);
+            this.panel3.PerformLayout();
+            this.numericUpDown13.EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.numericUpDown11.EndInit();
+            base.ResumeLayout(false);
         }
     }
 }

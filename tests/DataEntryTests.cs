@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TelvaVia.Tests
+{
+    public class DataEntryTests
+    {
+        static readonly int D = TestEnv.Serial(new DateTime(2024, 3, 10));
+
+        static void Set(object dlg, string name, decimal value)
+        {
+            TestEnv.Get<NumericUpDown>(dlg, name).Value = value;
+        }
+
+        [Fact]
+        public void AddInsertsTheReadingInDateOrderAndRanksIt()
+        {
+            string fp = TestEnv.NewRecord("追加", D + ",07:00,,120,80,70", (D + 2) + ",07:00,,118,78,66");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_data_R("追加");
+            Assert.Equal("118/120", TestEnv.Get<TextBox>(dlg, "textBox1101").Text + "/" + TestEnv.Get<TextBox>(dlg, "textBox1102").Text);
+            Set(dlg, "numericUpDown01", 2024);
+            TestEnv.Get<ComboBox>(dlg, "comboBox1").SelectedIndex = 2;
+            Set(dlg, "numericUpDown02", 11);
+            Set(dlg, "numericUpDown03", 8);
+            Set(dlg, "numericUpDown04", 5);
+            Set(dlg, "numericUpDown11", 150);
+            Set(dlg, "numericUpDown12", 95);
+            Set(dlg, "numericUpDown13", 88);
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "登録しました。" }, shown);
+            string added = (D + 1) + ",08:05,,150,95,88";
+            Assert.Equal(new[] { TestEnv.Header("追加"), D + ",07:00,,120,80,70", added, (D + 2) + ",07:00,,118,78,66" },
+                TestEnv.Lines(fp));
+            Assert.Equal(added, TestEnv.Lines(BPYD_Main.UG_BR_WORKDIR_BLOOD + @"\追加_BPC1.txt")[0]);
+        }
+
+        [Fact]
+        public void EditRewritesTheLineOfTheChosenColumn()
+        {
+            string fp = TestEnv.NewRecord("変更", D + ",07:00,,120,80,70", (D + 1) + ",21:30,,118,78,66");
+            TestEnv.OpenMain(fp);
+            // Column 4 is the second newest reading, as dtedit_Click passes it.
+            var dlg = new BPYD_data_E(4, new[] { BPYD_Main.reg_yyyymmdd[1], "120", "80", "70", "", "", "", "", "" }, "変更");
+            Set(dlg, "numericUpDown11", 141);
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "更新しました。" }, shown);
+            Assert.Equal(new[] { TestEnv.Header("変更"), D + ",07:00,,141,80,70", (D + 1) + ",21:30,,118,78,66" },
+                TestEnv.Lines(fp));
+        }
+
+        [Fact]
+        public void DeleteRemovesTheLineOfTheChosenColumn()
+        {
+            string fp = TestEnv.NewRecord("削除", D + ",07:00,,120,80,70", (D + 1) + ",21:30,,118,78,66");
+            TestEnv.OpenMain(fp);
+            // Column 4 is the second newest reading, as dtdel_Click passes it.
+            var dlg = new BPYD_Kakunin_BData_Del(4);
+            Assert.Equal("2024/03/10 07:00", TestEnv.Get<Label>(dlg, "label101").Text + " " + TestEnv.Get<Label>(dlg, "label102").Text);
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "削除しました。" }, shown);
+            Assert.Equal(new[] { TestEnv.Header("削除"), (D + 1) + ",21:30,,118,78,66" },
+                TestEnv.Lines(fp));
+        }
+    }
+}
