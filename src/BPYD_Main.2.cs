@@ -716,7 +716,7 @@ namespace TelvaVia
                 IDataObject dataObject = Clipboard.GetDataObject();
                 // If the clipboard holds no bitmap, nothing is saved. Printing then uses whatever
                 // NORDALORDscreen.jpg is left from an earlier capture.
-                if (dataObject.GetDataPresent(DataFormats.Bitmap))
+                if (dataObject != null && dataObject.GetDataPresent(DataFormats.Bitmap))
                 {
                     Bitmap bitmap = (Bitmap)dataObject.GetData(DataFormats.Bitmap);
                     bitmap.Save(text + "\\NORDALORDscreen.jpg", ImageFormat.Jpeg);

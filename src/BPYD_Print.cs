@@ -323,6 +323,7 @@ namespace TelvaVia
             this.comboBox8.Size = new System.Drawing.Size(200, 26);
             this.comboBox8.TabIndex = 123;
             this.comboBox8.Text = "ＭＳ ゴシック";
+            this.comboBox8.SelectedIndexChanged += new System.EventHandler(this.comboBox8_SelectedIndexChanged);
             // 
             // label002004
             // 
@@ -406,6 +407,7 @@ namespace TelvaVia
             this.textBox72.Text = "0";
             this.textBox72.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBox72.TextChanged += new System.EventHandler(this.textBox72_TextChanged);
+            this.textBox72.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             // 
             // textBox71
             // 
@@ -419,6 +421,7 @@ namespace TelvaVia
             this.textBox71.Text = "0";
             this.textBox71.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBox71.TextChanged += new System.EventHandler(this.textBox71_TextChanged);
+            this.textBox71.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             // 
             // button2
             // 
@@ -1421,6 +1424,9 @@ namespace TelvaVia
             {
                 // Runs printDocument1_PrintPage again, this time for the printer, with the same
                 // layout as the preview.
+                // Mono's preview leaves its own print controller on printDocument1, so printing
+                // after a preview would only draw the preview again.
+                printDocument1.PrintController = new PrintControllerWithStatusDialog(new System.Drawing.Printing.StandardPrintController());
                 printDocument1.Print();//印刷実行
             }
 
@@ -1506,9 +1512,10 @@ namespace TelvaVia
             // Seven passes, one per date slot column of buf_wk.
             for (int m = 0; m < 7; m++)
             {
-                // A slot takes part only when its first item is not the empty string. j counts
-                // only the slots whose five entries all converted.
-                if (buf_wk[0, m] != "")
+                // A slot takes part only when its first item is set: an unselected slot holds
+                // null (Convert.ToDouble would read it as 0), a chosen day without a reading in
+                // this block "". j counts only the slots whose five entries all converted.
+                if (!string.IsNullOrEmpty(buf_wk[0, m]))
                 {
                     try
                     {
@@ -1555,7 +1562,7 @@ namespace TelvaVia
             for (int m = 0; m < 7; m++)
             {
                 // Same rule for the daytime block, rows 6 to 10.
-                if (buf_wk[6, m] != "")
+                if (!string.IsNullOrEmpty(buf_wk[6, m]))
                 {
                     try
                     {
@@ -1597,7 +1604,7 @@ namespace TelvaVia
             for (int m = 0; m < 7; m++)
             {
                 // Same rule for the night block, rows 12 to 16.
-                if (buf_wk[12, m] != "")
+                if (!string.IsNullOrEmpty(buf_wk[12, m]))
                 {
                     try
                     {
