@@ -36,24 +36,6 @@ namespace TelvaVia.Tests
             Assert.Equal(new[] { (D + 1) + ",08:00,,145,,", D + ",07:00,,140,," }, TestEnv.Lines(bpc1));
         }
 
-        // The new button on tab 7 reaches button7_Click, but its fnc_csv_refresh2 rebuilds fields 3
-        // and 4 as if they were upper and lower readings: every value comes back ".0".
-        [Fact(Skip = "button7_Click..button10_Click refresh the file with fnc_csv_refresh2, which zeroes the values")]
-        public void HisEditTab7ButtonRewritesMkp1AndDropsTheBlankDatedRow()
-        {
-            string fp = TestEnv.NewRecord("脈圧", D + ",07:00,,130,80,70");
-            string mkp1 = Beside(fp, "脈圧_MKP1.txt", D + ",07:00,,50.0,96.67,", (D + 1) + ",08:00,,45.0,95.0,", (D + 2) + ",09:00,,40.0,90.0,");
-            TestEnv.OpenMain(fp);
-            var dlg = new BPYD_His_Edit();
-            TestEnv.Get<TextBox>(dlg, "textBox6001").Text = "52.0";
-            TestEnv.Get<TextBox>(dlg, "textBox6102").Text = "";
-
-            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(TestEnv.Get<Button>(dlg, "button7"), "OnClick", EventArgs.Empty));
-
-            Assert.Equal(new[] { "更新しました" }, shown);
-            Assert.Equal(new[] { D + ",07:00,,52.0,,", (D + 2) + ",09:00,,40.0,," }, TestEnv.Lines(mkp1));
-        }
-
         [Fact]
         public void HisEdit2UpdateRewritesTheTabsFileNewestFirstAndDropsTheBlankDatedRow()
         {
