@@ -190,7 +190,6 @@ namespace TelvaVia
                 }
                 n++;
             }
-            UG_datasu = n;
 
             string[] dt = new string[8];
             int[] dtc = new int[8];
