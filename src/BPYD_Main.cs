@@ -99,7 +99,6 @@ namespace TelvaVia
 
             this.fp = fp;
             UG_FP = fp;
-            user_fp = fp;
             UG_howto = howto;
 
             // 作業フォルダ（マイドキュメント配下）
