@@ -93,8 +93,13 @@ public partial class BPYD_Main : Form {
         this.fnc_graph3_disp(2, 3, 1, 2, 0, 3, "【夜】", "脈拍", "血圧上", "血圧下", this.fc_datesu);
     }
     void fnc_graph3_disp(int kind, int datasu, int no1, int no2, int no3, int g_no, string title, string title1, string title2, string title3, int datesu) {
-        // Callers give g_no from 1 to 5; it becomes a 0-based index into gFlg.
+        // Callers give g_no from 1 to 5; it becomes a 0-based index into gFlg. One chart per item
+        // is open at a time, as for button900_Click.
         g_no--;
+        if (gFlg[g_no] == 1)
+        {
+            return;
+        }
 
         int itayo1;
         int i = 0;

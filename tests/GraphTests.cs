@@ -14,7 +14,7 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
-        public void MorningChartPlotsEachItemOfTheFileNewestFirstSkippingDaysWithoutAMorningReading()
+        public void MorningChartOpensOnceAndPlotsEachItemOfTheFileNewestFirstSkippingDaysWithoutAMorningReading()
         {
             int d = TestEnv.Serial(new DateTime(2024, 3, 1));
             string fp = TestEnv.NewRecord("graph",
@@ -24,6 +24,7 @@ namespace TelvaVia.Tests
             BPYD_Main main = TestEnv.OpenMain(fp);
             try
             {
+                TestEnv.Call(main, "labelbt101_Click", null, EventArgs.Empty);
                 TestEnv.Call(main, "labelbt101_Click", null, EventArgs.Empty);
                 BPYD_Graph_1 chart = Charts().Single();
                 GraphPane pane = TestEnv.Get<ZedGraphControl>(chart, "zedGraphControl1").GraphPane;
