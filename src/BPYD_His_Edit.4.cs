@@ -869,10 +869,9 @@ namespace TelvaVia
                 MessageBox.Show("ファイル更新エラー (" + ret + ")\n" + fp7, "エラーメッセージ");
             }
 
-            // This file is refreshed with fnc_csv_refresh2 and 104 rather than fnc_csv_refresh, so
-            // its column handling differs from the other four files. It runs even after a failed
-            // write.
-            call_lib.fnc_csv_refresh2(fp7, fp7, 104, 1, 2, 0);
+            // Sorted on the value in the fourth field, as the other tabs are. It runs even after a
+            // failed write.
+            call_lib.fnc_csv_refresh(fp7, fp7, 104, 1, 2, 0);
 
             fnc_disp();
         }

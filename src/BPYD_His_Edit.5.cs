@@ -183,7 +183,7 @@ namespace TelvaVia
             }
             // This runs on both the success and the error path, so the screen is always reloaded
             // from the file as it now stands.
-            call_lib.fnc_csv_refresh2(fp8, fp8, 104, 1, 1, 0);
+            call_lib.fnc_csv_refresh(fp8, fp8, 104, 1, 1, 0);
             fnc_disp();
         }//更新
         #endregion
@@ -356,9 +356,8 @@ namespace TelvaVia
             {
                 MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp9.ToString(), "エラーメッセージ");
             }
-            // Runs whatever the write result was. Its numeric arguments differ from section 7's
-            // and are kept per section.
-            call_lib.fnc_csv_refresh2(fp9, fp9, 105, 1, 2, 0);
+            // Runs whatever the write result was, sorting on the value in the fifth field.
+            call_lib.fnc_csv_refresh(fp9, fp9, 105, 1, 2, 0);
             fnc_disp();
         }
         #endregion
@@ -524,7 +523,7 @@ namespace TelvaVia
                 MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp10.ToString(), "エラーメッセージ");
             }
             // The refresh and redisplay run even after a write error.
-            call_lib.fnc_csv_refresh2(fp10, fp10, 105, 1, 1, 0);
+            call_lib.fnc_csv_refresh(fp10, fp10, 105, 1, 1, 0);
             fnc_disp();
         }
         #endregion
@@ -546,8 +545,8 @@ namespace TelvaVia
             // directory of user_fp.
             tb_fn = tb_di + "\\" + BPYD_Main.p_username + ".txt";
             // All ten section files are rebuilt from the same text file. fp1–fp6 go through
-            // fnc_csv_refresh and fp7–fp10 through fnc_csv_refresh2, the variant the save handlers
-            // also use for fp8–fp10.
+            // fnc_csv_refresh and fp7–fp10 through fnc_csv_refresh2, which works out the pulse
+            // pressure and mean from the readings.
             call_lib.fnc_csv_refresh(tb_fn, fp1, 104, 2, 2, 0);
             call_lib.fnc_csv_refresh(tb_fn, fp2, 104, 2, 1, 0);
             call_lib.fnc_csv_refresh(tb_fn, fp3, 105, 2, 2, 0);

@@ -2083,11 +2083,11 @@ namespace TelvaVia
                                         {
                                             c=clm - 100;
 
-                                            // Zero-padding to 4 digits makes string order match
-                                            // number order up to 9999. A count of 37 with fields
-                                            // "A" and "B" gives "0037AB", and the names break
-                                            // ties.
-                                            intkey[rec] = System.Convert.ToInt32(sdt[c - 1]);
+                                            // Tenths, zero-padded to 4 digits, make string order
+                                            // match number order up to 999.9. A count of 37 with
+                                            // fields "A" and "B" gives "0370AB", and the names
+                                            // break ties.
+                                            intkey[rec] = System.Convert.ToInt32(System.Convert.ToDouble(sdt[c - 1]) * 10);
                                             strkey[rec] = intkey[rec].ToString("d4")+ sdt[0] + sdt[1];
                                         }
                                         else

@@ -37,6 +37,35 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void HisEditPulsePressureTabKeepsItsDecimalValuesHighestFirst()
+        {
+            string fp = TestEnv.NewRecord("脈圧", D + ",07:00,,130,80,70");
+            string mkp1 = Beside(fp, "脈圧_MKP1.txt", D + ",07:00,,46.0,95.33,", (D + 1) + ",08:00,,50.0,106.67,", (D + 2) + ",09:00,,55.0,88.33,");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit();
+            TestEnv.Get<TextBox>(dlg, "textBox6002").Text = "46.7";
+            TestEnv.Get<TextBox>(dlg, "textBox6003").Text = "46.3";
+
+            TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button7_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { (D + 1) + ",08:00,,46.7,,", (D + 2) + ",09:00,,46.3,,", D + ",07:00,,46.0,," }, TestEnv.Lines(mkp1));
+        }
+
+        [Fact]
+        public void HisEditReimportRanksReadingsAndWorksOutPulsePressureAndMean()
+        {
+            string fp = TestEnv.NewRecord("再取込", D + ",07:00,,126,80,70", (D + 1) + ",07:00,,140,90,95", (D + 2) + ",07:00,,125,70,60");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit();
+
+            TestEnv.Call(dlg, "button01_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { (D + 1) + ",07:00,,140,90,95", D + ",07:00,,126,80,70", (D + 2) + ",07:00,,125,70,60" }, TestEnv.Lines(Beside(fp, "再取込_BPC1.txt")));
+            Assert.Equal(new[] { (D + 2) + ",07:00,,55.0,88.33,", D + ",07:00,,46.0,95.33,", (D + 1) + ",07:00,,50.0,106.67," },
+                TestEnv.Lines(Beside(fp, "再取込_AVP2.txt")));
+        }
+
+        [Fact]
         public void HisEdit2UpdateRewritesTheTabsFileNewestFirstAndDropsTheBlankDatedRow()
         {
             string fp = TestEnv.NewRecord("標準", D + ",07:00,,130,80,70");
