@@ -565,7 +565,7 @@ namespace TelvaVia
         /// the DateTime range gives "" instead of throwing. A null num converts to 0 and gives
         /// 1899/12/30.
         /// </summary>
-        private string fnc_numToDate(string num)
+        internal static string fnc_numToDate(string num)
         {
             
             string tstr="";

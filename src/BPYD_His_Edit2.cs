@@ -51,7 +51,7 @@ namespace TelvaVia
                     try
                     {
                         string[] wkn = dt[i].Split(',');
-                        textBox1[t, i].Text = fnc_numToDate(wkn[0]);
+                        textBox1[t, i].Text = BPYD_His_Edit.fnc_numToDate(wkn[0]);
                         textBox2[t, i].Text = wkn[1];
                         textBox0[t, i].Text = wkn[clm[t]];
                     }
@@ -62,18 +62,6 @@ namespace TelvaVia
                         textBox2[t, i].Text = "";
                     }
                 }
-            }
-        }
-
-        private string fnc_numToDate(string num)
-        {
-            try
-            {
-                return new DateTime(1899, 12, 30).AddDays(Convert.ToInt32(num)).ToString("yyyy/MM/dd");
-            }
-            catch
-            {
-                return "";
             }
         }
 
