@@ -3279,7 +3279,8 @@ namespace TelvaVia
         public int sub_sort(string fp, int keyno, int start_recno)
         {
             // Sorts lines from start_recno (0-based) onward in ascending order of integer field
-            // keyno, in place, by selection sort. Returns 999 if start_recno is not below rmax, 1
+            // keyno, then of the field after it (the time) within one key, in place, by selection
+            // sort. Returns 999 if start_recno is not below rmax, 1
             // if the file cannot be read, and 0 without writing when the start line has no valid
             // key.
             int ret = 0;
@@ -3357,6 +3358,7 @@ namespace TelvaVia
 
                     aryd = dt[key_z].Split(new Char[] { ',' });		// CSVで判定用
                     nkey = System.Convert.ToInt32(aryd[keyno]);
+                    t = aryd[keyno + 1];
                 }
                 catch
                 {
@@ -3374,10 +3376,11 @@ namespace TelvaVia
                         aryd = dt[m].Split(new Char[] { ',' });		// CSVで判定用
                         nkey_max = System.Convert.ToInt32(aryd[keyno]);
                         
-                        if (nkey > nkey_max)
+                        if (nkey > nkey_max || (nkey == nkey_max && string.CompareOrdinal(t, aryd[keyno + 1]) > 0))
                         {
                             compare_recno = m;
                             nkey = nkey_max;
+                            t = aryd[keyno + 1];
                         }
                     }
                     catch

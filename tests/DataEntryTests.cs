@@ -14,12 +14,12 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
-        public void AddInsertsTheReadingInDateOrderAndRanksIt()
+        public void AddInsertsTheReadingInDateAndTimeOrderAndRanksIt()
         {
-            string fp = TestEnv.NewRecord("追加", D + ",07:00,,120,80,70", (D + 2) + ",07:00,,118,78,66");
-            TestEnv.OpenMain(fp);
+            string fp = TestEnv.NewRecord("追加", D + ",07:00,,120,80,70", (D + 2) + ",07:00,,118,78,66", (D + 2) + ",21:30,,116,76,64");
+            var main = TestEnv.OpenMain(fp);
             var dlg = new BPYD_data_R("追加");
-            Assert.Equal("118/120", TestEnv.Get<TextBox>(dlg, "textBox1101").Text + "/" + TestEnv.Get<TextBox>(dlg, "textBox1102").Text);
+            Assert.Equal("116/118", TestEnv.Get<TextBox>(dlg, "textBox1101").Text + "/" + TestEnv.Get<TextBox>(dlg, "textBox1102").Text);
             Set(dlg, "numericUpDown01", 2024);
             TestEnv.Get<ComboBox>(dlg, "comboBox1").SelectedIndex = 2;
             Set(dlg, "numericUpDown02", 11);
@@ -33,9 +33,11 @@ namespace TelvaVia.Tests
 
             Assert.Equal(new[] { "登録しました。" }, shown);
             string added = (D + 1) + ",08:05,,150,95,88";
-            Assert.Equal(new[] { TestEnv.Header("追加"), D + ",07:00,,120,80,70", added, (D + 2) + ",07:00,,118,78,66" },
+            Assert.Equal(new[] { TestEnv.Header("追加"), D + ",07:00,,120,80,70", added, (D + 2) + ",07:00,,118,78,66", (D + 2) + ",21:30,,116,76,64" },
                 TestEnv.Lines(fp));
             Assert.Equal(added, TestEnv.Lines(BPYD_Main.UG_BR_WORKDIR_BLOOD + @"\追加_BPC1.txt")[0]);
+            TestEnv.Call(main, "redisp_Click", null, EventArgs.Empty);
+            Assert.Equal("2024/03/12 21:30", TestEnv.Get<DataGridView>(main, "dataGridView1").Columns[3].HeaderText);
         }
 
         [Fact]
