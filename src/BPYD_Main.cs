@@ -1661,6 +1661,12 @@ namespace TelvaVia
             if (clm == 0)
             {
                 // 初期化
+                // Back to the first column first: Mono's grid keeps the column it is scrolled to
+                // through Columns.Clear, and painting the rebuilt grid from that column fails.
+                if (dataGridView1.RowCount > 0)
+                {
+                    dataGridView1.CurrentCell = dataGridView1[0, 0];
+                }
                 dataGridView1.Rows.Clear();
                 dataGridView1.Columns.Clear();
                 dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;

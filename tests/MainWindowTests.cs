@@ -23,5 +23,35 @@ namespace TelvaVia.Tests
             Assert.Equal("120   ▼", grid[4, 0].Value);
             Assert.Equal("2026/12/01", BPYD_Main.reg_yyyymmdd[1]);
         }
+
+        [Fact]
+        public void ReloadOfAGridScrolledToTheRightRebuildsIt()
+        {
+            int day = TestEnv.Serial(new DateTime(2026, 12, 1));
+            var lines = new string[14];
+            for (int i = 0; i < lines.Length; i++)
+            {
+                lines[i] = (day + i) + ",07:00,,120,80,70";
+            }
+            string fp = TestEnv.NewRecord("scroll", lines);
+            // The start screen lists C:\Windows, as the README's start command provides.
+            System.IO.Directory.CreateDirectory(@"C:\Windows");
+            BPYD_Main main = TestEnv.OpenMain(fp);
+            main.Show();
+            try
+            {
+                DataGridView grid = TestEnv.Get<DataGridView>(main, "dataGridView1");
+                grid.CurrentCell = grid[grid.ColumnCount - 1, 0];
+                Assert.NotEqual(0, grid.HorizontalScrollingOffset);
+
+                TestEnv.Call(main, "redisp_Click", null, EventArgs.Empty);
+
+                Assert.Equal("2026/12/14 07:00", grid.Columns[3].HeaderText);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
     }
 }
