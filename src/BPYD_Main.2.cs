@@ -381,7 +381,9 @@ namespace TelvaVia
 
         private void dtplus_Click(object sender, EventArgs e)
         {
-            new BPYD_data_R(BPYD_Main.p_username).ShowDialog(this);
+            // Each dialog is disposed when it closes: left to Mono's finalizers, the closed dialog
+            // and its message boxes lay it out again with fonts finalized first, ending the program.
+            using (BPYD_data_R bPYD_data_R = new BPYD_data_R(BPYD_Main.p_username)) bPYD_data_R.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -439,7 +441,7 @@ namespace TelvaVia
             // dialog saved.
             if (num2 == 1)
             {
-                new BPYD_data_E(num, array, BPYD_Main.p_username).ShowDialog(this);
+                using (BPYD_data_E bPYD_data_E = new BPYD_data_E(num, array, BPYD_Main.p_username)) bPYD_data_E.ShowDialog(this);
                 this.fnc_Init(BPYD_Main.UG_FP);
             }
             else
@@ -493,7 +495,7 @@ namespace TelvaVia
             }
             if (num2 == 1)
             {
-                new BPYD_Kakunin_BData_Del(num).ShowDialog(this);
+                using (BPYD_Kakunin_BData_Del bPYD_Kakunin_BData_Del = new BPYD_Kakunin_BData_Del(num)) bPYD_Kakunin_BData_Del.ShowDialog(this);
                 this.fnc_Init(BPYD_Main.UG_FP);
             }
             else
@@ -513,7 +515,7 @@ namespace TelvaVia
             {
                 array[i] = BPYD_Main.head[i];
             }
-            new BPYD_KihonData(2, array).ShowDialog(this);
+            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(2, array)) bPYD_KihonData.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -523,7 +525,7 @@ namespace TelvaVia
         private void newd_Click(object sender, EventArgs e)
         {
             string[] array = new string[5];
-            new BPYD_KihonData(1, array).ShowDialog(this);
+            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(1, array)) bPYD_KihonData.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -558,19 +560,19 @@ namespace TelvaVia
 
         private void memori_Click(object sender, EventArgs e)
         {
-            new BPYD_GSet2().ShowDialog(this);
+            using (BPYD_GSet2 bPYD_GSet2 = new BPYD_GSet2()) bPYD_GSet2.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
         private void hyoujun_Click(object sender, EventArgs e)
         {
-            new BPYD_Hyoujun_Set().ShowDialog(this);
+            using (BPYD_Hyoujun_Set bPYD_Hyoujun_Set = new BPYD_Hyoujun_Set()) bPYD_Hyoujun_Set.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
         private void setmax_Click(object sender, EventArgs e)
         {
-            new BPYD_DataMax_Set().ShowDialog(this);
+            using (BPYD_DataMax_Set bPYD_DataMax_Set = new BPYD_DataMax_Set()) bPYD_DataMax_Set.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -645,7 +647,7 @@ namespace TelvaVia
 
         private void button7_Click(object sender, EventArgs e)
         {
-            new BPYD_Main(this.fp, 0, "", "", "", "", "", "").ShowDialog(this);
+            using (BPYD_Main bPYD_Main = new BPYD_Main(this.fp, 0, "", "", "", "", "", "")) bPYD_Main.ShowDialog(this);
         }
 
         /// <summary>

@@ -59,12 +59,14 @@ public partial class BPYD_Main : Form {
     void button2_Click(object sender, EventArgs e) {
         BPYD_His_Edit bPYD_His_Edit = new BPYD_His_Edit();
         bPYD_His_Edit.ShowDialog(this);
+        bPYD_His_Edit.Dispose();
         // Data is reloaded after the editor closes so edits show at once.
         this.fnc_Init(BPYD_Main.UG_FP);
     }
     void button3_Click(object sender, EventArgs e) {
         BPYD_His_Edit2 bPYD_His_Edit = new BPYD_His_Edit2();
         bPYD_His_Edit.ShowDialog(this);
+        bPYD_His_Edit.Dispose();
         this.fnc_Init(BPYD_Main.UG_FP);
     }
     void button07_Click(object sender, EventArgs e) {

@@ -57,6 +57,36 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void DialogsAreDisposedWhenTheyClose()
+        {
+            var main = TestEnv.OpenMain(TestEnv.NewRecord("閉じる", D + ",07:00,,120,80,70"));
+            var grid = TestEnv.Get<DataGridView>(main, "dataGridView1");
+            foreach (string handler in new[] { "dtplus_Click", "dtedit_Click", "setmax_Click" })
+            {
+                grid.CurrentCell = grid[3, 0];
+                Form dlg = null;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f != main)
+                        {
+                            dlg = f;
+                            f.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                TestEnv.Call(main, handler, null, EventArgs.Empty);
+                timer.Dispose();
+
+                Assert.True(dlg.IsDisposed, handler);
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheLineOfTheChosenColumn()
         {
             string fp = TestEnv.NewRecord("削除", D + ",07:00,,120,80,70", (D + 1) + ",21:30,,118,78,66");
