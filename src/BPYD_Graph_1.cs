@@ -75,17 +75,17 @@ namespace TelvaVia
                 }
             }
 
-            // BPYD_gset.ini row g_no: major/minor steps; a label on every xmajMark-th/ymajMark-th major tick.
+            // BPYD_gset.ini row g_no: major/minor steps; a label on every xmajMark-th/ymajMark-th major
+            // tick. The text x axis labels each of its major ticks, so its step takes both.
             int xmark = Math.Max(1, BPYD_Main.xmajMark[g_no]);
             int ymark = Math.Max(1, BPYD_Main.ymajMark[g_no]);
             double unit = Math.Max(1, BPYD_Main.ymajor[g_no]) * ymark;
-            pane.XAxis.Scale.MajorStep = BPYD_Main.xmajor[g_no];
+            pane.XAxis.Scale.MajorStep = BPYD_Main.xmajor[g_no] * xmark;
             pane.XAxis.Scale.MinorStep = BPYD_Main.xmainor[g_no];
             pane.YAxis.Scale.MajorStep = BPYD_Main.ymajor[g_no];
             pane.YAxis.Scale.MinorStep = BPYD_Main.ymainor[g_no];
             pane.YAxis.Scale.Min = (Math.Ceiling(lo / unit) - 1) * unit;
             pane.YAxis.Scale.Max = (Math.Floor(hi / unit) + 1) * unit;
-            pane.XAxis.ScaleFormatEvent += (p, a, val, index) => (index % xmark == 0 && val >= 1 && val <= count) ? labels[(int)val - 1] : "";
             pane.YAxis.ScaleFormatEvent += (p, a, val, index) => (index % ymark == 0) ? val.ToString() : "";
             this.zedGraphControl1.AxisChange();
         }

@@ -407,7 +407,6 @@ namespace TelvaVia
             this.textBox72.Text = "0";
             this.textBox72.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBox72.TextChanged += new System.EventHandler(this.textBox72_TextChanged);
-            this.textBox72.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             // 
             // textBox71
             // 
@@ -421,7 +420,6 @@ namespace TelvaVia
             this.textBox71.Text = "0";
             this.textBox71.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBox71.TextChanged += new System.EventHandler(this.textBox71_TextChanged);
-            this.textBox71.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPress);
             // 
             // button2
             // 

@@ -50,6 +50,49 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void ChartLabelsOnlyEveryThirdReadingWhenItsIntervalIsThree()
+        {
+            int d = TestEnv.Serial(new DateTime(2024, 3, 1));
+            string[] lines = Enumerable.Range(0, 14).Select(i => (d + i) + ",07:00,,120,80,70").ToArray();
+            BPYD_Main main = TestEnv.OpenMain(TestEnv.NewRecord("graph", lines));
+            BPYD_Main.xmajor[0] = 1;
+            BPYD_Main.xmajMark[0] = 3;
+            try
+            {
+                DataGridView grid = TestEnv.Get<DataGridView>(main, "dataGridView1");
+                grid.ClearSelection();
+                grid[3, 0].Selected = true;
+                TestEnv.Call(main, "button900_Click", null, EventArgs.Empty);
+                GraphPane pane = TestEnv.Get<ZedGraphControl>(Charts().Single(), "zedGraphControl1").GraphPane;
+                Assert.Equal(14, pane.XAxis.Scale.TextLabels.Length);
+                // Put a recorder ahead of any label handler: the labels drawn are those that
+                // Scale.DrawLabel asks for (the label widths are measured first, for all of them).
+                var drawn = new System.Collections.Generic.List<double>();
+                Axis.ScaleFormatHandler recorder = (p, a, val, index) =>
+                {
+                    if (new System.Diagnostics.StackTrace().ToString().Contains("DrawLabel "))
+                    {
+                        drawn.Add(val);
+                    }
+                    return val >= 1 && val <= a.Scale.TextLabels.Length ? a.Scale.TextLabels[(int)val - 1] : "";
+                };
+                var handlers = typeof(Axis).GetField("ScaleFormatEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                handlers.SetValue(pane.XAxis, Delegate.Combine(recorder, (Delegate)handlers.GetValue(pane.XAxis)));
+                pane.GetImage().Dispose();
+
+                // Every third reading as set; ZedGraph still leaves out one that would overlap the
+                // label before it (a date-and-time label here is a little wider than three points).
+                Assert.All(drawn, v => Assert.Equal(0, (v - 1) % 3));
+                Assert.Equal(new[] { 1.0, 7, 13 }, drawn.Where(v => v == 1 || v == 7 || v == 13));
+            }
+            finally
+            {
+                foreach (BPYD_Graph_1 c in Charts()) c.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void GridRowChartOpensOnceWhileOpenAndAgainAfterItCloses()
         {
             int d = TestEnv.Serial(new DateTime(2024, 3, 1));
