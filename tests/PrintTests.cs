@@ -34,6 +34,25 @@ namespace TelvaVia.Tests
             }
         }
 
+        [Fact]
+        public void FrameOffsetsTakeANegativeNumber()
+        {
+            using (BPYD_Main main = TestEnv.OpenMain(TestEnv.NewRecord("印刷補正")))
+            using (BPYD_Print print = new BPYD_Print(BPYD_Main.p_username, "男性", "A", "+"))
+            {
+                foreach (string name in new[] { "textBox71", "textBox72" })
+                {
+                    TextBox box = TestEnv.Get<TextBox>(print, name);
+                    var minus = new KeyPressEventArgs('-');
+                    typeof(TextBox).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { minus });
+                    Assert.False(minus.Handled, name);
+                    box.Text = "-50";
+                }
+                Assert.Equal(-50, BPYD_Main.UG_INJI_X);
+                Assert.Equal(-50, BPYD_Main.UG_INJI_Y);
+            }
+        }
+
         [Theory]
         [InlineData("button1", 1)]
         [InlineData("button9", 0)]
