@@ -37,7 +37,12 @@ namespace TelvaVia
             pane.XAxis.Title.Text = titles[1];
             pane.YAxis.Title.Text = "";
             string[] labels = new string[count];
-            Array.Copy(xlabels, labels, count);
+            // Date over time: a one-line date-and-time label is wider than three points, and
+            // ZedGraph leaves out a label that would overlap the one before it.
+            for (int i = 0; i < count; i++)
+            {
+                labels[i] = xlabels[i].Replace(' ', '\n');
+            }
             pane.XAxis.Type = AxisType.Text;
             pane.XAxis.Scale.TextLabels = labels;
 

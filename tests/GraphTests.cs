@@ -80,10 +80,7 @@ namespace TelvaVia.Tests
                 handlers.SetValue(pane.XAxis, Delegate.Combine(recorder, (Delegate)handlers.GetValue(pane.XAxis)));
                 pane.GetImage().Dispose();
 
-                // Every third reading as set; ZedGraph still leaves out one that would overlap the
-                // label before it (a date-and-time label here is a little wider than three points).
-                Assert.All(drawn, v => Assert.Equal(0, (v - 1) % 3));
-                Assert.Equal(new[] { 1.0, 7, 13 }, drawn.Where(v => v == 1 || v == 7 || v == 13));
+                Assert.Equal(new[] { 1.0, 4, 7, 10, 13 }, drawn.Distinct().OrderBy(v => v));
             }
             finally
             {
