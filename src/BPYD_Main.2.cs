@@ -389,7 +389,8 @@ namespace TelvaVia
 
         /// <summary>
         /// Only data columns (index 3 and up) count; the first three columns are row titles. With
-        /// several selected cells, the last one visited decides the column passed to the editor.
+        /// several selected cells, the last data cell visited decides the column passed to the
+        /// editor.
         /// </summary>
         private void dtedit_Click(object sender, EventArgs e)
         {
@@ -400,9 +401,9 @@ namespace TelvaVia
             string[] array = new string[9];
             foreach (DataGridViewCell dataGridViewCell in this.dataGridView1.SelectedCells)
             {
-                num = dataGridViewCell.ColumnIndex;
-                if (num > 2)
+                if (dataGridViewCell.ColumnIndex > 2)
                 {
+                    num = dataGridViewCell.ColumnIndex;
                     this.selected_col = dataGridViewCell.ColumnIndex;
                     this.selected_row = dataGridViewCell.RowIndex;
                     this.select_flg = 1;
@@ -459,9 +460,9 @@ namespace TelvaVia
             string[] array = new string[8];
             foreach (DataGridViewCell dataGridViewCell in this.dataGridView1.SelectedCells)
             {
-                num = dataGridViewCell.ColumnIndex;
-                if (num > 2)
+                if (dataGridViewCell.ColumnIndex > 2)
                 {
+                    num = dataGridViewCell.ColumnIndex;
                     this.selected_col = dataGridViewCell.ColumnIndex;
                     this.selected_row = dataGridViewCell.RowIndex;
                     this.select_flg = 1;

@@ -57,6 +57,42 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void EditAndDeleteTakeTheSelectedReadingWhenARowTitleIsSelectedToo()
+        {
+            var main = TestEnv.OpenMain(TestEnv.NewRecord("混在", D + ",07:00,,120,80,70", (D + 1) + ",21:30,,118,78,66"));
+            var grid = TestEnv.Get<DataGridView>(main, "dataGridView1");
+            var columns = new System.Collections.Generic.List<int>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f != main)
+                    {
+                        if (f is BPYD_data_E || f is BPYD_Kakunin_BData_Del)
+                        {
+                            columns.Add(TestEnv.Get<int>(f, "iclm"));
+                        }
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            foreach (string handler in new[] { "dtedit_Click", "dtdel_Click" })
+            {
+                grid.ClearSelection();
+                grid[4, 0].Selected = true;
+                // Mono lists the selected cells row by row, so this title cell comes last.
+                grid[0, 1].Selected = true;
+                TestEnv.Call(main, handler, null, EventArgs.Empty);
+            }
+            timer.Dispose();
+
+            Assert.Equal(new[] { 4, 4 }, columns);
+        }
+
+        [Fact]
         public void DialogsAreDisposedWhenTheyClose()
         {
             var main = TestEnv.OpenMain(TestEnv.NewRecord("閉じる", D + ",07:00,,120,80,70"));
