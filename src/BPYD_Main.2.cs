@@ -723,6 +723,7 @@ namespace TelvaVia
                 {
                     Bitmap bitmap = (Bitmap)dataObject.GetData(DataFormats.Bitmap);
                     bitmap.Save(text + "\\NORDALORDscreen.jpg", ImageFormat.Jpeg);
+                    bitmap.Dispose();
                 }
                 DialogResult dialogResult = this.printDialog1.ShowDialog();
                 if (dialogResult == DialogResult.OK)

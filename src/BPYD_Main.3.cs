@@ -128,13 +128,15 @@ namespace TelvaVia
                 cnt = 0;
 
                 // A day counts only if its first morning item is non-empty and every conversion
-                // succeeds. cnt goes up only after all five values are added.
+                // succeeds. All five are converted before any is added, so a day that fails adds
+                // nothing.
                 for (int i = 0; i < fc_datesu; i++)
                 {
                     if (buf_wk[0, i] != "")
                     {
                         try
                         {
+                            for (int k = 0; k < 5; k++) { Convert.ToDouble(buf_wk[k, i]); }
                             wk0 = wk0 + Convert.ToDouble(buf_wk[0, i]);
                             wk1 = wk1 + Convert.ToDouble(buf_wk[1, i]);
                             wk2 = wk2 + Convert.ToDouble(buf_wk[2, i]);
@@ -224,6 +226,7 @@ namespace TelvaVia
                     {
                         try
                         {
+                            for (int k = 0; k < 5; k++) { Convert.ToDouble(buf_wk[6 + k, i]); }
                             wk0 = wk0 + Convert.ToDouble(buf_wk[6, i]);
                             wk1 = wk1 + Convert.ToDouble(buf_wk[7, i]);
                             wk2 = wk2 + Convert.ToDouble(buf_wk[8, i]);
@@ -290,6 +293,7 @@ namespace TelvaVia
                     {
                         try
                         {
+                            for (int k = 0; k < 5; k++) { Convert.ToDouble(buf_wk[12 + k, i]); }
                             wk0 = wk0 + Convert.ToDouble(buf_wk[12, i]);
                             wk1 = wk1 + Convert.ToDouble(buf_wk[13, i]);
                             wk2 = wk2 + Convert.ToDouble(buf_wk[14, i]);
@@ -833,9 +837,7 @@ namespace TelvaVia
                     }
                     else
                     {
-                        // A data2 of 0 is below any positive lower limit, so a missing earlier
-                        // reading also adds to abnormal_cnt here.
-                        if (data2 < kijun_d || data2 > kijun_u)
+                        if (data2 != 0 && (data2 < kijun_d || data2 > kijun_u))
                         {
                             abnormal_cnt++;
                             fc_message = fc_message + fnc_weater_msg(kind, "1", "L01");

@@ -221,12 +221,12 @@ public partial class BPYD_Main : Form {
                             }
                             else
                             {
-                                if (lineMax > itayou2)
+                                if (lineMax < itayou2)
                                 {
                                     lineMax = itayou2;
                                 }
 
-                                if (lineMin < itayou2)
+                                if (lineMin > itayou2)
                                 {
                                     lineMin = itayou2;
                                 }
@@ -257,12 +257,12 @@ public partial class BPYD_Main : Form {
                             }
                             else
                             {
-                                if (lineMax > itayou2)
+                                if (lineMax < itayou2)
                                 {
                                     lineMax = itayou2;
                                 }
 
-                                if (lineMin < itayou2)
+                                if (lineMin > itayou2)
                                 {
                                     lineMin = itayou2;
                                 }
@@ -276,7 +276,7 @@ public partial class BPYD_Main : Form {
 
                     }
 
-                    if (this.buf_wk[no3 + startno, wk_n] != "")
+                    if (datasu > 2 && this.buf_wk[no3 + startno, wk_n] != "")
                     {
                         kijyun3[ietukesu] = this.buf_wk[no3 + startno, wk_n];
 
@@ -291,12 +291,12 @@ public partial class BPYD_Main : Form {
                             }
                             else
                             {
-                                if (lineMax > itayou2)
+                                if (lineMax < itayou2)
                                 {
                                     lineMax = itayou2;
                                 }
 
-                                if (lineMin < itayou2)
+                                if (lineMin > itayou2)
                                 {
                                     lineMin = itayou2;
                                 }
@@ -361,12 +361,12 @@ public partial class BPYD_Main : Form {
                             }
                             else
                             {
-                                if (lineMax > itayou2)
+                                if (lineMax < itayou2)
                                 {
                                     lineMax = itayou2;
                                 }
 
-                                if (lineMin < itayou2)
+                                if (lineMin > itayou2)
                                 {
                                     lineMin = itayou2;
                                 }
@@ -397,12 +397,12 @@ public partial class BPYD_Main : Form {
                             }
                             else
                             {
-                                if (lineMax > itayou2)
+                                if (lineMax < itayou2)
                                 {
                                     lineMax = itayou2;
                                 }
 
-                                if (lineMin < itayou2)
+                                if (lineMin > itayou2)
                                 {
                                     lineMin = itayou2;
                                 }
@@ -451,7 +451,7 @@ public partial class BPYD_Main : Form {
         }
     }
     void labelbt104_Click(object sender, EventArgs e) {
-        // Two-series charts still pass no3 as 0, so kijyun3 is filled from item 0 of the block.
+        // Two-series charts pass no3 as 0, and their third series stays blank.
         this.fnc_graph3_disp(0, 2, 3, 4, 0, 4, "【朝】", "脈圧", "平均血圧", "", this.fc_datesu);
     }
     void labelbt105_Click(object sender, EventArgs e) {

@@ -573,9 +573,10 @@ namespace TelvaVia
             }
 
             // ファイルより初期化
+            StreamReader sr1 = null;
             try
             {
-                StreamReader sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
+                sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
                 int i1 = 0;  // read line cnt
                 string strLine1 = "";
                 string[] s_wk1;
@@ -879,7 +880,8 @@ namespace TelvaVia
             }
             catch
             {
-                // 無処理
+                // A line short of fields ends the read; the file is closed all the same.
+                if (sr1 != null) sr1.Close();
             }
 
             // 天気メッセージ
@@ -896,7 +898,7 @@ namespace TelvaVia
             // ファイルより初期化
             try
             {
-                StreamReader sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
+                sr1 = new StreamReader(fn1, System.Text.Encoding.Default);
                 int i1 = 0;  // read line cnt
                 string strLine1 = "";
                 string[] s_wk1;
@@ -1468,7 +1470,8 @@ namespace TelvaVia
             }
             catch
             {
-                // 無処理
+                // A line short of fields ends the read; the file is closed all the same.
+                if (sr1 != null) sr1.Close();
             }
 
         }
