@@ -767,20 +767,21 @@ namespace TelvaVia
 
             int ret = 0, s;
 
-            // The first row goes through sub_fput2 and the other nine go through sub_fput. Only
-            // the first call's result decides success, because ret is overwritten inside the loop
-            // and is not checked again.
+            // The first row goes through sub_fput2 and the other nine go through sub_fput. The
+            // writes stop at the first nonzero code, which then decides the message.
             ret = call_lib.sub_fput2(fp1, buffer[0]);
 
             if (ret == 0)
             {
                 // A row left null by a failed date parse is still passed to sub_fput. What it does
                 // with null is decided inside call_lib.
-                for (s = 1; s < 10; s++)
+                for (s = 1; s < 10 && ret == 0; s++)
                 {
                     ret = call_lib.sub_fput(fp1, buffer[s]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -968,11 +969,13 @@ namespace TelvaVia
 
             if (ret == 0)
             {
-                for (s = 1; s < 10; s++)
+                for (s = 1; s < 10 && ret == 0; s++)
                 {
                     ret = call_lib.sub_fput(fp2, buffer[s]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else

@@ -166,23 +166,24 @@ namespace TelvaVia
                 prr[9] = null;
             }
 
-            // The return code shown in the error box comes only from the first write. Returns from
-            // the later nine writes are assigned to ret but never checked, so a failure there
-            // still ends with the success message.
+            // The return code shown in the error box comes from the first write that fails; the
+            // writes stop there.
             int ret = 0;
 
             // sub_fput2 is called only for the first line and sub_fput for the rest. Keep that
-            // pairing and order when adding or moving rows, because only the first call's result
+            // pairing and order when adding or moving rows, because the first call's result
             // decides whether the rest are written.
             ret = call_lib.sub_fput2(fp3, prr[0]);
             if (ret == 0)
             {
-                for (int ii = 1; ii < 10; ii++)
+                for (int ii = 1; ii < 10 && ret == 0; ii++)
                 {
                     ret = call_lib.sub_fput(fp3, prr[ii]);
                 }
-
-                // This success message follows a zero from the first write only.
+            }
+            if (ret == 0)
+            {
+                // This success message follows a zero from every write.
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -345,15 +346,17 @@ namespace TelvaVia
 
             int ret = 0;
 
-            // Only this first write decides between the success and error messages.
+            // The rest are written only when this first write returns zero.
             ret = call_lib.sub_fput2(fp4, prr[0]);
             if (ret == 0)
             {
-                for (int ii = 1; ii < 10; ii++)
+                for (int ii = 1; ii < 10 && ret == 0; ii++)
                 {
                     ret = call_lib.sub_fput(fp4, prr[ii]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -519,11 +522,13 @@ namespace TelvaVia
             ret = call_lib.sub_fput2(fp5, prr[0]);
             if (ret == 0)
             {
-                for (int ii = 1; ii < 10; ii++)
+                for (int ii = 1; ii < 10 && ret == 0; ii++)
                 {
                     ret = call_lib.sub_fput(fp5, prr[ii]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -688,11 +693,13 @@ namespace TelvaVia
             ret = call_lib.sub_fput2(fp6, prr[0]);
             if (ret == 0)
             {
-                for (int ii = 1; ii < 10; ii++)
+                for (int ii = 1; ii < 10 && ret == 0; ii++)
                 {
                     ret = call_lib.sub_fput(fp6, prr[ii]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -857,11 +864,13 @@ namespace TelvaVia
             ret = call_lib.sub_fput2(fp7, prr[0]);
             if (ret == 0)
             {
-                for (int ii = 1; ii < 10; ii++)
+                for (int ii = 1; ii < 10 && ret == 0; ii++)
                 {
                     ret = call_lib.sub_fput(fp7, prr[ii]);
                 }
-
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else

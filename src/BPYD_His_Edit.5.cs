@@ -171,10 +171,13 @@ namespace TelvaVia
             result = call_lib.sub_fput2(fp8, data[0]);
             if (result == 0)
             {
-                for (int i = 1; i < 10; i++)
+                for (int i = 1; i < 10 && result == 0; i++)
                 {
                     result = call_lib.sub_fput(fp8, data[i]);
                 }
+            }
+            if (result == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -346,10 +349,13 @@ namespace TelvaVia
             result = call_lib.sub_fput2(fp9, data[0]);
             if (result == 0)
             {
-                for (int i = 1; i < 10; i++)
+                for (int i = 1; i < 10 && result == 0; i++)
                 {
                     result = call_lib.sub_fput(fp9, data[i]);
                 }
+            }
+            if (result == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
@@ -512,10 +518,13 @@ namespace TelvaVia
             result = call_lib.sub_fput2(fp10, data[0]);
             if (result == 0)
             {
-                for (int i = 1; i < 10; i++)
+                for (int i = 1; i < 10 && result == 0; i++)
                 {
                     result = call_lib.sub_fput(fp10, data[i]);
                 }
+            }
+            if (result == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else

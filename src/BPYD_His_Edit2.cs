@@ -91,10 +91,13 @@ namespace TelvaVia
             int ret = call_lib.sub_fput2(fp[t], buffer[0]);
             if (ret == 0)
             {
-                for (int s = 1; s < 10; s++)
+                for (int s = 1; s < 10 && ret == 0; s++)
                 {
-                    call_lib.sub_fput(fp[t], buffer[s]);
+                    ret = call_lib.sub_fput(fp[t], buffer[s]);
                 }
+            }
+            if (ret == 0)
+            {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else

@@ -178,10 +178,19 @@ namespace TelvaVia
         private void button1_Click(object sender, EventArgs e)
         {
             // Builds text such as "2015年1月15日". Trim removes the leading space of the " 1月" to "
-            // 9月" items. DateTime.Parse throws if the current culture cannot read this form, and
-            // nothing here catches it.
+            // 9月" items. A day past the month's end, such as 2月30日, does not parse: the edit is
+            // refused and the dialog stays open.
             string str5 = ((decimal)this.numericUpDown01.Value) + "年" + this.comboBox1.Text.Trim() + ((decimal)this.numericUpDown02.Value) + "日";
-            DateTime time = DateTime.Parse(str5);
+            DateTime time;
+            try
+            {
+                time = DateTime.Parse(str5);
+            }
+            catch
+            {
+                MessageBox.Show("日付が正しくありません。", "エラーメッセージ");
+                return;
+            }
             DateTime time2 = new DateTime(1899, 12, 30);
             // Day serial counted from 1899-12-30, the OLE Automation date origin, so 1900-01-01
             // gives 2. The same serial is compared with today's date further down.
@@ -200,35 +209,35 @@ namespace TelvaVia
             if (num2 != 0)
             {
                 MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                return;
             }
             else
             {
-                // Sorting runs only when the rewrite returned 0. The summary files below are
-                // refreshed either way, and each call overwrites num2.
+                // Sorting and the summary files below run only when the rewrite returned 0.
                 num2 = lib.sub_sort(uG_FP, 0, 1);
             }
             DirectoryInfo parent = Directory.GetParent(uG_FP);
             // Summary files sit in the folder of UG_FP and are named after p_username plus a
-            // suffix.
+            // suffix. num2 keeps any nonzero code of the sort and of these updates.
             string str3 = parent + @"\" + BPYD_Main.p_username;
             string str2 = str3 + "_BPC1.txt";
-            num2 = lib.sub_fup_best(str2, str, 1);
+            num2 |= lib.sub_fup_best(str2, str, 1);
             str2 = str3 + "_BPC2.txt";
-            num2 = lib.sub_fup_worst(str2, str, 1);
+            num2 |= lib.sub_fup_worst(str2, str, 1);
             str2 = str3 + "_BPE1.txt";
-            num2 = lib.sub_fup_best(str2, str, 2);
+            num2 |= lib.sub_fup_best(str2, str, 2);
             str2 = str3 + "_BPE2.txt";
-            num2 = lib.sub_fup_worst(str2, str, 2);
+            num2 |= lib.sub_fup_worst(str2, str, 2);
             str2 = str3 + "_PLS1.txt";
-            num2 = lib.sub_fup_best(str2, str, 3);
+            num2 |= lib.sub_fup_best(str2, str, 3);
             str2 = str3 + "_PLS2.txt";
-            num2 = lib.sub_fup_worst(str2, str, 3);
+            num2 |= lib.sub_fup_worst(str2, str, 3);
             str2 = str3 + "_BPCN.txt";
-            num2 = lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
+            num2 |= lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
             str2 = str3 + "_BPEN.txt";
-            num2 = lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
+            num2 |= lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
             str2 = str3 + "_PLSN.txt";
-            num2 = lib.sub_fup_normal(str2, str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
+            num2 |= lib.sub_fup_normal(str2, str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
             string text2 = this.numericUpDown11.Text.Trim();
             string text3 = this.numericUpDown12.Text.Trim();
             double num3 = 0.0;
@@ -272,18 +281,25 @@ namespace TelvaVia
             object[] objArray = new object[] { str, ((decimal)this.numericUpDown03.Value).ToString("00"), ":", ((decimal)this.numericUpDown04.Value).ToString("00"), ",", ",", str6, ",", str7, "," };
             str = string.Concat(objArray);
             str2 = str3 + "_MKP1.txt";
-            num2 = lib.sub_fup_best(str2, str, 1);
+            num2 |= lib.sub_fup_best(str2, str, 1);
             str2 = str3 + "_MKP2.txt";
-            num2 = lib.sub_fup_worst(str2, str, 1);
+            num2 |= lib.sub_fup_worst(str2, str, 1);
             str2 = str3 + "_AVP1.txt";
-            num2 = lib.sub_fup_best(str2, str, 2);
+            num2 |= lib.sub_fup_best(str2, str, 2);
             str2 = str3 + "_AVP2.txt";
-            num2 = lib.sub_fup_worst(str2, str, 2);
+            num2 |= lib.sub_fup_worst(str2, str, 2);
             str2 = str3 + "_MKPN.txt";
-            num2 = lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
+            num2 |= lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
             str2 = str3 + "_AVPN.txt";
-            num2 = lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
-            MessageBox.Show("更新しました。", "完了メッセージ");
+            num2 |= lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
+            if (num2 != 0)
+            {
+                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+            }
+            else
+            {
+                MessageBox.Show("更新しました。", "完了メッセージ");
+            }
             base.Close();
             DateTime time3 = DateTime.Now;
             // The format and parse round trip drops the time of day, so the difference counts
@@ -594,7 +610,7 @@ namespace TelvaVia
             this.numericUpDown03.Location = new Point(0x1cd, 0x17);
             NumericUpDown num3 = this.numericUpDown03;
             int[] numArray3 = new int[4];
-            numArray3[0] = 0x18;
+            numArray3[0] = 0x17;
             num3.Maximum = new decimal(numArray3);
             this.numericUpDown03.Name = "numericUpDown03";
             this.numericUpDown03.Size = new Size(0x31, 20);

@@ -137,18 +137,19 @@ namespace TelvaVia
                 MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
                 return;
             }
-            lib.sub_sort(uG_FP, 0, 1);
-            // The ranking files beside UG_FP, updated as BPYD_data_E.button1_Click does.
+            num2 = lib.sub_sort(uG_FP, 0, 1);
+            // The ranking files beside UG_FP, updated as BPYD_data_E.button1_Click does; num2 keeps
+            // any nonzero code of the sort and of these updates.
             string str3 = Directory.GetParent(uG_FP) + @"\" + BPYD_Main.p_username;
-            lib.sub_fup_best(str3 + "_BPC1.txt", str, 1);
-            lib.sub_fup_worst(str3 + "_BPC2.txt", str, 1);
-            lib.sub_fup_best(str3 + "_BPE1.txt", str, 2);
-            lib.sub_fup_worst(str3 + "_BPE2.txt", str, 2);
-            lib.sub_fup_best(str3 + "_PLS1.txt", str, 3);
-            lib.sub_fup_worst(str3 + "_PLS2.txt", str, 3);
-            lib.sub_fup_normal(str3 + "_BPCN.txt", str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
-            lib.sub_fup_normal(str3 + "_BPEN.txt", str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
-            lib.sub_fup_normal(str3 + "_PLSN.txt", str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
+            num2 |= lib.sub_fup_best(str3 + "_BPC1.txt", str, 1);
+            num2 |= lib.sub_fup_worst(str3 + "_BPC2.txt", str, 1);
+            num2 |= lib.sub_fup_best(str3 + "_BPE1.txt", str, 2);
+            num2 |= lib.sub_fup_worst(str3 + "_BPE2.txt", str, 2);
+            num2 |= lib.sub_fup_best(str3 + "_PLS1.txt", str, 3);
+            num2 |= lib.sub_fup_worst(str3 + "_PLS2.txt", str, 3);
+            num2 |= lib.sub_fup_normal(str3 + "_BPCN.txt", str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
+            num2 |= lib.sub_fup_normal(str3 + "_BPEN.txt", str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
+            num2 |= lib.sub_fup_normal(str3 + "_PLSN.txt", str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
             double num3 = 0.0;
             double num4 = 0.0;
             string str6 = "";
@@ -177,13 +178,20 @@ namespace TelvaVia
             }
             // Same layout with pulse pressure and mean pressure in place of upper and lower.
             str = num + "," + hhmm + ",," + str6 + "," + str7 + ",";
-            lib.sub_fup_best(str3 + "_MKP1.txt", str, 1);
-            lib.sub_fup_worst(str3 + "_MKP2.txt", str, 1);
-            lib.sub_fup_best(str3 + "_AVP1.txt", str, 2);
-            lib.sub_fup_worst(str3 + "_AVP2.txt", str, 2);
-            lib.sub_fup_normal(str3 + "_MKPN.txt", str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
-            lib.sub_fup_normal(str3 + "_AVPN.txt", str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
-            MessageBox.Show("登録しました。", "完了メッセージ");
+            num2 |= lib.sub_fup_best(str3 + "_MKP1.txt", str, 1);
+            num2 |= lib.sub_fup_worst(str3 + "_MKP2.txt", str, 1);
+            num2 |= lib.sub_fup_best(str3 + "_AVP1.txt", str, 2);
+            num2 |= lib.sub_fup_worst(str3 + "_AVP2.txt", str, 2);
+            num2 |= lib.sub_fup_normal(str3 + "_MKPN.txt", str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
+            num2 |= lib.sub_fup_normal(str3 + "_AVPN.txt", str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
+            if (num2 != 0)
+            {
+                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+            }
+            else
+            {
+                MessageBox.Show("登録しました。", "完了メッセージ");
+            }
             base.Close();
         }
 
@@ -323,7 +331,7 @@ namespace TelvaVia
             this.numericUpDown03.Location = new Point(0x1cd, 0x17);
             NumericUpDown num3 = this.numericUpDown03;
             int[] numArray3 = new int[4];
-            numArray3[0] = 0x18;
+            numArray3[0] = 0x17;
             num3.Maximum = new decimal(numArray3);
             this.numericUpDown03.Name = "numericUpDown03";
             this.numericUpDown03.Size = new Size(0x31, 20);

@@ -93,6 +93,35 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void EditRefusesADayPastTheMonthsEnd()
+        {
+            string fp = TestEnv.NewRecord("日付", D + ",07:00,,120,80,70");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_data_E(3, new[] { BPYD_Main.reg_yyyymmdd[0], "120", "80", "70", "", "", "", "", "" }, "日付");
+            TestEnv.Get<ComboBox>(dlg, "comboBox1").SelectedIndex = 1;
+            Set(dlg, "numericUpDown02", 30);
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "日付が正しくありません。" }, shown);
+            Assert.Equal(new[] { TestEnv.Header("日付"), D + ",07:00,,120,80,70" }, TestEnv.Lines(fp));
+        }
+
+        [Fact]
+        public void EditThatCannotRewriteTheRecordLeavesTheRankingsAndReportsOnlyTheError()
+        {
+            string fp = TestEnv.NewRecord("消失", D + ",07:00,,120,80,70");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_data_E(3, new[] { BPYD_Main.reg_yyyymmdd[0], "120", "80", "70", "", "", "", "", "" }, "消失");
+            System.IO.File.Delete(fp);
+
+            var shown = TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "ファイル更新エラー\n (error:1)" }, shown);
+            Assert.False(System.IO.File.Exists(BPYD_Main.UG_BR_WORKDIR_BLOOD + @"\消失_BPC1.txt"));
+        }
+
+        [Fact]
         public void DialogsAreDisposedWhenTheyClose()
         {
             var main = TestEnv.OpenMain(TestEnv.NewRecord("閉じる", D + ",07:00,,120,80,70"));
