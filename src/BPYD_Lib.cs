@@ -55,23 +55,23 @@ namespace TelvaVia
                         if (pp1 == "朝") y1 = 0;
                         if (pp1 == "昼") y1 = 1 * asahiruyoru;
                         if (pp1 == "夜") y1 = 2 * asahiruyoru;
-                        // A value that fails to convert is left blank; bp2 set to 0 also
-                        // suppresses the derived values below.
-                        try {wk = Convert.ToDouble(BPYD_Main.blddt[idx, 3]); bp2 = wk; }
+                        // A value that fails to convert, or a null cell, is left blank; bp2 set to
+                        // 0 also suppresses the derived values below.
+                        try {wk = Double.Parse(BPYD_Main.blddt[idx, 3]); bp2 = wk; }
                         catch   { wk = -999.9; bp2 = 0; }
                         if (wk != -999.9)
                         {
                             buf1[0 + y1] = wk.ToString("###");
                             jug1[0 + y1] = fnc_jjdge(3, wk);
                         }
-                        try { wk = Convert.ToDouble(BPYD_Main.blddt[idx, 4]);bp3 = wk; }
+                        try { wk = Double.Parse(BPYD_Main.blddt[idx, 4]);bp3 = wk; }
                         catch { wk = -999.9; bp3 = 0; }
                         if (wk != -999.9)
                         {
                             buf1[1 + y1] = wk.ToString("###");
                             jug1[1 + y1] = fnc_jjdge(4, wk);
                         }
-                        try { wk = Convert.ToDouble(BPYD_Main.blddt[idx, 5]); }
+                        try { wk = Double.Parse(BPYD_Main.blddt[idx, 5]); }
                         catch { wk = -999.9; }
                         if (wk != -999.9)
                         {

@@ -621,28 +621,27 @@ namespace TelvaVia
                 // anything non-numeric, and the exception leaves the constructor.
                 id = Convert.ToInt32(datetime_s);
                 // A new list entry is added only for a day that differs from now_id, so
-                // consecutive rows of the same day show once. now_id moves only while the seven
-                // defaults are still being collected.
+                // consecutive rows of the same day show once.
                 if (id != now_id)
                 {
                     disp_d = dp.AddDays(id);
+                    now_id = id;
 
                     if (datetime_s != "" && datetime_s != null)
                     {
-                        comboBox1.Items.Add(disp_d);
-                        comboBox2.Items.Add(disp_d);
-                        comboBox3.Items.Add(disp_d);
-                        comboBox4.Items.Add(disp_d);
-                        comboBox5.Items.Add(disp_d);
-                        comboBox6.Items.Add(disp_d);
-                        comboBox7.Items.Add(disp_d);
+                        comboBox1.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox2.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox3.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox4.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox5.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox6.Items.Add(disp_d.ToString("yyyy/MM/dd"));
+                        comboBox7.Items.Add(disp_d.ToString("yyyy/MM/dd"));
                     }
 
                     // The first seven distinct days in row order become the defaults of comboBox1
                     // to comboBox7. Slots left without a day show "(指定なし)".
                     if (time_i < 7)
                     {
-                        now_id = id;
                         time[time_i] = datetime_s;
                         time_i++;
                     }
@@ -1348,10 +1347,12 @@ namespace TelvaVia
 
             //右下見出し
             StringFormat strFormat = new StringFormat();
-            // Far alignment makes the x passed to DrawString the right end of the text.
+            // Far alignment makes the x passed to DrawString the right end of the text and the y
+            // its bottom, so the heading sits inside the lower right corner of the frame.
             strFormat.Alignment = StringAlignment.Far;
+            strFormat.LineAlignment = StringAlignment.Far;
 
-            e.Graphics.DrawString((" " + jichikainame), new Font(s9, f3), Brushes.Black, a1w - lw - 6, zx11 + 90, strFormat);
+            e.Graphics.DrawString((" " + jichikainame), new Font(s9, f3), Brushes.Black, a1x + a1w - lw - 6, a1y + a1h - lw - 6, strFormat);
 
             #endregion
 
@@ -1374,8 +1375,10 @@ namespace TelvaVia
                 if (n.IsStyleAvailable(System.Drawing.FontStyle.Regular))
                 {
                     // Only used to read the face name listed in comboBox8.
-                    System.Drawing.Font cf = new System.Drawing.Font(n, 8);
-                    comboBox8.Items.Add((cf.Name));
+                    using (System.Drawing.Font cf = new System.Drawing.Font(n, 8))
+                    {
+                        comboBox8.Items.Add((cf.Name));
+                    }
                 }
             }
         }
@@ -1512,11 +1515,13 @@ namespace TelvaVia
             {
                 // A slot takes part only when its first item is set: an unselected slot holds
                 // null (Convert.ToDouble would read it as 0), a chosen day without a reading in
-                // this block "". j counts only the slots whose five entries all converted.
+                // this block "". All five entries are converted before any is added, so a slot
+                // that fails adds nothing and j counts only the slots whose five entries converted.
                 if (!string.IsNullOrEmpty(buf_wk[0, m]))
                 {
                     try
                     {
+                        for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[0, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[1, m]);
                         av_stat = av_stat + System.Convert.ToDouble(buf_wk[2, m]);
@@ -1564,6 +1569,7 @@ namespace TelvaVia
                 {
                     try
                     {
+                        for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[6 + k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[6, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[7, m]);
                         av_stat = av_stat + System.Convert.ToDouble(buf_wk[8, m]);
@@ -1606,6 +1612,7 @@ namespace TelvaVia
                 {
                     try
                     {
+                        for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[12 + k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[12, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[13, m]);
                         av_stat = av_stat + System.Convert.ToDouble(buf_wk[14, m]);

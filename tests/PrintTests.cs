@@ -8,13 +8,15 @@ namespace TelvaVia.Tests
 {
     public class PrintTests
     {
-        // The sheet of a two-day record: the days are chosen by default (newest first) and the
-        // averages column holds the mean of those days only, per block (朝, 夜).
+        // The sheet of a three-day record: the days are chosen by default (newest first), a day
+        // picked from a list keeps the date form, and the averages column holds the mean of those
+        // days only, per block (朝, 夜); a reading without its pulse leaves its day out of the block.
         [Fact]
         public void PrintPage_AveragesTheChosenDays()
         {
             DateTime day1 = new DateTime(2024, 5, 1);
             string fp = TestEnv.NewRecord("印刷太郎",
+                TestEnv.Serial(day1.AddDays(-1)) + ",07:30,,150,95,",
                 TestEnv.Serial(day1) + ",07:30,,130,80,70",
                 TestEnv.Serial(day1.AddDays(1)) + ",07:30,,120,76,66",
                 TestEnv.Serial(day1.AddDays(1)) + ",20:00,,140,90,72");
@@ -24,7 +26,10 @@ namespace TelvaVia.Tests
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 Assert.Equal("2024/05/02", TestEnv.Get<ComboBox>(print, "comboBox1").Text);
-                Assert.Equal("2024/05/01", TestEnv.Get<ComboBox>(print, "comboBox2").Text);
+                ComboBox second = TestEnv.Get<ComboBox>(print, "comboBox2");
+                Assert.Equal("2024/05/01", second.Text);
+                second.SelectedIndex = 2;
+                Assert.Equal("2024/05/01", second.Text);
                 Rectangle page = new Rectangle(0, 0, 1100, 850);
                 TestEnv.Call(print, "printDocument1_PrintPage", print, new PrintPageEventArgs(graphics, page, page, null));
                 Assert.Equal("125.0 mmHg", print.avBpu1);
