@@ -568,9 +568,8 @@ namespace TelvaVia
             {
                 return true;
             }
-            // The pattern matches exactly two characters, the first a digit. "12" and "3a" pass;
-            // "5" and "123" do not.
-            Regex regex = new Regex(@"^\d.$");
+            // The pattern matches one or more digits: "5" and "123" pass, "3a" does not.
+            Regex regex = new Regex(@"^\d+$");
             // 数値以外を判定
             if (regex.IsMatch(textdata))
             {
@@ -2027,8 +2026,8 @@ namespace TelvaVia
             int filerec = csvfile.Length;
 
 
-            // A file with no more lines than startrec returns 0 and writes nothing.
-            if (filerec <= startrec)
+            // A file with fewer lines than startrec returns 0 and writes nothing.
+            if (filerec < startrec)
             {
                 return ret;
             }
@@ -2241,7 +2240,7 @@ namespace TelvaVia
             int filerec = csvfile.Length;
 
 
-            if (filerec <= startrec)
+            if (filerec < startrec)
             {
                 return ret;
             }
@@ -2497,8 +2496,8 @@ namespace TelvaVia
             string[] csvfile = File.ReadAllLines(csvINfile);
             int filerec = csvfile.Length;
 
-            // 処理行数が開始位置を超えてない時は処理を行わない
-            if (filerec <= startrec)
+            // 処理行数が開始位置に届かない時は処理を行わない
+            if (filerec < startrec)
             {
                 return ret;
             }
@@ -2559,14 +2558,16 @@ namespace TelvaVia
                                         {
                                             c=clm - 100;
 
-                                            intkey[rec] = System.Convert.ToInt32(sdt[c - 1]);
+                                            // Tenths, as fnc_csv_refresh reads the column, so that
+                                            // a reading such as 130.5 is range-checked too.
+                                            intkey[rec] = System.Convert.ToInt32(System.Convert.ToDouble(sdt[c - 1]) * 10);
                                             // 標準偏差使用の場合は記号情報をセット
                                             if (mark1 != "")
                                             {
                                                 // 0 means inside the range. Inside it the string key
                                                 // puts the names before the count, so a keytype 1
                                                 // sort orders by name.
-                                                indt = fnc_hanichk(intkey[rec], mark1, min, mark2, max);
+                                                indt = fnc_hanichk(intkey[rec], mark1, min * 10, mark2, max * 10);
                                                 if (indt == 0)
                                                 {
                                                     strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
@@ -2859,8 +2860,8 @@ namespace TelvaVia
             int filerec = csvfile.Length;
 
 
-            // 処理行数が開始位置を超えてない時は処理を行わない
-            if (filerec <= startrec)
+            // 処理行数が開始位置に届かない時は処理を行わない
+            if (filerec < startrec)
             {
                 return ret;
             }
@@ -2910,9 +2911,7 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        // The columns are read as integers here, so decimal text
-                                        // such as "9.5" fails and counts as 0.
-                                        s1 = System.Convert.ToInt32(sdt[3]);
+                                        s1 = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
@@ -2921,7 +2920,7 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s2 = System.Convert.ToInt32(sdt[4]);
+                                        s2 = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
@@ -2954,7 +2953,7 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s1 = System.Convert.ToInt32(sdt[3]);
+                                        s1 = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
@@ -2963,7 +2962,7 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s2 = System.Convert.ToInt32(sdt[4]);
+                                        s2 = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
@@ -3408,8 +3407,9 @@ namespace TelvaVia
             // saveファイル置き換え
             for (int j = 0; j < k; j++)
             {
-                // Empty and null lines are dropped when the file is rewritten.
-                if (dt[j] != "" && dt[j] != null)
+                // The first line is always written, as it truncates the file; later empty and
+                // null lines are dropped when the file is rewritten.
+                if (j == 0 || (dt[j] != "" && dt[j] != null))
                 {
                     if (j == 0)
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,6 +39,32 @@ namespace TelvaVia.Tests
             Assert.Equal(added, TestEnv.Lines(BPYD_Main.UG_BR_WORKDIR_BLOOD + @"\追加_BPC1.txt")[0]);
             TestEnv.Call(main, "redisp_Click", null, EventArgs.Empty);
             Assert.Equal("2024/03/12 21:30", TestEnv.Get<DataGridView>(main, "dataGridView1").Columns[3].HeaderText);
+        }
+
+        [Fact]
+        public void AddToARecordWithABlankFirstLineRewritesItOnce()
+        {
+            string fp = TestEnv.NewRecord("空見出し");
+            File.WriteAllLines(fp, new[] { "", D + ",07:00,,120,80,70" });
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_data_R("空見出し");
+            Set(dlg, "numericUpDown01", 2024);
+            TestEnv.Get<ComboBox>(dlg, "comboBox1").SelectedIndex = 2;
+            Set(dlg, "numericUpDown02", 9);
+            Set(dlg, "numericUpDown03", 8);
+            Set(dlg, "numericUpDown04", 5);
+
+            TestEnv.Answer(DialogResult.OK, () => TestEnv.Call(dlg, "button1_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "", (D - 1) + ",08:05,,120,80,70", D + ",07:00,,120,80,70" }, TestEnv.Lines(fp));
+        }
+
+        [Fact]
+        public void NumberCheckTakesWholeNumbersOfAnyLengthOnly()
+        {
+            sub_lib lib = new sub_lib();
+            Assert.True(lib.sub_NumChk("5") && lib.sub_NumChk("123"));
+            Assert.False(lib.sub_NumChk("3a"));
         }
 
         [Fact]

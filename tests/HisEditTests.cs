@@ -66,6 +66,19 @@ namespace TelvaVia.Tests
         }
 
         [Fact]
+        public void HisEditReimportOfASingleReadingRanksIt()
+        {
+            string fp = TestEnv.NewRecord("一件", D + ",07:00,,126,80,70");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit();
+
+            TestEnv.Call(dlg, "button01_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { D + ",07:00,,126,80,70" }, TestEnv.Lines(Beside(fp, "一件_BPC1.txt")));
+            Assert.Equal(new[] { D + ",07:00,,46.0,95.33," }, TestEnv.Lines(Beside(fp, "一件_AVP2.txt")));
+        }
+
+        [Fact]
         public void HisEdit2UpdateRewritesTheTabsFileNewestFirstAndDropsTheBlankDatedRow()
         {
             string fp = TestEnv.NewRecord("標準", D + ",07:00,,130,80,70");
@@ -96,6 +109,20 @@ namespace TelvaVia.Tests
             Assert.Equal(new[] { (D + 2) + ",07:00,,125,70,60", D + ",07:00,,126,80,70" }, TestEnv.Lines(Beside(fp, "再作成_BPCN.txt")));
             Assert.Equal(new[] { (D + 2) + ",07:00,,55.0,88.33,", (D + 1) + ",07:00,,50.0,106.67,", D + ",07:00,,46.0,95.33," },
                 TestEnv.Lines(Beside(fp, "再作成_MKPN.txt")));
+        }
+
+        [Fact]
+        public void HisEdit2ReimportReadsDecimalReadings()
+        {
+            // 130.5 is above the upper range (124-129); its pulse pressure 50 is within 40-60.
+            string fp = TestEnv.NewRecord("小数", D + ",07:00,,130.5,80.5,70", (D + 1) + ",07:00,,125,70,60");
+            TestEnv.OpenMain(fp);
+            var dlg = new BPYD_His_Edit2();
+
+            TestEnv.Call(dlg, "button01_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { (D + 1) + ",07:00,,125,70,60" }, TestEnv.Lines(Beside(fp, "小数_BPCN.txt")));
+            Assert.Equal(new[] { (D + 1) + ",07:00,,55.0,88.33,", D + ",07:00,,50.0,97.17," }, TestEnv.Lines(Beside(fp, "小数_MKPN.txt")));
         }
     }
 }
