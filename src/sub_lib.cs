@@ -77,9 +77,10 @@ namespace TelvaVia
             string t = "";
 
             // 保存用ファイル読込
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(fp, Encoding.Default);
+                sr = new StreamReader(fp, Encoding.Default);
 
                 // i ends one past the real line count, because the null that marks end of file is
                 // stored and counted too.
@@ -151,6 +152,10 @@ namespace TelvaVia
             catch
             {
                 ret = 1;
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
 
             return ret;
@@ -167,9 +172,10 @@ namespace TelvaVia
             string t = "";
 
             // 保存用ファイル読込
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(fp, Encoding.Default);
+                sr = new StreamReader(fp, Encoding.Default);
 
                 do
                 {
@@ -219,6 +225,10 @@ namespace TelvaVia
             catch
             {
                 ret = 1;
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
 
             return ret;
@@ -236,9 +246,10 @@ namespace TelvaVia
             string t = "";
 
             // 保存用ファイル読込
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(fp, Encoding.Default);
+                sr = new StreamReader(fp, Encoding.Default);
 
                 do
                 {
@@ -287,6 +298,10 @@ namespace TelvaVia
             catch
             {
                 ret = 1;
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
 
             return ret;
@@ -726,11 +741,17 @@ namespace TelvaVia
                         // lines are written, null entries as empty lines.
                         if (l == 0)
                         {
-                            sub_fput2(fp, nt[l]);
+                            if (sub_fput2(fp, nt[l]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[l]);
+                        if (sub_fput(fp, nt[l]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -890,11 +911,17 @@ namespace TelvaVia
                     {
                         if (l == 0)
                         {
-                            sub_fput2(fp, nt[l]);
+                            if (sub_fput2(fp, nt[l]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[l]);
+                        if (sub_fput(fp, nt[l]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -1074,11 +1101,17 @@ namespace TelvaVia
                     {
                         if (z == 0)
                         {
-                            sub_fput2(fp, nt[z]);
+                            if (sub_fput2(fp, nt[z]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[z]);
+                        if (sub_fput(fp, nt[z]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -1340,11 +1373,17 @@ namespace TelvaVia
                     {
                         if (n == 0)
                         {
-                            sub_fput2(fp, nt[n]);
+                            if (sub_fput2(fp, nt[n]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[n]);
+                        if (sub_fput(fp, nt[n]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -1594,11 +1633,17 @@ namespace TelvaVia
                     {
                         if (n == 0)
                         {
-                            sub_fput2(fp, nt[n]);
+                            if (sub_fput2(fp, nt[n]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[n]);
+                        if (sub_fput(fp, nt[n]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -1873,11 +1918,17 @@ namespace TelvaVia
                     {
                         if (n == 0)
                         {
-                            sub_fput2(fp, nt[n]);
+                            if (sub_fput2(fp, nt[n]) != 0)
+                            {
+                                ret = 2;
+                            }
                             continue;
                         }
 
-                        sub_fput(fp, nt[n]);
+                        if (sub_fput(fp, nt[n]) != 0)
+                        {
+                            ret = 2;
+                        }
                     }
 
                 }
@@ -2990,10 +3041,9 @@ namespace TelvaVia
                                 }
                                 else
                                 {
-                                    // intkey is still 0 at this point, so the string key starts
-                                    // with "0000". strno stays 0 and the row is kept.
-                                    strkey[rec] = intkey[rec].ToString("d4") + sdt[0] + sdt[1];
+                                    // strno stays 0 and the row is kept.
                                     intkey[rec] = System.Convert.ToInt32(sdt[clm - 1]);
+                                    strkey[rec] = intkey[rec].ToString("d4") + sdt[0] + sdt[1];
                                 }
 
                                 if (strno == 0)
@@ -3299,9 +3349,10 @@ namespace TelvaVia
             }
 
             // 保存用ファイル読込
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(fp, Encoding.Default);
+                sr = new StreamReader(fp, Encoding.Default);
 
                 do
                 {
@@ -3322,6 +3373,10 @@ namespace TelvaVia
             catch
             {
                 ret = 1;
+                if (sr != null)
+                {
+                    sr.Close();
+                }
                 return ret;
             }
 
