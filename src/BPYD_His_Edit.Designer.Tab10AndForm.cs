@@ -7,7 +7,7 @@ namespace TelvaVia
 	public partial class BPYD_His_Edit : System.Windows.Forms.Form
 	{
 		
-		private void InitializeComponentPart6()
+		private void InitializeTab10AndForm()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BPYD_His_Edit));
 			this.label266.Text = "mmHg";

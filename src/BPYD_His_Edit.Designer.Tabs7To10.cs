@@ -5,7 +5,7 @@ public partial class BPYD_His_Edit : System.Windows.Forms.Form
 /// <summary>
 /// Rank rows sit 35 px apart: 1st at y=57, 10th at 372.
 /// </summary>
-private void InitializeComponentPart5() {
+private void InitializeTabs7To10() {
 textBox8210.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 this.textBox8210.Location = new System.Drawing.Point(379, 372);
 this.textBox8210.Name = "textBox8210";

@@ -5,7 +5,7 @@ namespace TelvaVia
         /// <summary>
         /// Rank rows are 35px apart: rank 1 at y=57, rank 10 at y=372.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeTabs4To6()
         {
             this.textBox3109.Location = new System.Drawing.Point(257, 337);
             this.textBox3109.Name = "textBox3109";

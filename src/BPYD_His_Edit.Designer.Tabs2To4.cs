@@ -9,7 +9,7 @@ namespace TelvaVia
       /// <summary>
       /// Textbox names encode tab, column (0 value, 1 date, 2 time), then rank.
       /// </summary>
-      private void InitializeComponentPart2()
+      private void InitializeTabs2To4()
       {
         this.label9.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
         this.label9.Location = new System.Drawing.Point(172, 65);
