@@ -41,14 +41,14 @@ namespace TelvaVia
         {
             string fp = BPYD_Main.UG_BR_WORKDIR + @"\" + BPYD_Main.ini_name;
             sub_lib lib = new sub_lib();
-            int num = lib.sub_fup(fp, this.numericUpDown1.Value.ToString("0"), "datamax");
-            if (num == 0)
+            int ret = lib.sub_fup(fp, this.numericUpDown1.Value.ToString("0"), "datamax");
+            if (ret == 0)
             {
-                num = lib.sub_fup(fp, this.numericUpDown2.Value.ToString("0"), "dataroll");
+                ret = lib.sub_fup(fp, this.numericUpDown2.Value.ToString("0"), "dataroll");
             }
-            if (num != 0)
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                 return;
             }
             MessageBox.Show("更新しました。", "完了メッセージ");

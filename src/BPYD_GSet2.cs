@@ -74,10 +74,10 @@ namespace TelvaVia
             sub_lib lib = new sub_lib();
             for (int i = 0; i < 5; i++)
             {
-                int num = lib.sub_fup2(BPYD_Main.UG_BR_WORKDIR + @"\BPYD_gset.ini", data[i], this.keys[i]);
-                if (num != 0)
+                int ret = lib.sub_fup2(BPYD_Main.UG_BR_WORKDIR + @"\BPYD_gset.ini", data[i], this.keys[i]);
+                if (ret != 0)
                 {
-                    MessageBox.Show("ファイル更新エラー\n (error:" + num + ")", "エラーメッセージ");
+                    MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                     return;
                 }
             }
