@@ -62,14 +62,14 @@ namespace TelvaVia
             string path = BPYD_Main.UG_BR_WORKDIR + "\\" + BPYD_Main.ini_name;
             sub_lib lib = new sub_lib();
             string[] dt = new string[lib.rmax];
-            int num = lib.sub_fget3(path, lib.rmax, ref dt);
+            int lineCount = lib.sub_fget3(path, lib.rmax, ref dt);
             // The keys repeat across [LowData] and [HighData], so the n-th entry line of each
             // section is rewritten, counted as fnc_hyoujun_make counts them.
             List<string> lines = new List<string>();
             int section = 0;
             int low = 0;
             int high = 0;
-            for (int j = 0; j < num && dt[j] != null; j++)
+            for (int j = 0; j < lineCount && dt[j] != null; j++)
             {
                 string line = dt[j];
                 string key = line.Split(new char[] { '=' })[0];
@@ -101,7 +101,7 @@ namespace TelvaVia
                 }
                 lines.Add(line);
             }
-            if (num <= 0 || lib.sub_fput2(path, string.Join(Environment.NewLine, lines.ToArray())) != 0)
+            if (lineCount <= 0 || lib.sub_fput2(path, string.Join(Environment.NewLine, lines.ToArray())) != 0)
             {
                 MessageBox.Show("ファイル更新エラー", "エラーメッセージ");
                 return;
