@@ -112,7 +112,7 @@ namespace TelvaVia
             // column 2 takes field 1 as it stands, and column 0 takes field 3. The row runs 01 to
             // 10. For example, dt1[4] goes to textBox0105, textBox0205 and textBox0005. Fields 2
             // and beyond 3 are split out but not shown.
-            int sr_1;
+            int ret;
             // A fresh array on every call, so rows from an earlier load never survive into this
             // one. Its length of 10 matches the ten rows of boxes.
             dt1 = new string[10];               //row_max=10
@@ -120,24 +120,24 @@ namespace TelvaVia
             // beyond index 9. A result of zero or less returns from this record type only: the
             // other types in fnc_disp still load, and this type's boxes keep whatever text they
             // already held rather than being cleared.
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt1);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt1);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             try
             {
                 // Each row sits in its own try so that one bad line blanks only its own row. If
                 // the file had fewer than ten lines, dt1[i] can be null, and Split then throws. If
-                // the line has fewer than four comma fields, wkn[3] throws. An error from
+                // the line has fewer than four comma fields, fields[3] throws. An error from
                 // fnc_numToDate also lands in the catch. In every case the catch empties all three
                 // boxes, so a row never shows a date from one line next to a stale reading.
-                wkn = dt1[0].Split(',');
+                fields = dt1[0].Split(',');
                 // The date column shows the result of fnc_numToDate on field 0, not the stored
                 // text itself.
-                textBox0101.Text = fnc_numToDate(wkn[0]);
+                textBox0101.Text = fnc_numToDate(fields[0]);
                 // The time column shows field 1 unchanged.
-                textBox0201.Text = wkn[1];
-                textBox0001.Text = wkn[3];
+                textBox0201.Text = fields[1];
+                textBox0001.Text = fields[3];
             }
             catch
             {
@@ -148,10 +148,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[1].Split(',');
-                textBox0102.Text = fnc_numToDate(wkn[0]);
-                textBox0202.Text = wkn[1];
-                textBox0002.Text = wkn[3];
+                fields = dt1[1].Split(',');
+                textBox0102.Text = fnc_numToDate(fields[0]);
+                textBox0202.Text = fields[1];
+                textBox0002.Text = fields[3];
             }
             catch
             {
@@ -162,10 +162,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[2].Split(',');
-                textBox0103.Text = fnc_numToDate(wkn[0]);
-                textBox0203.Text = wkn[1];
-                textBox0003.Text = wkn[3];
+                fields = dt1[2].Split(',');
+                textBox0103.Text = fnc_numToDate(fields[0]);
+                textBox0203.Text = fields[1];
+                textBox0003.Text = fields[3];
             }
             catch
             {
@@ -176,10 +176,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[3].Split(',');
-                textBox0104.Text = fnc_numToDate(wkn[0]);
-                textBox0204.Text = wkn[1];
-                textBox0004.Text = wkn[3];
+                fields = dt1[3].Split(',');
+                textBox0104.Text = fnc_numToDate(fields[0]);
+                textBox0204.Text = fields[1];
+                textBox0004.Text = fields[3];
             }
             catch
             {
@@ -190,10 +190,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[4].Split(',');
-                textBox0105.Text = fnc_numToDate(wkn[0]);
-                textBox0205.Text = wkn[1];
-                textBox0005.Text = wkn[3];
+                fields = dt1[4].Split(',');
+                textBox0105.Text = fnc_numToDate(fields[0]);
+                textBox0205.Text = fields[1];
+                textBox0005.Text = fields[3];
             }
             catch
             {
@@ -204,10 +204,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[5].Split(',');
-                textBox0106.Text = fnc_numToDate(wkn[0]);
-                textBox0206.Text = wkn[1];
-                textBox0006.Text = wkn[3];
+                fields = dt1[5].Split(',');
+                textBox0106.Text = fnc_numToDate(fields[0]);
+                textBox0206.Text = fields[1];
+                textBox0006.Text = fields[3];
             }
             catch
             {
@@ -218,10 +218,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[6].Split(',');
-                textBox0107.Text = fnc_numToDate(wkn[0]);
-                textBox0207.Text = wkn[1];
-                textBox0007.Text = wkn[3];
+                fields = dt1[6].Split(',');
+                textBox0107.Text = fnc_numToDate(fields[0]);
+                textBox0207.Text = fields[1];
+                textBox0007.Text = fields[3];
             }
             catch
             {
@@ -232,10 +232,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[7].Split(',');
-                textBox0108.Text = fnc_numToDate(wkn[0]);
-                textBox0208.Text = wkn[1];
-                textBox0008.Text = wkn[3];
+                fields = dt1[7].Split(',');
+                textBox0108.Text = fnc_numToDate(fields[0]);
+                textBox0208.Text = fields[1];
+                textBox0008.Text = fields[3];
             }
             catch
             {
@@ -246,10 +246,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[8].Split(',');
-                textBox0109.Text = fnc_numToDate(wkn[0]);
-                textBox0209.Text = wkn[1];
-                textBox0009.Text = wkn[3];
+                fields = dt1[8].Split(',');
+                textBox0109.Text = fnc_numToDate(fields[0]);
+                textBox0209.Text = fields[1];
+                textBox0009.Text = fields[3];
             }
             catch
             {
@@ -260,10 +260,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt1[9].Split(',');
-                textBox0110.Text = fnc_numToDate(wkn[0]);
-                textBox0210.Text = wkn[1];
-                textBox0010.Text = wkn[3];
+                fields = dt1[9].Split(',');
+                textBox0110.Text = fnc_numToDate(fields[0]);
+                textBox0210.Text = fields[1];
+                textBox0010.Text = fields[3];
             }
             catch
             {
@@ -277,22 +277,22 @@ namespace TelvaVia
             // Same layout as fnc_disp_0, for BPC2 into dt2 and the type-1 boxes (textBox1xxx). The
             // reading is again taken from field 3, so each line needs at least four comma fields
             // to show.
-            int sr_1;
+            int ret;
             // A new ten-slot array. Any slot that sub_fget3 does not fill stays null and makes its
             // row go blank.
             dt2 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt2);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt2);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             // Row 1 of BPC2. A null or short line, or a date that fnc_numToDate rejects, clears
             // the three boxes in the catch below.
             try
             {
-                wkn = dt2[0].Split(',');
-                textBox1101.Text = fnc_numToDate(wkn[0]);
-                textBox1201.Text = wkn[1];
-                textBox1001.Text = wkn[3];
+                fields = dt2[0].Split(',');
+                textBox1101.Text = fnc_numToDate(fields[0]);
+                textBox1201.Text = fields[1];
+                textBox1001.Text = fields[3];
             }
             catch
             {
@@ -303,10 +303,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[1].Split(',');
-                textBox1102.Text = fnc_numToDate(wkn[0]);
-                textBox1202.Text = wkn[1];
-                textBox1002.Text = wkn[3];
+                fields = dt2[1].Split(',');
+                textBox1102.Text = fnc_numToDate(fields[0]);
+                textBox1202.Text = fields[1];
+                textBox1002.Text = fields[3];
             }
             catch
             {
@@ -317,10 +317,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[2].Split(',');
-                textBox1103.Text = fnc_numToDate(wkn[0]);
-                textBox1203.Text = wkn[1];
-                textBox1003.Text = wkn[3];
+                fields = dt2[2].Split(',');
+                textBox1103.Text = fnc_numToDate(fields[0]);
+                textBox1203.Text = fields[1];
+                textBox1003.Text = fields[3];
             }
             catch
             {
@@ -331,10 +331,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[3].Split(',');
-                textBox1104.Text = fnc_numToDate(wkn[0]);
-                textBox1204.Text = wkn[1];
-                textBox1004.Text = wkn[3];
+                fields = dt2[3].Split(',');
+                textBox1104.Text = fnc_numToDate(fields[0]);
+                textBox1204.Text = fields[1];
+                textBox1004.Text = fields[3];
             }
             catch
             {
@@ -345,10 +345,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[4].Split(',');
-                textBox1105.Text = fnc_numToDate(wkn[0]);
-                textBox1205.Text = wkn[1];
-                textBox1005.Text = wkn[3];
+                fields = dt2[4].Split(',');
+                textBox1105.Text = fnc_numToDate(fields[0]);
+                textBox1205.Text = fields[1];
+                textBox1005.Text = fields[3];
             }
             catch
             {
@@ -359,10 +359,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[5].Split(',');
-                textBox1106.Text = fnc_numToDate(wkn[0]);
-                textBox1206.Text = wkn[1];
-                textBox1006.Text = wkn[3];
+                fields = dt2[5].Split(',');
+                textBox1106.Text = fnc_numToDate(fields[0]);
+                textBox1206.Text = fields[1];
+                textBox1006.Text = fields[3];
             }
             catch
             {
@@ -373,10 +373,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[6].Split(',');
-                textBox1107.Text = fnc_numToDate(wkn[0]);
-                textBox1207.Text = wkn[1];
-                textBox1007.Text = wkn[3];
+                fields = dt2[6].Split(',');
+                textBox1107.Text = fnc_numToDate(fields[0]);
+                textBox1207.Text = fields[1];
+                textBox1007.Text = fields[3];
             }
             catch
             {
@@ -387,10 +387,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[7].Split(',');
-                textBox1108.Text = fnc_numToDate(wkn[0]);
-                textBox1208.Text = wkn[1];
-                textBox1008.Text = wkn[3];
+                fields = dt2[7].Split(',');
+                textBox1108.Text = fnc_numToDate(fields[0]);
+                textBox1208.Text = fields[1];
+                textBox1008.Text = fields[3];
             }
             catch
             {
@@ -401,10 +401,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[8].Split(',');
-                textBox1109.Text = fnc_numToDate(wkn[0]);
-                textBox1209.Text = wkn[1];
-                textBox1009.Text = wkn[3];
+                fields = dt2[8].Split(',');
+                textBox1109.Text = fnc_numToDate(fields[0]);
+                textBox1209.Text = fields[1];
+                textBox1009.Text = fields[3];
             }
             catch
             {
@@ -415,10 +415,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt2[9].Split(',');
-                textBox1110.Text = fnc_numToDate(wkn[0]);
-                textBox1210.Text = wkn[1];
-                textBox1010.Text = wkn[3];
+                fields = dt2[9].Split(',');
+                textBox1110.Text = fnc_numToDate(fields[0]);
+                textBox1210.Text = fields[1];
+                textBox1010.Text = fields[3];
             }
             catch
             {
@@ -431,22 +431,22 @@ namespace TelvaVia
         {
             // Same layout for BPE1 into dt3 and the type-2 boxes. Unlike the BPC files, the
             // reading comes from field 4. A line therefore needs at least five comma fields: a
-            // four-field line such as "a,b,c,d" throws at wkn[4] and leaves the row blank.
-            int sr_1;
+            // four-field line such as "a,b,c,d" throws at fields[4] and leaves the row blank.
+            int ret;
             // Ten slots, one per row of type-2 boxes.
             dt3 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt3);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt3);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             // Row 1 of BPE1. The field index is 4 here, and every row in this method must use the
             // same index.
             try
             {
-                wkn = dt3[0].Split(',');
-                textBox2101.Text = fnc_numToDate(wkn[0]);
-                textBox2201.Text = wkn[1];
-                textBox2001.Text = wkn[4];
+                fields = dt3[0].Split(',');
+                textBox2101.Text = fnc_numToDate(fields[0]);
+                textBox2201.Text = fields[1];
+                textBox2001.Text = fields[4];
             }
             catch
             {
@@ -457,10 +457,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[1].Split(',');
-                textBox2102.Text = fnc_numToDate(wkn[0]);
-                textBox2202.Text = wkn[1];
-                textBox2002.Text = wkn[4];
+                fields = dt3[1].Split(',');
+                textBox2102.Text = fnc_numToDate(fields[0]);
+                textBox2202.Text = fields[1];
+                textBox2002.Text = fields[4];
             }
             catch
             {
@@ -471,10 +471,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[2].Split(',');
-                textBox2103.Text = fnc_numToDate(wkn[0]);
-                textBox2203.Text = wkn[1];
-                textBox2003.Text = wkn[4];
+                fields = dt3[2].Split(',');
+                textBox2103.Text = fnc_numToDate(fields[0]);
+                textBox2203.Text = fields[1];
+                textBox2003.Text = fields[4];
             }
             catch
             {
@@ -485,10 +485,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[3].Split(',');
-                textBox2104.Text = fnc_numToDate(wkn[0]);
-                textBox2204.Text = wkn[1];
-                textBox2004.Text = wkn[4];
+                fields = dt3[3].Split(',');
+                textBox2104.Text = fnc_numToDate(fields[0]);
+                textBox2204.Text = fields[1];
+                textBox2004.Text = fields[4];
             }
             catch
             {
@@ -499,10 +499,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[4].Split(',');
-                textBox2105.Text = fnc_numToDate(wkn[0]);
-                textBox2205.Text = wkn[1];
-                textBox2005.Text = wkn[4];
+                fields = dt3[4].Split(',');
+                textBox2105.Text = fnc_numToDate(fields[0]);
+                textBox2205.Text = fields[1];
+                textBox2005.Text = fields[4];
             }
             catch
             {
@@ -513,10 +513,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[5].Split(',');
-                textBox2106.Text = fnc_numToDate(wkn[0]);
-                textBox2206.Text = wkn[1];
-                textBox2006.Text = wkn[4];
+                fields = dt3[5].Split(',');
+                textBox2106.Text = fnc_numToDate(fields[0]);
+                textBox2206.Text = fields[1];
+                textBox2006.Text = fields[4];
             }
             catch
             {
@@ -527,10 +527,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[6].Split(',');
-                textBox2107.Text = fnc_numToDate(wkn[0]);
-                textBox2207.Text = wkn[1];
-                textBox2007.Text = wkn[4];
+                fields = dt3[6].Split(',');
+                textBox2107.Text = fnc_numToDate(fields[0]);
+                textBox2207.Text = fields[1];
+                textBox2007.Text = fields[4];
             }
             catch
             {
@@ -541,10 +541,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[7].Split(',');
-                textBox2108.Text = fnc_numToDate(wkn[0]);
-                textBox2208.Text = wkn[1];
-                textBox2008.Text = wkn[4];
+                fields = dt3[7].Split(',');
+                textBox2108.Text = fnc_numToDate(fields[0]);
+                textBox2208.Text = fields[1];
+                textBox2008.Text = fields[4];
             }
             catch
             {
@@ -555,10 +555,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[8].Split(',');
-                textBox2109.Text = fnc_numToDate(wkn[0]);
-                textBox2209.Text = wkn[1];
-                textBox2009.Text = wkn[4];
+                fields = dt3[8].Split(',');
+                textBox2109.Text = fnc_numToDate(fields[0]);
+                textBox2209.Text = fields[1];
+                textBox2009.Text = fields[4];
             }
             catch
             {
@@ -569,10 +569,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt3[9].Split(',');
-                textBox2110.Text = fnc_numToDate(wkn[0]);
-                textBox2210.Text = wkn[1];
-                textBox2010.Text = wkn[4];
+                fields = dt3[9].Split(',');
+                textBox2110.Text = fnc_numToDate(fields[0]);
+                textBox2210.Text = fields[1];
+                textBox2010.Text = fields[4];
             }
             catch
             {
@@ -585,20 +585,20 @@ namespace TelvaVia
         {
             // Same layout for BPE2 into dt4 and the type-3 boxes. The reading is field 4, matching
             // BPE1, so lines need at least five comma fields.
-            int sr_1;
+            int ret;
             // Ten slots, one per row of type-3 boxes.
             dt4 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt4);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt4);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             // Row 1 of BPE2. On any failure, all three type-3 boxes for that row are emptied.
             try
             {
-                wkn = dt4[0].Split(',');
-                textBox3101.Text = fnc_numToDate(wkn[0]);
-                textBox3201.Text = wkn[1];
-                textBox3001.Text = wkn[4];
+                fields = dt4[0].Split(',');
+                textBox3101.Text = fnc_numToDate(fields[0]);
+                textBox3201.Text = fields[1];
+                textBox3001.Text = fields[4];
             }
             catch
             {
@@ -609,10 +609,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[1].Split(',');
-                textBox3102.Text = fnc_numToDate(wkn[0]);
-                textBox3202.Text = wkn[1];
-                textBox3002.Text = wkn[4];
+                fields = dt4[1].Split(',');
+                textBox3102.Text = fnc_numToDate(fields[0]);
+                textBox3202.Text = fields[1];
+                textBox3002.Text = fields[4];
             }
             catch
             {
@@ -623,10 +623,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[2].Split(',');
-                textBox3103.Text = fnc_numToDate(wkn[0]);
-                textBox3203.Text = wkn[1];
-                textBox3003.Text = wkn[4];
+                fields = dt4[2].Split(',');
+                textBox3103.Text = fnc_numToDate(fields[0]);
+                textBox3203.Text = fields[1];
+                textBox3003.Text = fields[4];
             }
             catch
             {
@@ -637,10 +637,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[3].Split(',');
-                textBox3104.Text = fnc_numToDate(wkn[0]);
-                textBox3204.Text = wkn[1];
-                textBox3004.Text = wkn[4];
+                fields = dt4[3].Split(',');
+                textBox3104.Text = fnc_numToDate(fields[0]);
+                textBox3204.Text = fields[1];
+                textBox3004.Text = fields[4];
             }
             catch
             {
@@ -651,10 +651,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[4].Split(',');
-                textBox3105.Text = fnc_numToDate(wkn[0]);
-                textBox3205.Text = wkn[1];
-                textBox3005.Text = wkn[4];
+                fields = dt4[4].Split(',');
+                textBox3105.Text = fnc_numToDate(fields[0]);
+                textBox3205.Text = fields[1];
+                textBox3005.Text = fields[4];
             }
             catch
             {
@@ -665,10 +665,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[5].Split(',');
-                textBox3106.Text = fnc_numToDate(wkn[0]);
-                textBox3206.Text = wkn[1];
-                textBox3006.Text = wkn[4];
+                fields = dt4[5].Split(',');
+                textBox3106.Text = fnc_numToDate(fields[0]);
+                textBox3206.Text = fields[1];
+                textBox3006.Text = fields[4];
             }
             catch
             {
@@ -679,10 +679,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[6].Split(',');
-                textBox3107.Text = fnc_numToDate(wkn[0]);
-                textBox3207.Text = wkn[1];
-                textBox3007.Text = wkn[4];
+                fields = dt4[6].Split(',');
+                textBox3107.Text = fnc_numToDate(fields[0]);
+                textBox3207.Text = fields[1];
+                textBox3007.Text = fields[4];
             }
             catch
             {
@@ -693,10 +693,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[7].Split(',');
-                textBox3108.Text = fnc_numToDate(wkn[0]);
-                textBox3208.Text = wkn[1];
-                textBox3008.Text = wkn[4];
+                fields = dt4[7].Split(',');
+                textBox3108.Text = fnc_numToDate(fields[0]);
+                textBox3208.Text = fields[1];
+                textBox3008.Text = fields[4];
             }
             catch
             {
@@ -707,10 +707,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[8].Split(',');
-                textBox3109.Text = fnc_numToDate(wkn[0]);
-                textBox3209.Text = wkn[1];
-                textBox3009.Text = wkn[4];
+                fields = dt4[8].Split(',');
+                textBox3109.Text = fnc_numToDate(fields[0]);
+                textBox3209.Text = fields[1];
+                textBox3009.Text = fields[4];
             }
             catch
             {
@@ -721,10 +721,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt4[9].Split(',');
-                textBox3110.Text = fnc_numToDate(wkn[0]);
-                textBox3210.Text = wkn[1];
-                textBox3010.Text = wkn[4];
+                fields = dt4[9].Split(',');
+                textBox3110.Text = fnc_numToDate(fields[0]);
+                textBox3210.Text = fields[1];
+                textBox3010.Text = fields[4];
             }
             catch
             {
@@ -738,20 +738,20 @@ namespace TelvaVia
             // Same layout for PLS1 into dt5 and the type-4 boxes. The reading comes from field 5,
             // so a line needs at least six comma fields. A line that would fill a BPE row, with
             // five fields, shows blank here.
-            int sr_1;
+            int ret;
             // Ten slots, one per row of type-4 boxes.
             dt5 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt5);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt5);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
-            // Row 1 of PLS1, with the reading at wkn[5].
+            string[] fields;
+            // Row 1 of PLS1, with the reading at fields[5].
             try
             {
-                wkn = dt5[0].Split(',');
-                textBox4101.Text = fnc_numToDate(wkn[0]);
-                textBox4201.Text = wkn[1];
-                textBox4001.Text = wkn[5];
+                fields = dt5[0].Split(',');
+                textBox4101.Text = fnc_numToDate(fields[0]);
+                textBox4201.Text = fields[1];
+                textBox4001.Text = fields[5];
             }
             catch
             {
@@ -762,10 +762,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[1].Split(',');
-                textBox4102.Text = fnc_numToDate(wkn[0]);
-                textBox4202.Text = wkn[1];
-                textBox4002.Text = wkn[5];
+                fields = dt5[1].Split(',');
+                textBox4102.Text = fnc_numToDate(fields[0]);
+                textBox4202.Text = fields[1];
+                textBox4002.Text = fields[5];
             }
             catch
             {
@@ -776,10 +776,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[2].Split(',');
-                textBox4103.Text = fnc_numToDate(wkn[0]);
-                textBox4203.Text = wkn[1];
-                textBox4003.Text = wkn[5];
+                fields = dt5[2].Split(',');
+                textBox4103.Text = fnc_numToDate(fields[0]);
+                textBox4203.Text = fields[1];
+                textBox4003.Text = fields[5];
             }
             catch
             {
@@ -790,10 +790,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[3].Split(',');
-                textBox4104.Text = fnc_numToDate(wkn[0]);
-                textBox4204.Text = wkn[1];
-                textBox4004.Text = wkn[5];
+                fields = dt5[3].Split(',');
+                textBox4104.Text = fnc_numToDate(fields[0]);
+                textBox4204.Text = fields[1];
+                textBox4004.Text = fields[5];
             }
             catch
             {
@@ -804,10 +804,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[4].Split(',');
-                textBox4105.Text = fnc_numToDate(wkn[0]);
-                textBox4205.Text = wkn[1];
-                textBox4005.Text = wkn[5];
+                fields = dt5[4].Split(',');
+                textBox4105.Text = fnc_numToDate(fields[0]);
+                textBox4205.Text = fields[1];
+                textBox4005.Text = fields[5];
             }
             catch
             {
@@ -818,10 +818,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[5].Split(',');
-                textBox4106.Text = fnc_numToDate(wkn[0]);
-                textBox4206.Text = wkn[1];
-                textBox4006.Text = wkn[5];
+                fields = dt5[5].Split(',');
+                textBox4106.Text = fnc_numToDate(fields[0]);
+                textBox4206.Text = fields[1];
+                textBox4006.Text = fields[5];
             }
             catch
             {
@@ -832,10 +832,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[6].Split(',');
-                textBox4107.Text = fnc_numToDate(wkn[0]);
-                textBox4207.Text = wkn[1];
-                textBox4007.Text = wkn[5];
+                fields = dt5[6].Split(',');
+                textBox4107.Text = fnc_numToDate(fields[0]);
+                textBox4207.Text = fields[1];
+                textBox4007.Text = fields[5];
             }
             catch
             {
@@ -846,10 +846,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[7].Split(',');
-                textBox4108.Text = fnc_numToDate(wkn[0]);
-                textBox4208.Text = wkn[1];
-                textBox4008.Text = wkn[5];
+                fields = dt5[7].Split(',');
+                textBox4108.Text = fnc_numToDate(fields[0]);
+                textBox4208.Text = fields[1];
+                textBox4008.Text = fields[5];
             }
             catch
             {
@@ -860,10 +860,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[8].Split(',');
-                textBox4109.Text = fnc_numToDate(wkn[0]);
-                textBox4209.Text = wkn[1];
-                textBox4009.Text = wkn[5];
+                fields = dt5[8].Split(',');
+                textBox4109.Text = fnc_numToDate(fields[0]);
+                textBox4209.Text = fields[1];
+                textBox4009.Text = fields[5];
             }
             catch
             {
@@ -874,10 +874,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt5[9].Split(',');
-                textBox4110.Text = fnc_numToDate(wkn[0]);
-                textBox4210.Text = wkn[1];
-                textBox4010.Text = wkn[5];
+                fields = dt5[9].Split(',');
+                textBox4110.Text = fnc_numToDate(fields[0]);
+                textBox4210.Text = fields[1];
+                textBox4010.Text = fields[5];
             }
             catch
             {
@@ -890,20 +890,20 @@ namespace TelvaVia
         {
             // Same layout for PLS2 into dt6 and the type-5 boxes. The reading is field 5, matching
             // PLS1.
-            int sr_1;
+            int ret;
             // Ten slots, one per row of type-5 boxes.
             dt6 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt6);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt6);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             // Row 1 of PLS2. A failure clears textBox5001, 5101 and 5201 together.
             try
             {
-                wkn = dt6[0].Split(',');
-                textBox5101.Text = fnc_numToDate(wkn[0]);
-                textBox5201.Text = wkn[1];
-                textBox5001.Text = wkn[5];
+                fields = dt6[0].Split(',');
+                textBox5101.Text = fnc_numToDate(fields[0]);
+                textBox5201.Text = fields[1];
+                textBox5001.Text = fields[5];
             }
             catch
             {
@@ -914,10 +914,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[1].Split(',');
-                textBox5102.Text = fnc_numToDate(wkn[0]);
-                textBox5202.Text = wkn[1];
-                textBox5002.Text = wkn[5];
+                fields = dt6[1].Split(',');
+                textBox5102.Text = fnc_numToDate(fields[0]);
+                textBox5202.Text = fields[1];
+                textBox5002.Text = fields[5];
             }
             catch
             {
@@ -928,10 +928,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[2].Split(',');
-                textBox5103.Text = fnc_numToDate(wkn[0]);
-                textBox5203.Text = wkn[1];
-                textBox5003.Text = wkn[5];
+                fields = dt6[2].Split(',');
+                textBox5103.Text = fnc_numToDate(fields[0]);
+                textBox5203.Text = fields[1];
+                textBox5003.Text = fields[5];
             }
             catch
             {
@@ -942,10 +942,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[3].Split(',');
-                textBox5104.Text = fnc_numToDate(wkn[0]);
-                textBox5204.Text = wkn[1];
-                textBox5004.Text = wkn[5];
+                fields = dt6[3].Split(',');
+                textBox5104.Text = fnc_numToDate(fields[0]);
+                textBox5204.Text = fields[1];
+                textBox5004.Text = fields[5];
             }
             catch
             {
@@ -956,10 +956,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[4].Split(',');
-                textBox5105.Text = fnc_numToDate(wkn[0]);
-                textBox5205.Text = wkn[1];
-                textBox5005.Text = wkn[5];
+                fields = dt6[4].Split(',');
+                textBox5105.Text = fnc_numToDate(fields[0]);
+                textBox5205.Text = fields[1];
+                textBox5005.Text = fields[5];
             }
             catch
             {
@@ -970,10 +970,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[5].Split(',');
-                textBox5106.Text = fnc_numToDate(wkn[0]);
-                textBox5206.Text = wkn[1];
-                textBox5006.Text = wkn[5];
+                fields = dt6[5].Split(',');
+                textBox5106.Text = fnc_numToDate(fields[0]);
+                textBox5206.Text = fields[1];
+                textBox5006.Text = fields[5];
             }
             catch
             {
@@ -984,10 +984,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[6].Split(',');
-                textBox5107.Text = fnc_numToDate(wkn[0]);
-                textBox5207.Text = wkn[1];
-                textBox5007.Text = wkn[5];
+                fields = dt6[6].Split(',');
+                textBox5107.Text = fnc_numToDate(fields[0]);
+                textBox5207.Text = fields[1];
+                textBox5007.Text = fields[5];
             }
             catch
             {
@@ -998,10 +998,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[7].Split(',');
-                textBox5108.Text = fnc_numToDate(wkn[0]);
-                textBox5208.Text = wkn[1];
-                textBox5008.Text = wkn[5];
+                fields = dt6[7].Split(',');
+                textBox5108.Text = fnc_numToDate(fields[0]);
+                textBox5208.Text = fields[1];
+                textBox5008.Text = fields[5];
             }
             catch
             {
@@ -1012,10 +1012,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[8].Split(',');
-                textBox5109.Text = fnc_numToDate(wkn[0]);
-                textBox5209.Text = wkn[1];
-                textBox5009.Text = wkn[5];
+                fields = dt6[8].Split(',');
+                textBox5109.Text = fnc_numToDate(fields[0]);
+                textBox5209.Text = fields[1];
+                textBox5009.Text = fields[5];
             }
             catch
             {
@@ -1026,10 +1026,10 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt6[9].Split(',');
-                textBox5110.Text = fnc_numToDate(wkn[0]);
-                textBox5210.Text = wkn[1];
-                textBox5010.Text = wkn[5];
+                fields = dt6[9].Split(',');
+                textBox5110.Text = fnc_numToDate(fields[0]);
+                textBox5210.Text = fields[1];
+                textBox5010.Text = fields[5];
             }
             catch
             {
@@ -1042,24 +1042,24 @@ namespace TelvaVia
         {
             // MKP1 into dt7 and the type-6 boxes. This is the only type shown with two reading
             // columns: column 0 takes field 3 and column 3 takes field 4. A line must therefore
-            // have at least five comma fields. A four-field line throws at wkn[4] after the first
+            // have at least five comma fields. A four-field line throws at fields[4] after the first
             // three boxes are set, and the catch then blanks all four.
-            int sr_1;
+            int ret;
             // Ten slots, one per row of type-6 boxes.
             dt7 = new string[10];               //row_max=10
-            sr_1 = call_lib.sub_fget3(fpwk, 10, ref dt7);
-            if (sr_1 <= 0) { return; }
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt7);
+            if (ret <= 0) { return; }
             //--------------------------------
-            string[] wkn;
+            string[] fields;
             // Row 1 of MKP1. Four boxes per row here, so the catch must reset all four to stay in
             // step.
             try
             {
-                wkn = dt7[0].Split(',');
-                textBox6101.Text = fnc_numToDate(wkn[0]);
-                textBox6201.Text = wkn[1];
-                textBox6001.Text = wkn[3];
-                textBox6301.Text = wkn[4];
+                fields = dt7[0].Split(',');
+                textBox6101.Text = fnc_numToDate(fields[0]);
+                textBox6201.Text = fields[1];
+                textBox6001.Text = fields[3];
+                textBox6301.Text = fields[4];
             }
             catch
             {
@@ -1071,15 +1071,15 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[1].Split(',');
-                textBox6102.Text = fnc_numToDate(wkn[0]);
-                textBox6202.Text = wkn[1];
+                fields = dt7[1].Split(',');
+                textBox6102.Text = fnc_numToDate(fields[0]);
+                textBox6202.Text = fields[1];
                 // Field 3 of an MKP line goes to column 0, the same field the BPC rows use for
                 // their reading.
-                textBox6002.Text = wkn[3];
+                textBox6002.Text = fields[3];
                 // Field 4 of an MKP line goes to column 3, the same field the BPE rows use for
                 // their reading.
-                textBox6302.Text = wkn[4];
+                textBox6302.Text = fields[4];
             }
             catch
             {
@@ -1091,11 +1091,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[2].Split(',');
-                textBox6103.Text = fnc_numToDate(wkn[0]);
-                textBox6203.Text = wkn[1];
-                textBox6003.Text = wkn[3];
-                textBox6303.Text = wkn[4];
+                fields = dt7[2].Split(',');
+                textBox6103.Text = fnc_numToDate(fields[0]);
+                textBox6203.Text = fields[1];
+                textBox6003.Text = fields[3];
+                textBox6303.Text = fields[4];
             }
             catch
             {
@@ -1107,11 +1107,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[3].Split(',');
-                textBox6104.Text = fnc_numToDate(wkn[0]);
-                textBox6204.Text = wkn[1];
-                textBox6004.Text = wkn[3];
-                textBox6304.Text = wkn[4];
+                fields = dt7[3].Split(',');
+                textBox6104.Text = fnc_numToDate(fields[0]);
+                textBox6204.Text = fields[1];
+                textBox6004.Text = fields[3];
+                textBox6304.Text = fields[4];
             }
             catch
             {
@@ -1123,11 +1123,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[4].Split(',');
-                textBox6105.Text = fnc_numToDate(wkn[0]);
-                textBox6205.Text = wkn[1];
-                textBox6005.Text = wkn[3];
-                textBox6305.Text = wkn[4];
+                fields = dt7[4].Split(',');
+                textBox6105.Text = fnc_numToDate(fields[0]);
+                textBox6205.Text = fields[1];
+                textBox6005.Text = fields[3];
+                textBox6305.Text = fields[4];
             }
             catch
             {
@@ -1139,11 +1139,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[5].Split(',');
-                textBox6106.Text = fnc_numToDate(wkn[0]);
-                textBox6206.Text = wkn[1];
-                textBox6006.Text = wkn[3];
-                textBox6306.Text = wkn[4];
+                fields = dt7[5].Split(',');
+                textBox6106.Text = fnc_numToDate(fields[0]);
+                textBox6206.Text = fields[1];
+                textBox6006.Text = fields[3];
+                textBox6306.Text = fields[4];
             }
             catch
             {
@@ -1155,11 +1155,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[6].Split(',');
-                textBox6107.Text = fnc_numToDate(wkn[0]);
-                textBox6207.Text = wkn[1];
-                textBox6007.Text = wkn[3];
-                textBox6307.Text = wkn[4];
+                fields = dt7[6].Split(',');
+                textBox6107.Text = fnc_numToDate(fields[0]);
+                textBox6207.Text = fields[1];
+                textBox6007.Text = fields[3];
+                textBox6307.Text = fields[4];
             }
             catch
             {
@@ -1171,11 +1171,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[7].Split(',');
-                textBox6108.Text = fnc_numToDate(wkn[0]);
-                textBox6208.Text = wkn[1];
-                textBox6008.Text = wkn[3];
-                textBox6308.Text = wkn[4];
+                fields = dt7[7].Split(',');
+                textBox6108.Text = fnc_numToDate(fields[0]);
+                textBox6208.Text = fields[1];
+                textBox6008.Text = fields[3];
+                textBox6308.Text = fields[4];
             }
             catch
             {
@@ -1187,11 +1187,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[8].Split(',');
-                textBox6109.Text = fnc_numToDate(wkn[0]);
-                textBox6209.Text = wkn[1];
-                textBox6009.Text = wkn[3];
-                textBox6309.Text = wkn[4];
+                fields = dt7[8].Split(',');
+                textBox6109.Text = fnc_numToDate(fields[0]);
+                textBox6209.Text = fields[1];
+                textBox6009.Text = fields[3];
+                textBox6309.Text = fields[4];
             }
             catch
             {
@@ -1203,11 +1203,11 @@ namespace TelvaVia
             //--------------------------------
             try
             {
-                wkn = dt7[9].Split(',');
-                textBox6110.Text = fnc_numToDate(wkn[0]);
-                textBox6210.Text = wkn[1];
-                textBox6010.Text = wkn[3];
-                textBox6310.Text = wkn[4];
+                fields = dt7[9].Split(',');
+                textBox6110.Text = fnc_numToDate(fields[0]);
+                textBox6210.Text = fields[1];
+                textBox6010.Text = fields[3];
+                textBox6310.Text = fields[4];
             }
             catch
             {

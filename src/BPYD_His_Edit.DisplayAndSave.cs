@@ -12,34 +12,34 @@ namespace TelvaVia
         /// </summary>
         private void fnc_disp_7(string fpwk)
         {
-            int e;
+            int ret;
             dt8 = new string[10];
 
             // sub_fget3 is asked for at most 10 lines, matching the array size and the ten box
             // rows.
-            e = call_lib.sub_fget3(fpwk, 10, ref dt8);
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt8);
 
-            if (e <= 0)
+            if (ret <= 0)
             {
                 // Nothing
             }
             else
             {
-                string[] dbuf8;
+                string[] fields;
                 // Each row has its own try block, so one short or missing row blanks only that
                 // row's four boxes. A null entry in dt8 or a line with fewer than five fields ends
                 // up here.
                 try
                 {
-                    dbuf8 = dt8[0].Split(',');
+                    fields = dt8[0].Split(',');
                     // A non-numeric first field does not throw here. fnc_numToDate returns "" for
                     // it, and the other fields are still shown.
-                    textBox7101.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7201.Text = dbuf8[1];
+                    textBox7101.Text = fnc_numToDate(fields[0]);
+                    textBox7201.Text = fields[1];
                     // In this category column 3 goes to the 700x box and column 4 goes to the 730x
                     // box. Column 2 is never shown.
-                    textBox7001.Text = dbuf8[3];
-                    textBox7301.Text = dbuf8[4];
+                    textBox7001.Text = fields[3];
+                    textBox7301.Text = fields[4];
 
                 }
                 catch
@@ -52,11 +52,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[1].Split(',');
-                    textBox7102.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7202.Text = dbuf8[1];
-                    textBox7002.Text = dbuf8[3];
-                    textBox7302.Text = dbuf8[4];                    
+                    fields = dt8[1].Split(',');
+                    textBox7102.Text = fnc_numToDate(fields[0]);
+                    textBox7202.Text = fields[1];
+                    textBox7002.Text = fields[3];
+                    textBox7302.Text = fields[4];                    
                 }
                 catch
                 {
@@ -67,11 +67,11 @@ namespace TelvaVia
                 }
                 try
                 {
-                    dbuf8 = dt8[2].Split(',');
-                    textBox7103.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7203.Text = dbuf8[1];
-                    textBox7003.Text = dbuf8[3];
-                    textBox7303.Text = dbuf8[4];
+                    fields = dt8[2].Split(',');
+                    textBox7103.Text = fnc_numToDate(fields[0]);
+                    textBox7203.Text = fields[1];
+                    textBox7003.Text = fields[3];
+                    textBox7303.Text = fields[4];
                 }
                 catch
                 {
@@ -83,11 +83,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[3].Split(',');
-                    textBox7104.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7204.Text = dbuf8[1];
-                    textBox7004.Text = dbuf8[3];
-                    textBox7304.Text = dbuf8[4];
+                    fields = dt8[3].Split(',');
+                    textBox7104.Text = fnc_numToDate(fields[0]);
+                    textBox7204.Text = fields[1];
+                    textBox7004.Text = fields[3];
+                    textBox7304.Text = fields[4];
                 }
                 catch
                 {
@@ -99,11 +99,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[4].Split(',');
-                    textBox7105.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7205.Text = dbuf8[1];
-                    textBox7005.Text = dbuf8[3];
-                    textBox7305.Text = dbuf8[4];
+                    fields = dt8[4].Split(',');
+                    textBox7105.Text = fnc_numToDate(fields[0]);
+                    textBox7205.Text = fields[1];
+                    textBox7005.Text = fields[3];
+                    textBox7305.Text = fields[4];
                 }
                 catch
                 {
@@ -115,11 +115,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[5].Split(',');
-                    textBox7106.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7206.Text = dbuf8[1];
-                    textBox7006.Text = dbuf8[3];
-                    textBox7306.Text = dbuf8[4];
+                    fields = dt8[5].Split(',');
+                    textBox7106.Text = fnc_numToDate(fields[0]);
+                    textBox7206.Text = fields[1];
+                    textBox7006.Text = fields[3];
+                    textBox7306.Text = fields[4];
                 }
                 catch
                 {
@@ -131,11 +131,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[6].Split(',');
-                    textBox7107.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7207.Text = dbuf8[1];
-                    textBox7007.Text = dbuf8[3];
-                    textBox7307.Text = dbuf8[4];
+                    fields = dt8[6].Split(',');
+                    textBox7107.Text = fnc_numToDate(fields[0]);
+                    textBox7207.Text = fields[1];
+                    textBox7007.Text = fields[3];
+                    textBox7307.Text = fields[4];
                 }
                 catch
                 {
@@ -147,11 +147,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[7].Split(',');
-                    textBox7108.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7208.Text = dbuf8[1];
-                    textBox7008.Text = dbuf8[3];
-                    textBox7308.Text = dbuf8[4];
+                    fields = dt8[7].Split(',');
+                    textBox7108.Text = fnc_numToDate(fields[0]);
+                    textBox7208.Text = fields[1];
+                    textBox7008.Text = fields[3];
+                    textBox7308.Text = fields[4];
                 }
                 catch
                 {
@@ -163,11 +163,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[8].Split(',');
-                    textBox7109.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7209.Text = dbuf8[1];
-                    textBox7009.Text = dbuf8[3];
-                    textBox7309.Text = dbuf8[4];
+                    fields = dt8[8].Split(',');
+                    textBox7109.Text = fnc_numToDate(fields[0]);
+                    textBox7209.Text = fields[1];
+                    textBox7009.Text = fields[3];
+                    textBox7309.Text = fields[4];
                 }
                 catch
                 {
@@ -179,11 +179,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf8 = dt8[9].Split(',');
-                    textBox7110.Text = fnc_numToDate(dbuf8[0]);
-                    textBox7210.Text = dbuf8[1];
-                    textBox7010.Text = dbuf8[3];
-                    textBox7310.Text = dbuf8[4];
+                    fields = dt8[9].Split(',');
+                    textBox7110.Text = fnc_numToDate(fields[0]);
+                    textBox7210.Text = fields[1];
+                    textBox7010.Text = fields[3];
+                    textBox7310.Text = fields[4];
                 }
                 catch
                 {
@@ -201,28 +201,28 @@ namespace TelvaVia
         /// </summary>
         private void fnc_disp_8(string fpwk)
         {
-            int e;
+            int ret;
             dt9 = new string[10];
 
-            e = call_lib.sub_fget3(fpwk, 10, ref dt9);
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt9);
 
-            if (e <= 0)
+            if (ret <= 0)
             {
                 // Nothing
             }
             else
             {
-                string[] dbuf9;
+                string[] fields;
                 try
                 {
-                    dbuf9 = dt9[0].Split(',');
-                    textBox8101.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8201.Text = dbuf9[1];
+                    fields = dt9[0].Split(',');
+                    textBox8101.Text = fnc_numToDate(fields[0]);
+                    textBox8201.Text = fields[1];
                     // In this category column 4 goes to the 800x box and column 3 goes to the 830x
                     // box. This is the reverse of fnc_disp_7, so keep the per-category order when
                     // a row block is edited or copied.
-                    textBox8001.Text = dbuf9[4];
-                    textBox8301.Text = dbuf9[3];
+                    textBox8001.Text = fields[4];
+                    textBox8301.Text = fields[3];
 
                 }
                 catch
@@ -235,11 +235,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[1].Split(',');
-                    textBox8102.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8202.Text = dbuf9[1];
-                    textBox8002.Text = dbuf9[4];
-                    textBox8302.Text = dbuf9[3];
+                    fields = dt9[1].Split(',');
+                    textBox8102.Text = fnc_numToDate(fields[0]);
+                    textBox8202.Text = fields[1];
+                    textBox8002.Text = fields[4];
+                    textBox8302.Text = fields[3];
                 }
                 catch
                 {
@@ -250,11 +250,11 @@ namespace TelvaVia
                 }
                 try
                 {
-                    dbuf9 = dt9[2].Split(',');
-                    textBox8103.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8203.Text = dbuf9[1];
-                    textBox8003.Text = dbuf9[4];
-                    textBox8303.Text = dbuf9[3];
+                    fields = dt9[2].Split(',');
+                    textBox8103.Text = fnc_numToDate(fields[0]);
+                    textBox8203.Text = fields[1];
+                    textBox8003.Text = fields[4];
+                    textBox8303.Text = fields[3];
                 }
                 catch
                 {
@@ -266,11 +266,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[3].Split(',');
-                    textBox8104.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8204.Text = dbuf9[1];
-                    textBox8004.Text = dbuf9[4];
-                    textBox8304.Text = dbuf9[3];
+                    fields = dt9[3].Split(',');
+                    textBox8104.Text = fnc_numToDate(fields[0]);
+                    textBox8204.Text = fields[1];
+                    textBox8004.Text = fields[4];
+                    textBox8304.Text = fields[3];
                 }
                 catch
                 {
@@ -282,11 +282,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[4].Split(',');
-                    textBox8105.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8205.Text = dbuf9[1];
-                    textBox8005.Text = dbuf9[4];
-                    textBox8305.Text = dbuf9[3];
+                    fields = dt9[4].Split(',');
+                    textBox8105.Text = fnc_numToDate(fields[0]);
+                    textBox8205.Text = fields[1];
+                    textBox8005.Text = fields[4];
+                    textBox8305.Text = fields[3];
                 }
                 catch
                 {
@@ -298,11 +298,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[5].Split(',');
-                    textBox8106.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8206.Text = dbuf9[1];
-                    textBox8006.Text = dbuf9[4];
-                    textBox8306.Text = dbuf9[3];
+                    fields = dt9[5].Split(',');
+                    textBox8106.Text = fnc_numToDate(fields[0]);
+                    textBox8206.Text = fields[1];
+                    textBox8006.Text = fields[4];
+                    textBox8306.Text = fields[3];
                 }
                 catch
                 {
@@ -314,11 +314,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[6].Split(',');
-                    textBox8107.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8207.Text = dbuf9[1];
-                    textBox8007.Text = dbuf9[4];
-                    textBox8307.Text = dbuf9[3];
+                    fields = dt9[6].Split(',');
+                    textBox8107.Text = fnc_numToDate(fields[0]);
+                    textBox8207.Text = fields[1];
+                    textBox8007.Text = fields[4];
+                    textBox8307.Text = fields[3];
                 }
                 catch
                 {
@@ -330,11 +330,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[7].Split(',');
-                    textBox8108.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8208.Text = dbuf9[1];
-                    textBox8008.Text = dbuf9[4];
-                    textBox8308.Text = dbuf9[3];
+                    fields = dt9[7].Split(',');
+                    textBox8108.Text = fnc_numToDate(fields[0]);
+                    textBox8208.Text = fields[1];
+                    textBox8008.Text = fields[4];
+                    textBox8308.Text = fields[3];
                 }
                 catch
                 {
@@ -346,11 +346,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[8].Split(',');
-                    textBox8109.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8209.Text = dbuf9[1];
-                    textBox8009.Text = dbuf9[4];
-                    textBox8309.Text = dbuf9[3];
+                    fields = dt9[8].Split(',');
+                    textBox8109.Text = fnc_numToDate(fields[0]);
+                    textBox8209.Text = fields[1];
+                    textBox8009.Text = fields[4];
+                    textBox8309.Text = fields[3];
                 }
                 catch
                 {
@@ -362,11 +362,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbuf9 = dt9[9].Split(',');
-                    textBox8110.Text = fnc_numToDate(dbuf9[0]);
-                    textBox8210.Text = dbuf9[1];
-                    textBox8010.Text = dbuf9[4];
-                    textBox8310.Text = dbuf9[3];
+                    fields = dt9[9].Split(',');
+                    textBox8110.Text = fnc_numToDate(fields[0]);
+                    textBox8210.Text = fields[1];
+                    textBox8010.Text = fields[4];
+                    textBox8310.Text = fields[3];
                 }
                 catch
                 {
@@ -384,27 +384,27 @@ namespace TelvaVia
         /// </summary>
         private void fnc_disp_9(string fpwk)
         {
-            int e;
+            int ret;
             dt10 = new string[10];
 
-            e = call_lib.sub_fget3(fpwk, 10, ref dt10);
+            ret = call_lib.sub_fget3(fpwk, 10, ref dt10);
 
-            if (e <= 0)
+            if (ret <= 0)
             {
                 // Nothing
             }
             else
             {
-                string[] dbufA;
+                string[] fields;
                 try
                 {
-                    dbufA = dt10[0].Split(',');
-                    textBox9101.Text = fnc_numToDate(dbufA[0]);
-                    textBox9201.Text = dbufA[1];
+                    fields = dt10[0].Split(',');
+                    textBox9101.Text = fnc_numToDate(fields[0]);
+                    textBox9201.Text = fields[1];
                     // Like fnc_disp_8, this category puts column 4 in the 900x box and column 3 in
                     // the 930x box.
-                    textBox9001.Text = dbufA[4];
-                    textBox9301.Text = dbufA[3];
+                    textBox9001.Text = fields[4];
+                    textBox9301.Text = fields[3];
 
                 }
                 catch
@@ -417,11 +417,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[1].Split(',');
-                    textBox9102.Text = fnc_numToDate(dbufA[0]);
-                    textBox9202.Text = dbufA[1];
-                    textBox9002.Text = dbufA[4];
-                    textBox9302.Text = dbufA[3];
+                    fields = dt10[1].Split(',');
+                    textBox9102.Text = fnc_numToDate(fields[0]);
+                    textBox9202.Text = fields[1];
+                    textBox9002.Text = fields[4];
+                    textBox9302.Text = fields[3];
                 }
                 catch
                 {
@@ -432,11 +432,11 @@ namespace TelvaVia
                 }
                 try
                 {
-                    dbufA = dt10[2].Split(',');
-                    textBox9103.Text = fnc_numToDate(dbufA[0]);
-                    textBox9203.Text = dbufA[1];
-                    textBox9003.Text = dbufA[4];
-                    textBox9303.Text = dbufA[3];
+                    fields = dt10[2].Split(',');
+                    textBox9103.Text = fnc_numToDate(fields[0]);
+                    textBox9203.Text = fields[1];
+                    textBox9003.Text = fields[4];
+                    textBox9303.Text = fields[3];
                 }
                 catch
                 {
@@ -448,11 +448,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[3].Split(',');
-                    textBox9104.Text = fnc_numToDate(dbufA[0]);
-                    textBox9204.Text = dbufA[1];
-                    textBox9004.Text = dbufA[4];
-                    textBox9304.Text = dbufA[3];
+                    fields = dt10[3].Split(',');
+                    textBox9104.Text = fnc_numToDate(fields[0]);
+                    textBox9204.Text = fields[1];
+                    textBox9004.Text = fields[4];
+                    textBox9304.Text = fields[3];
                 }
                 catch
                 {
@@ -464,11 +464,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[4].Split(',');
-                    textBox9105.Text = fnc_numToDate(dbufA[0]);
-                    textBox9205.Text = dbufA[1];
-                    textBox9005.Text = dbufA[4];
-                    textBox9305.Text = dbufA[3];
+                    fields = dt10[4].Split(',');
+                    textBox9105.Text = fnc_numToDate(fields[0]);
+                    textBox9205.Text = fields[1];
+                    textBox9005.Text = fields[4];
+                    textBox9305.Text = fields[3];
                 }
                 catch
                 {
@@ -480,11 +480,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[5].Split(',');
-                    textBox9106.Text = fnc_numToDate(dbufA[0]);
-                    textBox9206.Text = dbufA[1];
-                    textBox9006.Text = dbufA[4];
-                    textBox9306.Text = dbufA[3];
+                    fields = dt10[5].Split(',');
+                    textBox9106.Text = fnc_numToDate(fields[0]);
+                    textBox9206.Text = fields[1];
+                    textBox9006.Text = fields[4];
+                    textBox9306.Text = fields[3];
                 }
                 catch
                 {
@@ -496,11 +496,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[6].Split(',');
-                    textBox9107.Text = fnc_numToDate(dbufA[0]);
-                    textBox9207.Text = dbufA[1];
-                    textBox9007.Text = dbufA[4];
-                    textBox9307.Text = dbufA[3];
+                    fields = dt10[6].Split(',');
+                    textBox9107.Text = fnc_numToDate(fields[0]);
+                    textBox9207.Text = fields[1];
+                    textBox9007.Text = fields[4];
+                    textBox9307.Text = fields[3];
                 }
                 catch
                 {
@@ -512,11 +512,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[7].Split(',');
-                    textBox9108.Text = fnc_numToDate(dbufA[0]);
-                    textBox9208.Text = dbufA[1];
-                    textBox9008.Text = dbufA[4];
-                    textBox9308.Text = dbufA[3];
+                    fields = dt10[7].Split(',');
+                    textBox9108.Text = fnc_numToDate(fields[0]);
+                    textBox9208.Text = fields[1];
+                    textBox9008.Text = fields[4];
+                    textBox9308.Text = fields[3];
                 }
                 catch
                 {
@@ -528,11 +528,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[8].Split(',');
-                    textBox9109.Text = fnc_numToDate(dbufA[0]);
-                    textBox9209.Text = dbufA[1];
-                    textBox9009.Text = dbufA[4];
-                    textBox9309.Text = dbufA[3];
+                    fields = dt10[8].Split(',');
+                    textBox9109.Text = fnc_numToDate(fields[0]);
+                    textBox9209.Text = fields[1];
+                    textBox9009.Text = fields[4];
+                    textBox9309.Text = fields[3];
                 }
                 catch
                 {
@@ -544,11 +544,11 @@ namespace TelvaVia
 
                 try
                 {
-                    dbufA = dt10[9].Split(',');
-                    textBox9110.Text = fnc_numToDate(dbufA[0]);
-                    textBox9210.Text = dbufA[1];
-                    textBox9010.Text = dbufA[4];
-                    textBox9310.Text = dbufA[3];
+                    fields = dt10[9].Split(',');
+                    textBox9110.Text = fnc_numToDate(fields[0]);
+                    textBox9210.Text = fields[1];
+                    textBox9010.Text = fields[4];
+                    textBox9310.Text = fields[3];
                 }
                 catch
                 {
