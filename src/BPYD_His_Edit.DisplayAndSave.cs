@@ -765,7 +765,7 @@ namespace TelvaVia
                 buffer[9] = null;
             }
 
-            int ret = 0, s;
+            int ret = 0, i;
 
             // The first row goes through sub_fput2 and the other nine go through sub_fput. The
             // writes stop at the first nonzero code, which then decides the message.
@@ -775,9 +775,9 @@ namespace TelvaVia
             {
                 // A row left null by a failed date parse is still passed to sub_fput. What it does
                 // with null is decided inside call_lib.
-                for (s = 1; s < 10 && ret == 0; s++)
+                for (i = 1; i < 10 && ret == 0; i++)
                 {
-                    ret = call_lib.sub_fput(fp1, buffer[s]);
+                    ret = call_lib.sub_fput(fp1, buffer[i]);
                 }
             }
             if (ret == 0)
@@ -963,15 +963,15 @@ namespace TelvaVia
                 buffer[9] = null;
             }
 
-            int ret = 0, s;
+            int ret = 0, i;
 
             ret = call_lib.sub_fput2(fp2, buffer[0]);
 
             if (ret == 0)
             {
-                for (s = 1; s < 10 && ret == 0; s++)
+                for (i = 1; i < 10 && ret == 0; i++)
                 {
-                    ret = call_lib.sub_fput(fp2, buffer[s]);
+                    ret = call_lib.sub_fput(fp2, buffer[i]);
                 }
             }
             if (ret == 0)

@@ -16,173 +16,172 @@ namespace TelvaVia
         {
             // Saves section 7. Each of the ten rows is built from three boxes: textBox71nn holds
             // the date, textBox72nn the first value and textBox70nn the second value. Row nn =
-            // 01..10 fills data[nn-1], and the section is stored in fp8.
-            string[] data = new string[10];
-            string dt;
-            DateTime dtd;
+            // 01..10 fills buffer[nn-1], and the section is stored in fp8.
+            string[] buffer = new string[10];
+            string yymmdd;
+            DateTime dt;
             // Dates are stored as whole days since 1899-12-30. For example, 2020-01-01 becomes
             // 43831 and 1900-01-01 becomes 2. A date earlier than the base gives a negative
             // number, and any time of day is dropped by ts.Days.
-            DateTime base_dt = new DateTime(1899, 12, 30);
+            DateTime basedt = new DateTime(1899, 12, 30);
             TimeSpan ts;
-            int ii;
-            int result;
+            int term;
+            int ret;
 
-            dt = textBox7101.Text.Trim();
+            yymmdd = textBox7101.Text.Trim();
             try
             {
                 // DateTime.Parse follows the current culture. An empty box or unreadable text
                 // throws, the catch below takes it, and that row becomes null. The two value boxes
                 // are written as typed, without any check.
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
                 // A section 7 line has six fields: serial, first value, empty, second value,
                 // empty, empty. The empty fields keep each value in its fixed column.
-                data[0] = ii.ToString() + "," + textBox7201.Text.Trim() + ",,"
+                buffer[0] = term.ToString() + "," + textBox7201.Text.Trim() + ",,"
                             + textBox7001.Text.Trim() + ",,";
             }
             catch
             {
-                data[0] = null;
+                buffer[0] = null;
             }
 
-            dt = textBox7102.Text.Trim();
+            yymmdd = textBox7102.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[1] = ii.ToString() + "," + textBox7202.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[1] = term.ToString() + "," + textBox7202.Text.Trim() + ",,"
                             + textBox7002.Text.Trim() + ",,";
             }
             catch
             {
-                data[1] = null;
+                buffer[1] = null;
             }
-            dt = textBox7103.Text.Trim();
+            yymmdd = textBox7103.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[2] = ii.ToString() + "," + textBox7203.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[2] = term.ToString() + "," + textBox7203.Text.Trim() + ",,"
                             + textBox7003.Text.Trim() + ",,";
             }
             catch
             {
-                data[2] = null;
+                buffer[2] = null;
             }
-            dt = textBox7104.Text.Trim();
+            yymmdd = textBox7104.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[3] = ii.ToString() + "," + textBox7204.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[3] = term.ToString() + "," + textBox7204.Text.Trim() + ",,"
                             + textBox7004.Text.Trim() + ",,";
             }
             catch
             {
-                data[3] = null;
+                buffer[3] = null;
             }
-            dt = textBox7105.Text.Trim();
+            yymmdd = textBox7105.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[4] = ii.ToString() + "," + textBox7205.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[4] = term.ToString() + "," + textBox7205.Text.Trim() + ",,"
                             + textBox7005.Text.Trim() + ",,";
             }
             catch
             {
-                data[4] = null;
+                buffer[4] = null;
             }
-            dt = textBox7106.Text.Trim();
+            yymmdd = textBox7106.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[5] = ii.ToString() + "," + textBox7206.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[5] = term.ToString() + "," + textBox7206.Text.Trim() + ",,"
                             + textBox7006.Text.Trim() + ",,";
             }
             catch
             {
-                data[5] = null;
+                buffer[5] = null;
             }
-            dt = textBox7107.Text.Trim();
+            yymmdd = textBox7107.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[6] = ii.ToString() + "," + textBox7207.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[6] = term.ToString() + "," + textBox7207.Text.Trim() + ",,"
                             + textBox7007.Text.Trim() + ",,";
             }
             catch
             {
-                data[6] = null;
+                buffer[6] = null;
             }
-            dt = textBox7108.Text.Trim();
+            yymmdd = textBox7108.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[7] = ii.ToString() + "," + textBox7208.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[7] = term.ToString() + "," + textBox7208.Text.Trim() + ",,"
                             + textBox7008.Text.Trim() + ",,";
             }
             catch
             {
-                data[7] = null;
+                buffer[7] = null;
             }
-            dt = textBox7109.Text.Trim();
+            yymmdd = textBox7109.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[8] = ii.ToString() + "," + textBox7209.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[8] = term.ToString() + "," + textBox7209.Text.Trim() + ",,"
                             + textBox7009.Text.Trim() + ",,";
             }
             catch
             {
-                data[8] = null;
+                buffer[8] = null;
             }
-            dt = textBox7110.Text.Trim();
+            yymmdd = textBox7110.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[9] = ii.ToString() + "," + textBox7210.Text.Trim() + ",,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[9] = term.ToString() + "," + textBox7210.Text.Trim() + ",,"
                             + textBox7010.Text.Trim() + ",,";
             }
             catch
             {
-                data[9] = null;
+                buffer[9] = null;
             }
-            result = 0;
             // The first line goes through sub_fput2 and the other nine through sub_fput. The nine
             // are written only when that first call returns 0. Any other code is shown together
             // with the fp8 path.
-            result = call_lib.sub_fput2(fp8, data[0]);
-            if (result == 0)
+            ret = call_lib.sub_fput2(fp8, buffer[0]);
+            if (ret == 0)
             {
-                for (int i = 1; i < 10 && result == 0; i++)
+                for (int i = 1; i < 10 && ret == 0; i++)
                 {
-                    result = call_lib.sub_fput(fp8, data[i]);
+                    ret = call_lib.sub_fput(fp8, buffer[i]);
                 }
             }
-            if (result == 0)
+            if (ret == 0)
             {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
             {
-                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp8.ToString(), "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー (" + ret.ToString() + ")\n" + fp8.ToString(), "エラーメッセージ");
             }
             // This runs on both the success and the error path, so the screen is always reloaded
             // from the file as it now stands.
@@ -197,170 +196,169 @@ namespace TelvaVia
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {
-            string[] data = new string[10];
-            string dt;
-            DateTime dtd;
+            string[] buffer = new string[10];
+            string yymmdd;
+            DateTime dt;
             // Same day-serial base as section 7. Rows must agree with it across sections, or the
             // dates shift.
-            DateTime base_dt = new DateTime(1899, 12, 30);
+            DateTime basedt = new DateTime(1899, 12, 30);
             TimeSpan ts;
-            int ii;
-            int result;
+            int term;
+            int ret;
 
-            dt = textBox8101.Text.Trim();
+            yymmdd = textBox8101.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
                 // The section 8 layout differs from section 7: serial, first value, empty, empty,
                 // second value, empty. The second value sits in the fifth field, so the section 7
                 // format cannot be reused here.
-                data[0] = ii.ToString() + "," + textBox8201.Text.Trim() + ",,,"
+                buffer[0] = term.ToString() + "," + textBox8201.Text.Trim() + ",,,"
                             + textBox8001.Text.Trim() + ",";
             }
             catch
             {
                 // An empty or unparseable date turns this row into null rather than stopping the
                 // save.
-                data[0] = null;
+                buffer[0] = null;
             }
 
-            dt = textBox8102.Text.Trim();
+            yymmdd = textBox8102.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[1] = ii.ToString() + "," + textBox8202.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[1] = term.ToString() + "," + textBox8202.Text.Trim() + ",,,"
                             + textBox8002.Text.Trim() + ",";
             }
             catch
             {
-                data[1] = null;
+                buffer[1] = null;
             }
-            dt = textBox8103.Text.Trim();
+            yymmdd = textBox8103.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[2] = ii.ToString() + "," + textBox8203.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[2] = term.ToString() + "," + textBox8203.Text.Trim() + ",,,"
                             + textBox8003.Text.Trim() + ",";
             }
             catch
             {
-                data[2] = null;
+                buffer[2] = null;
             }
-            dt = textBox8104.Text.Trim();
+            yymmdd = textBox8104.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[3] = ii.ToString() + "," + textBox8204.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[3] = term.ToString() + "," + textBox8204.Text.Trim() + ",,,"
                             + textBox8004.Text.Trim() + ",";
             }
             catch
             {
-                data[3] = null;
+                buffer[3] = null;
             }
-            dt = textBox8105.Text.Trim();
+            yymmdd = textBox8105.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[4] = ii.ToString() + "," + textBox8205.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[4] = term.ToString() + "," + textBox8205.Text.Trim() + ",,,"
                             + textBox8005.Text.Trim() + ",";
             }
             catch
             {
-                data[4] = null;
+                buffer[4] = null;
             }
-            dt = textBox8106.Text.Trim();
+            yymmdd = textBox8106.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[5] = ii.ToString() + "," + textBox8206.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[5] = term.ToString() + "," + textBox8206.Text.Trim() + ",,,"
                             + textBox8006.Text.Trim() + ",";
             }
             catch
             {
-                data[5] = null;
+                buffer[5] = null;
             }
-            dt = textBox8107.Text.Trim();
+            yymmdd = textBox8107.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[6] = ii.ToString() + "," + textBox8207.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[6] = term.ToString() + "," + textBox8207.Text.Trim() + ",,,"
                             + textBox8007.Text.Trim() + ",";
             }
             catch
             {
-                data[6] = null;
+                buffer[6] = null;
             }
-            dt = textBox8108.Text.Trim();
+            yymmdd = textBox8108.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[7] = ii.ToString() + "," + textBox8208.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[7] = term.ToString() + "," + textBox8208.Text.Trim() + ",,,"
                             + textBox8008.Text.Trim() + ",";
             }
             catch
             {
-                data[7] = null;
+                buffer[7] = null;
             }
-            dt = textBox8109.Text.Trim();
+            yymmdd = textBox8109.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[8] = ii.ToString() + "," + textBox8209.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[8] = term.ToString() + "," + textBox8209.Text.Trim() + ",,,"
                             + textBox8009.Text.Trim() + ",";
             }
             catch
             {
-                data[8] = null;
+                buffer[8] = null;
             }
-            dt = textBox8110.Text.Trim();
+            yymmdd = textBox8110.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[9] = ii.ToString() + "," + textBox8210.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[9] = term.ToString() + "," + textBox8210.Text.Trim() + ",,,"
                             + textBox8010.Text.Trim() + ",";
             }
             catch
             {
-                data[9] = null;
+                buffer[9] = null;
             }
-            result = 0;
             // Same write order as section 7. The first line goes through sub_fput2, and the
             // remaining nine are written only if it returns 0.
-            result = call_lib.sub_fput2(fp9, data[0]);
-            if (result == 0)
+            ret = call_lib.sub_fput2(fp9, buffer[0]);
+            if (ret == 0)
             {
-                for (int i = 1; i < 10 && result == 0; i++)
+                for (int i = 1; i < 10 && ret == 0; i++)
                 {
-                    result = call_lib.sub_fput(fp9, data[i]);
+                    ret = call_lib.sub_fput(fp9, buffer[i]);
                 }
             }
-            if (result == 0)
+            if (ret == 0)
             {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
             {
-                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp9.ToString(), "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー (" + ret.ToString() + ")\n" + fp9.ToString(), "エラーメッセージ");
             }
             // Runs whatever the write result was, sorting on the value in the fifth field.
             call_lib.fnc_csv_refresh(fp9, fp9, 105, 1, 2, 0);
@@ -373,163 +371,162 @@ namespace TelvaVia
         /// </summary>
         private void button10_Click(object sender, EventArgs e)
         {
-            string[] data = new string[10];
-            string dt;
-            DateTime dtd;
-            DateTime base_dt = new DateTime(1899, 12, 30);
+            string[] buffer = new string[10];
+            string yymmdd;
+            DateTime dt;
+            DateTime basedt = new DateTime(1899, 12, 30);
             TimeSpan ts;
-            int ii;
-            int result;
+            int term;
+            int ret;
 
-            dt = textBox9101.Text.Trim();
+            yymmdd = textBox9101.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
                 // Section 9 uses the same six-field layout as section 8, with the second value in
                 // the fifth field.
-                data[0] = ii.ToString() + "," + textBox9201.Text.Trim() + ",,,"
+                buffer[0] = term.ToString() + "," + textBox9201.Text.Trim() + ",,,"
                             + textBox9001.Text.Trim() + ",";
             }
             catch
             {
-                data[0] = null;
+                buffer[0] = null;
             }
 
-            dt = textBox9102.Text.Trim();
+            yymmdd = textBox9102.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[1] = ii.ToString() + "," + textBox9202.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[1] = term.ToString() + "," + textBox9202.Text.Trim() + ",,,"
                             + textBox9002.Text.Trim() + ",";
             }
             catch
             {
-                data[1] = null;
+                buffer[1] = null;
             }
-            dt = textBox9103.Text.Trim();
+            yymmdd = textBox9103.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[2] = ii.ToString() + "," + textBox9203.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[2] = term.ToString() + "," + textBox9203.Text.Trim() + ",,,"
                             + textBox9003.Text.Trim() + ",";
             }
             catch
             {
-                data[2] = null;
+                buffer[2] = null;
             }
-            dt = textBox9104.Text.Trim();
+            yymmdd = textBox9104.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[3] = ii.ToString() + "," + textBox9204.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[3] = term.ToString() + "," + textBox9204.Text.Trim() + ",,,"
                             + textBox9004.Text.Trim() + ",";
             }
             catch
             {
-                data[3] = null;
+                buffer[3] = null;
             }
-            dt = textBox9105.Text.Trim();
+            yymmdd = textBox9105.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[4] = ii.ToString() + "," + textBox9205.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[4] = term.ToString() + "," + textBox9205.Text.Trim() + ",,,"
                             + textBox9005.Text.Trim() + ",";
             }
             catch
             {
-                data[4] = null;
+                buffer[4] = null;
             }
-            dt = textBox9106.Text.Trim();
+            yymmdd = textBox9106.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[5] = ii.ToString() + "," + textBox9206.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[5] = term.ToString() + "," + textBox9206.Text.Trim() + ",,,"
                             + textBox9006.Text.Trim() + ",";
             }
             catch
             {
-                data[5] = null;
+                buffer[5] = null;
             }
-            dt = textBox9107.Text.Trim();
+            yymmdd = textBox9107.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[6] = ii.ToString() + "," + textBox9207.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[6] = term.ToString() + "," + textBox9207.Text.Trim() + ",,,"
                             + textBox9007.Text.Trim() + ",";
             }
             catch
             {
-                data[6] = null;
+                buffer[6] = null;
             }
-            dt = textBox9108.Text.Trim();
+            yymmdd = textBox9108.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[7] = ii.ToString() + "," + textBox9208.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[7] = term.ToString() + "," + textBox9208.Text.Trim() + ",,,"
                             + textBox9008.Text.Trim() + ",";
             }
             catch
             {
-                data[7] = null;
+                buffer[7] = null;
             }
-            dt = textBox9109.Text.Trim();
+            yymmdd = textBox9109.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[8] = ii.ToString() + "," + textBox9209.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[8] = term.ToString() + "," + textBox9209.Text.Trim() + ",,,"
                             + textBox9009.Text.Trim() + ",";
             }
             catch
             {
-                data[8] = null;
+                buffer[8] = null;
             }
-            dt = textBox9110.Text.Trim();
+            yymmdd = textBox9110.Text.Trim();
             try
             {
-                dtd = DateTime.Parse(dt);
-                ts = dtd - base_dt;
-                ii = ts.Days;
-                data[9] = ii.ToString() + "," + textBox9210.Text.Trim() + ",,,"
+                dt = DateTime.Parse(yymmdd);
+                ts = dt - basedt;
+                term = ts.Days;
+                buffer[9] = term.ToString() + "," + textBox9210.Text.Trim() + ",,,"
                             + textBox9010.Text.Trim() + ",";
             }
             catch
             {
-                data[9] = null;
+                buffer[9] = null;
             }
-            result = 0;
-            result = call_lib.sub_fput2(fp10, data[0]);
-            if (result == 0)
+            ret = call_lib.sub_fput2(fp10, buffer[0]);
+            if (ret == 0)
             {
-                for (int i = 1; i < 10 && result == 0; i++)
+                for (int i = 1; i < 10 && ret == 0; i++)
                 {
-                    result = call_lib.sub_fput(fp10, data[i]);
+                    ret = call_lib.sub_fput(fp10, buffer[i]);
                 }
             }
-            if (result == 0)
+            if (ret == 0)
             {
                 MessageBox.Show("更新しました", "メッセージ");
             }
             else
             {
-                MessageBox.Show("ファイル更新エラー (" + result.ToString() + ")\n" + fp10.ToString(), "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー (" + ret.ToString() + ")\n" + fp10.ToString(), "エラーメッセージ");
             }
             // The refresh and redisplay run even after a write error.
             call_lib.fnc_csv_refresh(fp10, fp10, 105, 1, 1, 0);
