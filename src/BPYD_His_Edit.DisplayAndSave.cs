@@ -573,13 +573,12 @@ namespace TelvaVia
             // Day 0 is 1899-12-30, the same base that button1_Click and button2_Click subtract
             // from, so a stored number and the date shown round-trip. For example, 1 becomes
             // 1899/12/31 and 365 becomes 1900/12/30.
-            DateTime dt2 = new DateTime(1899, 12, 30, 0, 0, 0);
+            DateTime basedt = new DateTime(1899, 12, 30, 0, 0, 0);
 
             try
             {
                 DateTime dt;
-                Int32 num1 = Convert.ToInt32(num);
-                dt = dt2.AddDays(num1);
+                dt = basedt.AddDays(Convert.ToInt32(num));
                 // The format is the one DateTime.Parse reads back when saving, so a displayed date
                 // can be saved unchanged.
                 tstr = dt.ToString("yyyy/MM/dd");
