@@ -50,10 +50,10 @@ namespace TelvaVia
                 {
                     try
                     {
-                        string[] wkn = dt[i].Split(',');
-                        textBox1[t, i].Text = BPYD_His_Edit.fnc_numToDate(wkn[0]);
-                        textBox2[t, i].Text = wkn[1];
-                        textBox0[t, i].Text = wkn[clm[t]];
+                        string[] fields = dt[i].Split(',');
+                        textBox1[t, i].Text = BPYD_His_Edit.fnc_numToDate(fields[0]);
+                        textBox2[t, i].Text = fields[1];
+                        textBox0[t, i].Text = fields[clm[t]];
                     }
                     catch
                     {
@@ -78,9 +78,9 @@ namespace TelvaVia
                 {
                     // A blank or unreadable date leaves the row null: the refresh below drops it.
                     DateTime dt = DateTime.Parse(textBox1[t, i].Text.Trim());
-                    string[] wkn = { (dt - basedt).Days.ToString(), textBox2[t, i].Text.Trim(), "", "", "", "" };
-                    wkn[clm[t]] = textBox0[t, i].Text.Trim();
-                    buffer[i] = string.Join(",", wkn);
+                    string[] fields = { (dt - basedt).Days.ToString(), textBox2[t, i].Text.Trim(), "", "", "", "" };
+                    fields[clm[t]] = textBox0[t, i].Text.Trim();
+                    buffer[i] = string.Join(",", fields);
                 }
                 catch
                 {
@@ -91,9 +91,9 @@ namespace TelvaVia
             int ret = call_lib.sub_fput2(fp[t], buffer[0]);
             if (ret == 0)
             {
-                for (int s = 1; s < 10 && ret == 0; s++)
+                for (int i = 1; i < 10 && ret == 0; i++)
                 {
-                    ret = call_lib.sub_fput(fp[t], buffer[s]);
+                    ret = call_lib.sub_fput(fp[t], buffer[i]);
                 }
             }
             if (ret == 0)
