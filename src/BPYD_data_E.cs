@@ -75,30 +75,26 @@ namespace TelvaVia
             this.button2.Visible = false;
             // Previous and before-previous readings are '%'-separated in the order upper, lower,
             // pulse.
-            string[] strArray = BPYD_Main.UG_ZENKAI_DT.Split(new char[] { '%' });
-            string uG_ZENZENKAI_DT = BPYD_Main.UG_ZENZENKAI_DT;
+            string[] zenkaiDt = BPYD_Main.UG_ZENKAI_DT.Split(new char[] { '%' });
             char[] separator = new char[] { '%' };
-            string[] strArray2 = uG_ZENZENKAI_DT.Split(separator);
+            string[] zenzenkaiDt = BPYD_Main.UG_ZENZENKAI_DT.Split(separator);
             try
             {
-                string str = strArray[0];
                 separator = new char[] { '.' };
                 // Only the part before '.' is shown, so "130.0" becomes "130".
-                string[] strArray3 = str.Split(separator);
-                this.textBox1101.Text = strArray3[0];
+                string[] parts = zenkaiDt[0].Split(separator);
+                this.textBox1101.Text = parts[0];
                 try
                 {
                     // Presets the spin box to the previous value. A value outside 30 to 300 or an
                     // unparsable value throws here, and the designer default stays.
-                    this.numericUpDown11.Value = Convert.ToInt32(strArray3[0]);
+                    this.numericUpDown11.Value = Convert.ToInt32(parts[0]);
                 }
                 catch
                 {
                 }
-                string str2 = strArray2[0];
-                separator = new char[] { '.' };
-                strArray3 = str2.Split(separator);
-                this.textBox1102.Text = strArray3[0];
+                parts = zenzenkaiDt[0].Split(separator);
+                this.textBox1102.Text = parts[0];
             }
             catch
             {
@@ -107,21 +103,18 @@ namespace TelvaVia
             }
             try
             {
-                string str3 = strArray[1];
-                char[] chArray3 = new char[] { '.' };
-                string[] strArray4 = str3.Split(chArray3);
-                this.textBox1201.Text = strArray4[0];
+                separator = new char[] { '.' };
+                string[] parts = zenkaiDt[1].Split(separator);
+                this.textBox1201.Text = parts[0];
                 try
                 {
-                    this.numericUpDown12.Value = Convert.ToInt32(strArray4[0]);
+                    this.numericUpDown12.Value = Convert.ToInt32(parts[0]);
                 }
                 catch
                 {
                 }
-                string str4 = strArray2[1];
-                chArray3 = new char[] { '.' };
-                strArray4 = str4.Split(chArray3);
-                this.textBox1202.Text = strArray4[0];
+                parts = zenzenkaiDt[1].Split(separator);
+                this.textBox1202.Text = parts[0];
             }
             catch
             {
@@ -130,21 +123,18 @@ namespace TelvaVia
             }
             try
             {
-                string str5 = strArray[2];
-                char[] chArray5 = new char[] { '.' };
-                string[] strArray5 = str5.Split(chArray5);
-                this.textBox1301.Text = strArray5[0];
+                separator = new char[] { '.' };
+                string[] parts = zenkaiDt[2].Split(separator);
+                this.textBox1301.Text = parts[0];
                 try
                 {
-                    this.numericUpDown13.Value = Convert.ToInt32(strArray5[0]);
+                    this.numericUpDown13.Value = Convert.ToInt32(parts[0]);
                 }
                 catch
                 {
                 }
-                string str6 = strArray2[2];
-                chArray5 = new char[] { '.' };
-                strArray5 = str6.Split(chArray5);
-                this.textBox1302.Text = strArray5[0];
+                parts = zenzenkaiDt[2].Split(separator);
+                this.textBox1302.Text = parts[0];
             }
             catch
             {
@@ -180,134 +170,131 @@ namespace TelvaVia
             // Builds text such as "2015年1月15日". Trim removes the leading space of the " 1月" to "
             // 9月" items. A day past the month's end, such as 2月30日, does not parse: the edit is
             // refused and the dialog stays open.
-            string str5 = ((decimal)this.numericUpDown01.Value) + "年" + this.comboBox1.Text.Trim() + ((decimal)this.numericUpDown02.Value) + "日";
-            DateTime time;
+            string dateText = this.numericUpDown01.Value + "年" + this.comboBox1.Text.Trim() + this.numericUpDown02.Value + "日";
+            DateTime date;
             try
             {
-                time = DateTime.Parse(str5);
+                date = DateTime.Parse(dateText);
             }
             catch
             {
                 MessageBox.Show("日付が正しくありません。", "エラーメッセージ");
                 return;
             }
-            DateTime time2 = new DateTime(1899, 12, 30);
+            DateTime basedt = new DateTime(1899, 12, 30);
             // Day serial counted from 1899-12-30, the OLE Automation date origin, so 1900-01-01
             // gives 2. The same serial is compared with today's date further down.
-            int num = (time - time2).Days;
-            string str = num + ",";
-            string text1 = str + ((decimal)this.numericUpDown03.Value).ToString("00") + ":" + ((decimal)this.numericUpDown04.Value).ToString("00") + ",";
+            int day = (date - basedt).Days;
+            string rec = day + ",";
+            rec = rec + this.numericUpDown03.Value.ToString("00") + ":" + this.numericUpDown04.Value.ToString("00") + ",";
             // The record is "serial,HH:mm,,upper,lower,pulse", with an empty field after the time,
             // for example "42019,08:05,,130,85,76".
-            str = text1 + "," + this.numericUpDown11.Text.Trim() + ",";
-            str = str + this.numericUpDown12.Text.Trim() + ",";
-            str = str + this.numericUpDown13.Text.Trim();
-            string uG_FP = BPYD_Main.UG_FP;
+            rec = rec + "," + this.numericUpDown11.Text.Trim() + ",";
+            rec = rec + this.numericUpDown12.Text.Trim() + ",";
+            rec = rec + this.numericUpDown13.Text.Trim();
+            string fp = BPYD_Main.UG_FP;
             sub_lib lib = new sub_lib();
             // iclm is at least 3 after the constructor, so the index passed here is at least 1.
-            int num2 = lib.sub_fup(uG_FP, str, this.iclm - 2);
-            if (num2 != 0)
+            int ret = lib.sub_fup(fp, rec, this.iclm - 2);
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                 return;
             }
             else
             {
                 // Sorting and the summary files below run only when the rewrite returned 0.
-                num2 = lib.sub_sort(uG_FP, 0, 1);
+                ret = lib.sub_sort(fp, 0, 1);
             }
-            DirectoryInfo parent = Directory.GetParent(uG_FP);
             // Summary files sit in the folder of UG_FP and are named after p_username plus a
-            // suffix. num2 keeps any nonzero code of the sort and of these updates.
-            string str3 = parent + @"\" + BPYD_Main.p_username;
-            string str2 = str3 + "_BPC1.txt";
-            num2 |= lib.sub_fup_best(str2, str, 1);
-            str2 = str3 + "_BPC2.txt";
-            num2 |= lib.sub_fup_worst(str2, str, 1);
-            str2 = str3 + "_BPE1.txt";
-            num2 |= lib.sub_fup_best(str2, str, 2);
-            str2 = str3 + "_BPE2.txt";
-            num2 |= lib.sub_fup_worst(str2, str, 2);
-            str2 = str3 + "_PLS1.txt";
-            num2 |= lib.sub_fup_best(str2, str, 3);
-            str2 = str3 + "_PLS2.txt";
-            num2 |= lib.sub_fup_worst(str2, str, 3);
-            str2 = str3 + "_BPCN.txt";
-            num2 |= lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
-            str2 = str3 + "_BPEN.txt";
-            num2 |= lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
-            str2 = str3 + "_PLSN.txt";
-            num2 |= lib.sub_fup_normal(str2, str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
-            string text2 = this.numericUpDown11.Text.Trim();
-            string text3 = this.numericUpDown12.Text.Trim();
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            string str6 = "";
-            string str7 = "";
+            // suffix. ret keeps any nonzero code of the sort and of these updates.
+            string prefix = Directory.GetParent(fp) + @"\" + BPYD_Main.p_username;
+            string fpwk = prefix + "_BPC1.txt";
+            ret |= lib.sub_fup_best(fpwk, rec, 1);
+            fpwk = prefix + "_BPC2.txt";
+            ret |= lib.sub_fup_worst(fpwk, rec, 1);
+            fpwk = prefix + "_BPE1.txt";
+            ret |= lib.sub_fup_best(fpwk, rec, 2);
+            fpwk = prefix + "_BPE2.txt";
+            ret |= lib.sub_fup_worst(fpwk, rec, 2);
+            fpwk = prefix + "_PLS1.txt";
+            ret |= lib.sub_fup_best(fpwk, rec, 3);
+            fpwk = prefix + "_PLS2.txt";
+            ret |= lib.sub_fup_worst(fpwk, rec, 3);
+            fpwk = prefix + "_BPCN.txt";
+            ret |= lib.sub_fup_normal(fpwk, rec, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
+            fpwk = prefix + "_BPEN.txt";
+            ret |= lib.sub_fup_normal(fpwk, rec, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
+            fpwk = prefix + "_PLSN.txt";
+            ret |= lib.sub_fup_normal(fpwk, rec, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
+            string upperText = this.numericUpDown11.Text.Trim();
+            string lowerText = this.numericUpDown12.Text.Trim();
+            double upper = 0.0;
+            double lower = 0.0;
+            double wk = 0.0;
+            string pulsePressure = "";
+            string meanPressure = "";
             try
             {
-                num3 = Convert.ToDouble(text2);
+                upper = Convert.ToDouble(upperText);
             }
             catch
             {
-                num3 = 0.0;
+                upper = 0.0;
             }
             try
             {
-                num4 = Convert.ToDouble(text3);
+                lower = Convert.ToDouble(lowerText);
             }
             catch
             {
-                num4 = 0.0;
+                lower = 0.0;
             }
             // Both derived values stay empty strings when either pressure is 0. The spin boxes
             // have a minimum of 30, so 0 comes only from a failed parse.
-            if ((num3 != 0.0) && (num4 != 0.0))
+            if ((upper != 0.0) && (lower != 0.0))
             {
                 // Pulse pressure is upper minus lower, and mean pressure is lower plus a third of
                 // that difference. For 130/85 this gives "45.0" and "100.0". "###.0" always keeps
                 // one decimal place.
-                num5 = num3 - num4;
-                str6 = num5.ToString("###.0");
-                num5 = (num3 - num4) / 3.0;
-                num5 += num4;
-                str7 = num5.ToString("###.0");
+                wk = upper - lower;
+                pulsePressure = wk.ToString("###.0");
+                wk = (upper - lower) / 3.0;
+                wk += lower;
+                meanPressure = wk.ToString("###.0");
             }
-            str = num + ",";
+            rec = day + ",";
             // Same layout as the main record, with pulse pressure and mean pressure in place of
             // upper and lower, for example "42019,08:05,,45.0,100.0,". Field selectors 1 and 2
             // below therefore pick these two values.
-            object[] objArray = new object[] { str, ((decimal)this.numericUpDown03.Value).ToString("00"), ":", ((decimal)this.numericUpDown04.Value).ToString("00"), ",", ",", str6, ",", str7, "," };
-            str = string.Concat(objArray);
-            str2 = str3 + "_MKP1.txt";
-            num2 |= lib.sub_fup_best(str2, str, 1);
-            str2 = str3 + "_MKP2.txt";
-            num2 |= lib.sub_fup_worst(str2, str, 1);
-            str2 = str3 + "_AVP1.txt";
-            num2 |= lib.sub_fup_best(str2, str, 2);
-            str2 = str3 + "_AVP2.txt";
-            num2 |= lib.sub_fup_worst(str2, str, 2);
-            str2 = str3 + "_MKPN.txt";
-            num2 |= lib.sub_fup_normal(str2, str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
-            str2 = str3 + "_AVPN.txt";
-            num2 |= lib.sub_fup_normal(str2, str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
-            if (num2 != 0)
+            rec = string.Concat(new object[] { rec, this.numericUpDown03.Value.ToString("00"), ":", this.numericUpDown04.Value.ToString("00"), ",", ",", pulsePressure, ",", meanPressure, "," });
+            fpwk = prefix + "_MKP1.txt";
+            ret |= lib.sub_fup_best(fpwk, rec, 1);
+            fpwk = prefix + "_MKP2.txt";
+            ret |= lib.sub_fup_worst(fpwk, rec, 1);
+            fpwk = prefix + "_AVP1.txt";
+            ret |= lib.sub_fup_best(fpwk, rec, 2);
+            fpwk = prefix + "_AVP2.txt";
+            ret |= lib.sub_fup_worst(fpwk, rec, 2);
+            fpwk = prefix + "_MKPN.txt";
+            ret |= lib.sub_fup_normal(fpwk, rec, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
+            fpwk = prefix + "_AVPN.txt";
+            ret |= lib.sub_fup_normal(fpwk, rec, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
             }
             else
             {
                 MessageBox.Show("更新しました。", "完了メッセージ");
             }
             base.Close();
-            DateTime time3 = DateTime.Now;
             // The format and parse round trip drops the time of day, so the difference counts
             // whole days.
-            string s = time3.ToString("yyyy/MM/dd");
-            DateTime d = DateTime.Parse(s);
+            string s = DateTime.Now.ToString("yyyy/MM/dd");
+            DateTime today = DateTime.Parse(s);
             // Only a reading dated today is logged.
-            if ((d - time2).Days == num)
+            if ((today - basedt).Days == day)
             {
                 try
                 {
@@ -360,13 +347,12 @@ namespace TelvaVia
                 {
                     BPYD_Main.GC_Data_002 = DateTime.Now.ToString("yyyy/MM/dd,HH:mm") + ",EDIT,BPDiary";
                     // Gives text such as "2015年1月15日,08時05分,130,85,76,45.0,100.0".
-                    string[] textArray1 = new string[] { str5, ",", ((decimal)this.numericUpDown03.Value).ToString("00"), "時", ((decimal)this.numericUpDown04.Value).ToString("00"), "分," };
-                    BPYD_Main.GC_Data_003 = string.Concat(textArray1);
+                    BPYD_Main.GC_Data_003 = string.Concat(new string[] { dateText, ",", this.numericUpDown03.Value.ToString("00"), "時", this.numericUpDown04.Value.ToString("00"), "分," });
                     BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + this.numericUpDown11.Text.Trim() + ",";
                     BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + this.numericUpDown12.Text.Trim() + ",";
                     BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + this.numericUpDown13.Text.Trim() + ",";
-                    BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + str6 + ",";
-                    BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + str7;
+                    BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + pulsePressure + ",";
+                    BPYD_Main.GC_Data_003 = BPYD_Main.GC_Data_003 + meanPressure;
                     // Writes in this order: user, header line, data line, then two empty lines.
                     lib.sub_fput2(BPYD_Main.GC_FP, BPYD_Main.GC_User);
                     lib.sub_fput(BPYD_Main.GC_FP, BPYD_Main.GC_Data_002);
@@ -387,16 +373,15 @@ namespace TelvaVia
         {
             try
             {
-                string str = this.dt[0];
                 char[] separator = new char[] { '/' };
                 // dt[0] is expected as year/month/day. On any parse failure the designer date
                 // stays.
-                string[] strArray = str.Split(separator);
-                this.numericUpDown01.Value = Convert.ToInt32(strArray[0]);
+                string[] ymd = this.dt[0].Split(separator);
+                this.numericUpDown01.Value = Convert.ToInt32(ymd[0]);
                 // Text "1月" does not match the padded item " 1月", but the typed text is still used
                 // on saving.
-                this.comboBox1.Text = strArray[1] + "月";
-                this.numericUpDown02.Value = Convert.ToInt32(strArray[2]);
+                this.comboBox1.Text = ymd[1] + "月";
+                this.numericUpDown02.Value = Convert.ToInt32(ymd[2]);
             }
             catch
             {
@@ -404,11 +389,10 @@ namespace TelvaVia
             try
             {
                 // The time comes from reg_hhmi indexed by iclm - 3, not from dt.
-                string str2 = BPYD_Main.reg_hhmi[this.iclm - 3];
-                char[] chArray2 = new char[] { ':' };
-                string[] strArray2 = str2.Split(chArray2);
-                this.numericUpDown03.Value = Convert.ToInt32(strArray2[0]);
-                this.numericUpDown04.Value = Convert.ToInt32(strArray2[1]);
+                char[] separator = new char[] { ':' };
+                string[] hhmi = BPYD_Main.reg_hhmi[this.iclm - 3].Split(separator);
+                this.numericUpDown03.Value = Convert.ToInt32(hhmi[0]);
+                this.numericUpDown04.Value = Convert.ToInt32(hhmi[1]);
             }
             catch
             {
