@@ -69,8 +69,8 @@ namespace TelvaVia
             }
             // Previous and before-previous readings are '%'-separated in the order upper, lower,
             // pulse; the spin boxes start at the previous reading.
-            string[] strArray = BPYD_Main.UG_ZENKAI_DT.Split(new char[] { '%' });
-            string[] strArray2 = BPYD_Main.UG_ZENZENKAI_DT.Split(new char[] { '%' });
+            string[] zenkaiDt = BPYD_Main.UG_ZENKAI_DT.Split(new char[] { '%' });
+            string[] zenzenkaiDt = BPYD_Main.UG_ZENZENKAI_DT.Split(new char[] { '%' });
             TextBox[] zenkai = new TextBox[] { this.textBox1101, this.textBox1201, this.textBox1301 };
             TextBox[] zenzenkai = new TextBox[] { this.textBox1102, this.textBox1202, this.textBox1302 };
             NumericUpDown[] values = new NumericUpDown[] { this.numericUpDown11, this.numericUpDown12, this.numericUpDown13 };
@@ -78,9 +78,9 @@ namespace TelvaVia
             {
                 zenkai[i].Text = "---";
                 zenzenkai[i].Text = "---";
-                if ((i < strArray.Length) && (strArray[i] != ""))
+                if ((i < zenkaiDt.Length) && (zenkaiDt[i] != ""))
                 {
-                    zenkai[i].Text = strArray[i].Split(new char[] { '.' })[0];
+                    zenkai[i].Text = zenkaiDt[i].Split(new char[] { '.' })[0];
                     try
                     {
                         values[i].Value = Convert.ToInt32(zenkai[i].Text);
@@ -89,9 +89,9 @@ namespace TelvaVia
                     {
                     }
                 }
-                if ((i < strArray2.Length) && (strArray2[i] != ""))
+                if ((i < zenzenkaiDt.Length) && (zenzenkaiDt[i] != ""))
                 {
-                    zenzenkai[i].Text = strArray2[i].Split(new char[] { '.' })[0];
+                    zenzenkai[i].Text = zenzenkaiDt[i].Split(new char[] { '.' })[0];
                 }
             }
             this.label001.Text = name;
@@ -110,16 +110,16 @@ namespace TelvaVia
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string uG_FP = BPYD_Main.UG_FP;
-            if (!File.Exists(uG_FP))
+            string fp = BPYD_Main.UG_FP;
+            if (!File.Exists(fp))
             {
                 MessageBox.Show("記録ファイルがありません。\n基本データを登録してください。", "エラーメッセージ");
                 return;
             }
-            DateTime time;
+            DateTime date;
             try
             {
-                time = DateTime.Parse(((decimal)this.numericUpDown01.Value) + "年" + this.comboBox1.Text.Trim() + ((decimal)this.numericUpDown02.Value) + "日");
+                date = DateTime.Parse(this.numericUpDown01.Value + "年" + this.comboBox1.Text.Trim() + this.numericUpDown02.Value + "日");
             }
             catch
             {
@@ -127,66 +127,66 @@ namespace TelvaVia
                 return;
             }
             // The record is "serial,HH:mm,,upper,lower,pulse", serial counted from 1899-12-30.
-            int num = (time - new DateTime(1899, 12, 30)).Days;
-            string hhmm = ((decimal)this.numericUpDown03.Value).ToString("00") + ":" + ((decimal)this.numericUpDown04.Value).ToString("00");
-            string str = num + "," + hhmm + ",," + this.numericUpDown11.Text.Trim() + "," + this.numericUpDown12.Text.Trim() + "," + this.numericUpDown13.Text.Trim();
+            int day = (date - new DateTime(1899, 12, 30)).Days;
+            string hhmm = this.numericUpDown03.Value.ToString("00") + ":" + this.numericUpDown04.Value.ToString("00");
+            string rec = day + "," + hhmm + ",," + this.numericUpDown11.Text.Trim() + "," + this.numericUpDown12.Text.Trim() + "," + this.numericUpDown13.Text.Trim();
             sub_lib lib = new sub_lib();
-            int num2 = lib.sub_fput(uG_FP, str);
-            if (num2 != 0)
+            int ret = lib.sub_fput(fp, rec);
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                 return;
             }
-            num2 = lib.sub_sort(uG_FP, 0, 1);
-            // The ranking files beside UG_FP, updated as BPYD_data_E.button1_Click does; num2 keeps
+            ret = lib.sub_sort(fp, 0, 1);
+            // The ranking files beside UG_FP, updated as BPYD_data_E.button1_Click does; ret keeps
             // any nonzero code of the sort and of these updates.
-            string str3 = Directory.GetParent(uG_FP) + @"\" + BPYD_Main.p_username;
-            num2 |= lib.sub_fup_best(str3 + "_BPC1.txt", str, 1);
-            num2 |= lib.sub_fup_worst(str3 + "_BPC2.txt", str, 1);
-            num2 |= lib.sub_fup_best(str3 + "_BPE1.txt", str, 2);
-            num2 |= lib.sub_fup_worst(str3 + "_BPE2.txt", str, 2);
-            num2 |= lib.sub_fup_best(str3 + "_PLS1.txt", str, 3);
-            num2 |= lib.sub_fup_worst(str3 + "_PLS2.txt", str, 3);
-            num2 |= lib.sub_fup_normal(str3 + "_BPCN.txt", str, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
-            num2 |= lib.sub_fup_normal(str3 + "_BPEN.txt", str, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
-            num2 |= lib.sub_fup_normal(str3 + "_PLSN.txt", str, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
-            double num3 = 0.0;
-            double num4 = 0.0;
-            string str6 = "";
-            string str7 = "";
+            string prefix = Directory.GetParent(fp) + @"\" + BPYD_Main.p_username;
+            ret |= lib.sub_fup_best(prefix + "_BPC1.txt", rec, 1);
+            ret |= lib.sub_fup_worst(prefix + "_BPC2.txt", rec, 1);
+            ret |= lib.sub_fup_best(prefix + "_BPE1.txt", rec, 2);
+            ret |= lib.sub_fup_worst(prefix + "_BPE2.txt", rec, 2);
+            ret |= lib.sub_fup_best(prefix + "_PLS1.txt", rec, 3);
+            ret |= lib.sub_fup_worst(prefix + "_PLS2.txt", rec, 3);
+            ret |= lib.sub_fup_normal(prefix + "_BPCN.txt", rec, 1, BPYD_Main.hyoujun_BPC1, BPYD_Main.hyoujun_BPC2);
+            ret |= lib.sub_fup_normal(prefix + "_BPEN.txt", rec, 2, BPYD_Main.hyoujun_BPE1, BPYD_Main.hyoujun_BPE2);
+            ret |= lib.sub_fup_normal(prefix + "_PLSN.txt", rec, 3, BPYD_Main.hyoujun_PLS1, BPYD_Main.hyoujun_PLS2);
+            double upper = 0.0;
+            double lower = 0.0;
+            string pulsePressure = "";
+            string meanPressure = "";
             try
             {
-                num3 = Convert.ToDouble(this.numericUpDown11.Text.Trim());
+                upper = Convert.ToDouble(this.numericUpDown11.Text.Trim());
             }
             catch
             {
-                num3 = 0.0;
+                upper = 0.0;
             }
             try
             {
-                num4 = Convert.ToDouble(this.numericUpDown12.Text.Trim());
+                lower = Convert.ToDouble(this.numericUpDown12.Text.Trim());
             }
             catch
             {
-                num4 = 0.0;
+                lower = 0.0;
             }
-            if ((num3 != 0.0) && (num4 != 0.0))
+            if ((upper != 0.0) && (lower != 0.0))
             {
                 // Pulse pressure (upper - lower) and mean pressure (lower + a third of it).
-                str6 = (num3 - num4).ToString("###.0");
-                str7 = (((num3 - num4) / 3.0) + num4).ToString("###.0");
+                pulsePressure = (upper - lower).ToString("###.0");
+                meanPressure = (((upper - lower) / 3.0) + lower).ToString("###.0");
             }
             // Same layout with pulse pressure and mean pressure in place of upper and lower.
-            str = num + "," + hhmm + ",," + str6 + "," + str7 + ",";
-            num2 |= lib.sub_fup_best(str3 + "_MKP1.txt", str, 1);
-            num2 |= lib.sub_fup_worst(str3 + "_MKP2.txt", str, 1);
-            num2 |= lib.sub_fup_best(str3 + "_AVP1.txt", str, 2);
-            num2 |= lib.sub_fup_worst(str3 + "_AVP2.txt", str, 2);
-            num2 |= lib.sub_fup_normal(str3 + "_MKPN.txt", str, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
-            num2 |= lib.sub_fup_normal(str3 + "_AVPN.txt", str, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
-            if (num2 != 0)
+            rec = day + "," + hhmm + ",," + pulsePressure + "," + meanPressure + ",";
+            ret |= lib.sub_fup_best(prefix + "_MKP1.txt", rec, 1);
+            ret |= lib.sub_fup_worst(prefix + "_MKP2.txt", rec, 1);
+            ret |= lib.sub_fup_best(prefix + "_AVP1.txt", rec, 2);
+            ret |= lib.sub_fup_worst(prefix + "_AVP2.txt", rec, 2);
+            ret |= lib.sub_fup_normal(prefix + "_MKPN.txt", rec, 1, BPYD_Main.hyoujun_MYP1, BPYD_Main.hyoujun_MYP2);
+            ret |= lib.sub_fup_normal(prefix + "_AVPN.txt", rec, 2, BPYD_Main.hyoujun_AVP1, BPYD_Main.hyoujun_AVP2);
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num2 + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
             }
             else
             {
