@@ -53,10 +53,10 @@ namespace TelvaVia
         {
             // Grid column iclm is line iclm - 2 counted from the end of the file (1 = last line),
             // the numbering of sub_frec_del2 and of BPYD_data_E's sub_fup.
-            int num = new sub_lib().sub_frec_del2(BPYD_Main.UG_FP, this.iclm - 2);
-            if (num != 0)
+            int ret = new sub_lib().sub_frec_del2(BPYD_Main.UG_FP, this.iclm - 2);
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                 return;
             }
             MessageBox.Show("削除しました。", "完了メッセージ");
