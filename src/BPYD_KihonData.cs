@@ -87,10 +87,10 @@ namespace TelvaVia
             {
                 age--;
             }
-            string str = name + "," + this.comboBox1.Text + "," + birth.ToString("yyyy/MM/dd") + ",";
-            str = str + this.comboBox2.Text + "," + this.comboBox3.Text + "," + age + "," + this.textBox2.Text.Trim();
+            string rec = name + "," + this.comboBox1.Text + "," + birth.ToString("yyyy/MM/dd") + ",";
+            rec = rec + this.comboBox2.Text + "," + this.comboBox3.Text + "," + age + "," + this.textBox2.Text.Trim();
             sub_lib lib = new sub_lib();
-            int num;
+            int ret;
             if (this.mode == 1)
             {
                 string fp = BPYD_Main.UG_BR_WORKDIR_BLOOD + @"\" + name + ".txt";
@@ -100,8 +100,8 @@ namespace TelvaVia
                     MessageBox.Show("同じ名前の記録ファイルがあります。", "エラーメッセージ");
                     return;
                 }
-                num = lib.sub_fput2(fp, str);
-                if (num == 0)
+                ret = lib.sub_fput2(fp, rec);
+                if (ret == 0)
                 {
                     BPYD_Main.UG_FP = fp;
                     BPYD_Main.user_fp = fp;
@@ -111,11 +111,11 @@ namespace TelvaVia
             else
             {
                 // Record 0 is the header line; the readings stay.
-                num = lib.sub_fup(BPYD_Main.UG_FP, str, 0);
+                ret = lib.sub_fup(BPYD_Main.UG_FP, rec, 0);
             }
-            if (num != 0)
+            if (ret != 0)
             {
-                MessageBox.Show("ファイル更新エラー\n (error:" + num + ")", "エラーメッセージ");
+                MessageBox.Show("ファイル更新エラー\n (error:" + ret + ")", "エラーメッセージ");
                 return;
             }
             MessageBox.Show("更新しました。", "完了メッセージ");
