@@ -9,10 +9,10 @@ namespace TelvaVia
 {
     public partial class BPYD_Main : System.Windows.Forms.Form
     {
-        public static int GamenPrintYesNo = (int)0;
-        public static int graph_numdisp = (int)0;
+        public static int GamenPrintYesNo = 0;
+        public static int graph_numdisp = 0;
         public static string UG_Name = "";
-        public static int yuukousu = (int)8;
+        public static int yuukousu = 8;
         /// <summary>
         /// Default settings file text, used as written with "\n" separators and [Section] headers.
         /// Its datamax=120 matches the datamax field below. The gpx1..gpx25 and gpy1..gpy25 keys
@@ -48,12 +48,12 @@ namespace TelvaVia
         /// fnc_calculate. The text is the third field, so it holds no commas.
         /// </summary>
         public static string fc_ini_name2_def = "A1,L01,血圧(上)は標準範囲です。この調子を続けましょう。\nA1,L02,血圧(上)が標準範囲に戻りました。引き続き測定を続けましょう。\nA1,L03,血圧(上)は標準範囲ですが前回までの上下の変動が大きいです。様子を見ましょう。\nA2,L01,血圧(上)が高めです。安静にしてから測り直しましょう。\nA2,L02,血圧(上)が続けて高いです。塩分を控えて医師に相談しましょう。\nA2,L03,血圧(上)が前回の低い値から高くなりました。変動が大きいので医師に相談しましょう。\nA3,L01,血圧(上)が低めです。急に立ち上がらないよう気をつけましょう。\nA3,L02,血圧(上)が続けて低いです。めまいやふらつきがあれば医師に相談しましょう。\nA3,L03,血圧(上)が前回の高い値から低くなりました。変動が大きいので医師に相談しましょう。\nB1,L01,血圧(下)は標準範囲です。この調子を続けましょう。\nB1,L02,血圧(下)が標準範囲に戻りました。引き続き測定を続けましょう。\nB1,L03,血圧(下)は標準範囲ですが前回までの上下の変動が大きいです。様子を見ましょう。\nB2,L01,血圧(下)が高めです。安静にしてから測り直しましょう。\nB2,L02,血圧(下)が続けて高いです。塩分とお酒を控えて医師に相談しましょう。\nB2,L03,血圧(下)が前回の低い値から高くなりました。変動が大きいので医師に相談しましょう。\nB3,L01,血圧(下)が低めです。水分をとって体を休めましょう。\nB3,L02,血圧(下)が続けて低いです。だるさやめまいがあれば医師に相談しましょう。\nB3,L03,血圧(下)が前回の高い値から低くなりました。変動が大きいので医師に相談しましょう。\nC1,L01,脈拍は標準範囲です。この調子を続けましょう。\nC1,L02,脈拍が標準範囲に戻りました。引き続き測定を続けましょう。\nC1,L03,脈拍は標準範囲ですが前回までの変動が大きいです。様子を見ましょう。\nC2,L01,脈拍が多めです。座って落ち着いてから測り直しましょう。\nC2,L02,脈拍が続けて多いです。動悸があれば医師に相談しましょう。\nC2,L03,脈拍が前回の少ない値から多くなりました。変動が大きいので医師に相談しましょう。\nC3,L01,脈拍が少なめです。体調に気をつけましょう。\nC3,L02,脈拍が続けて少ないです。息切れやめまいがあれば医師に相談しましょう。\nC3,L03,脈拍が前回の多い値から少なくなりました。変動が大きいので医師に相談しましょう。\nD1,L01,脈圧は標準範囲です。この調子を続けましょう。\nD1,L02,脈圧が標準範囲に戻りました。引き続き測定を続けましょう。\nD1,L03,脈圧は標準範囲ですが前回までの変動が大きいです。様子を見ましょう。\nD2,L01,脈圧が大きめです。適度な運動を心がけましょう。\nD2,L02,脈圧が続けて大きいです。血管の状態について医師に相談しましょう。\nD2,L03,脈圧が前回の小さい値から大きくなりました。変動が大きいので医師に相談しましょう。\nD3,L01,脈圧が小さめです。体調に気をつけて測定を続けましょう。\nD3,L02,脈圧が続けて小さいです。医師に相談しましょう。\nD3,L03,脈圧が前回の大きい値から小さくなりました。変動が大きいので医師に相談しましょう。\nE1,L01,平均血圧は標準範囲です。この調子を続けましょう。\nE1,L02,平均血圧が標準範囲に戻りました。引き続き測定を続けましょう。\nE1,L03,平均血圧は標準範囲ですが前回までの上下の変動が大きいです。様子を見ましょう。\nE2,L01,平均血圧が高めです。塩分を控えて十分に睡眠をとりましょう。\nE2,L02,平均血圧が続けて高いです。生活習慣を見直して医師に相談しましょう。\nE2,L03,平均血圧が前回の低い値から高くなりました。変動が大きいので医師に相談しましょう。\nE3,L01,平均血圧が低めです。水分をとって体を休めましょう。\nE3,L02,平均血圧が続けて低いです。めまいやふらつきがあれば医師に相談しましょう。\nE3,L03,平均血圧が前回の高い値から低くなりました。変動が大きいので医師に相談しましょう。\n";
-        public static int Age = (int)0;
-        public static int cdatamax = (int)366;
-        public static int datamax = (int)120;
-        public static int UG_datasu = (int)0;
-        public static int dataroll = (int)0;
-        public static int itemsu = (int)6;
+        public static int Age = 0;
+        public static int cdatamax = 366;
+        public static int datamax = 120;
+        public static int UG_datasu = 0;
+        public static int dataroll = 0;
+        public static int itemsu = 6;
         public static string UG_BR_DIR = "\\SampleVendor\\BPRecorder";
         public static string UG_BR_WORKDIR = "";
         public static string UG_BR_WORKDIR_BLOOD = "";
@@ -61,7 +61,7 @@ namespace TelvaVia
         public static string UG_URL_DENET = "http://samplevendor.example/";
         public static string UG_ZENKAI_DT = "";
         public static string UG_ZENZENKAI_DT = "";
-        public static int UG_howto = (int)0;
+        public static int UG_howto = 0;
         public static string user_fp = "";
         public static string date_oldest = "";
         public static string date_youngest = "";
