@@ -15,7 +15,7 @@ namespace TelvaVia
     {
         /// <summary>
         /// Loads bpyd3.ini line by line, writing a default copy first if the file is missing.
-        /// Section headers only switch the state held in num2, and keys are matched exactly, case
+        /// Section headers only switch the state held in section, and keys are matched exactly, case
         /// included.
         /// </summary>
         private void fnc_hyoujun_make()
@@ -31,268 +31,268 @@ namespace TelvaVia
             }
             try
             {
-                StreamReader streamReader = new StreamReader(path, Encoding.Default);
-                int num = 0;
-                string text = "";
-                int num2 = 0;
-                int num3 = 0;
-                int num4 = 0;
+                StreamReader sr = new StreamReader(path, Encoding.Default);
+                int lineCount = 0;
+                string line = "";
+                int section = 0;
+                int kl_idx = 0;
+                int kh_idx = 0;
                 do
                 {
-                    text = streamReader.ReadLine();
-                    if (text != null && text != "")
+                    line = sr.ReadLine();
+                    if (line != null && line != "")
                     {
                         char[] separator = new char[]
                         {
                             '='
                         };
                         // Only the first '=' matters for the key. A value that itself holds '=' is
-                        // cut at that sign, because only array[1] is read.
-                        string[] array = text.Split(separator);
-                        if (array[0] == "[Program]")
+                        // cut at that sign, because only fields[1] is read.
+                        string[] fields = line.Split(separator);
+                        if (fields[0] == "[Program]")
                         {
-                            num2 = 1;
+                            section = 1;
                         }
-                        if (array[0] == "[LowData]")
+                        if (fields[0] == "[LowData]")
                         {
-                            num2 = 2;
+                            section = 2;
                         }
-                        if (array[0] == "[HighData]")
+                        if (fields[0] == "[HighData]")
                         {
-                            num2 = 3;
+                            section = 3;
                         }
-                        if (array[0] == "[Graph]")
+                        if (fields[0] == "[Graph]")
                         {
-                            num2 = 4;
+                            section = 4;
                         }
-                        if (num2 == 1)
+                        if (section == 1)
                         {
-                            if (array[0] == "数値外")
+                            if (fields[0] == "数値外")
                             {
-                                this.P_SUUCHIGAI_COR = array[1];
-                                string text2 = this.P_SUUCHIGAI_COR.Substring(0, 2);
+                                this.P_SUUCHIGAI_COR = fields[1];
+                                string hex = this.P_SUUCHIGAI_COR.Substring(0, 2);
                                 try
                                 {
-                                    this.P_SU_A = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SU_A = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SU_A = 0;
                                 }
-                                text2 = this.P_SUUCHIGAI_COR.Substring(2, 2);
+                                hex = this.P_SUUCHIGAI_COR.Substring(2, 2);
                                 try
                                 {
-                                    this.P_SU_R = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SU_R = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SU_R = 0;
                                 }
-                                text2 = this.P_SUUCHIGAI_COR.Substring(4, 2);
+                                hex = this.P_SUUCHIGAI_COR.Substring(4, 2);
                                 try
                                 {
-                                    this.P_SU_G = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SU_G = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SU_G = 0;
                                 }
-                                text2 = this.P_SUUCHIGAI_COR.Substring(6, 2);
+                                hex = this.P_SUUCHIGAI_COR.Substring(6, 2);
                                 try
                                 {
-                                    this.P_SU_B = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SU_B = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SU_B = 0;
                                 }
                             }
-                            if (array[0] == "生化学")
+                            if (fields[0] == "生化学")
                             {
-                                this.P_SEIKAGAKU_COR = array[1];
-                                string text2 = this.P_SEIKAGAKU_COR.Substring(0, 2);
+                                this.P_SEIKAGAKU_COR = fields[1];
+                                string hex = this.P_SEIKAGAKU_COR.Substring(0, 2);
                                 try
                                 {
-                                    this.P_SE_A = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SE_A = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SE_A = 0;
                                 }
-                                text2 = this.P_SEIKAGAKU_COR.Substring(2, 2);
+                                hex = this.P_SEIKAGAKU_COR.Substring(2, 2);
                                 try
                                 {
-                                    this.P_SE_R = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SE_R = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SE_R = 0;
                                 }
-                                text2 = this.P_SEIKAGAKU_COR.Substring(4, 2);
+                                hex = this.P_SEIKAGAKU_COR.Substring(4, 2);
                                 try
                                 {
-                                    this.P_SE_G = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SE_G = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SE_G = 0;
                                 }
-                                text2 = this.P_SEIKAGAKU_COR.Substring(6, 2);
+                                hex = this.P_SEIKAGAKU_COR.Substring(6, 2);
                                 try
                                 {
-                                    this.P_SE_B = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SE_B = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SE_B = 0;
                                 }
                             }
-                            if (array[0] == "血球計数")
+                            if (fields[0] == "血球計数")
                             {
-                                this.P_KEKKYUKEISU_COR = array[1];
-                                string text2 = this.P_KEKKYUKEISU_COR.Substring(0, 2);
+                                this.P_KEKKYUKEISU_COR = fields[1];
+                                string hex = this.P_KEKKYUKEISU_COR.Substring(0, 2);
                                 try
                                 {
-                                    this.P_KE_A = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_KE_A = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_KE_A = 0;
                                 }
-                                text2 = this.P_KEKKYUKEISU_COR.Substring(2, 2);
+                                hex = this.P_KEKKYUKEISU_COR.Substring(2, 2);
                                 try
                                 {
-                                    this.P_KE_R = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_KE_R = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_KE_R = 0;
                                 }
-                                text2 = this.P_KEKKYUKEISU_COR.Substring(4, 2);
+                                hex = this.P_KEKKYUKEISU_COR.Substring(4, 2);
                                 try
                                 {
-                                    this.P_KE_G = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_KE_G = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_KE_G = 0;
                                 }
-                                text2 = this.P_KEKKYUKEISU_COR.Substring(6, 2);
+                                hex = this.P_KEKKYUKEISU_COR.Substring(6, 2);
                                 try
                                 {
-                                    this.P_KE_B = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_KE_B = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_KE_B = 0;
                                 }
                             }
-                            if (array[0] == "選択セル")
+                            if (fields[0] == "選択セル")
                             {
-                                this.P_SENTAKU_COR = array[1];
-                                string text2 = this.P_SENTAKU_COR.Substring(0, 2);
+                                this.P_SENTAKU_COR = fields[1];
+                                string hex = this.P_SENTAKU_COR.Substring(0, 2);
                                 try
                                 {
-                                    this.P_SN_A = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SN_A = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SN_A = 0;
                                 }
-                                text2 = this.P_SENTAKU_COR.Substring(2, 2);
+                                hex = this.P_SENTAKU_COR.Substring(2, 2);
                                 try
                                 {
-                                    this.P_SN_R = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SN_R = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SN_R = 0;
                                 }
-                                text2 = this.P_SENTAKU_COR.Substring(4, 2);
+                                hex = this.P_SENTAKU_COR.Substring(4, 2);
                                 try
                                 {
-                                    this.P_SN_G = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SN_G = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SN_G = 0;
                                 }
-                                text2 = this.P_SENTAKU_COR.Substring(6, 2);
+                                hex = this.P_SENTAKU_COR.Substring(6, 2);
                                 try
                                 {
-                                    this.P_SN_B = int.Parse(text2, System.Globalization.NumberStyles.HexNumber);
+                                    this.P_SN_B = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                                 }
                                 catch
                                 {
                                     this.P_SN_B = 0;
                                 }
                             }
-                            if (array[0] == "FontName")
+                            if (fields[0] == "FontName")
                             {
-                                this.P_FontName = array[1];
+                                this.P_FontName = fields[1];
                             }
-                            if (array[0] == "FontSize")
+                            if (fields[0] == "FontSize")
                             {
-                                this.P_FontSize = array[1];
+                                this.P_FontSize = fields[1];
                             }
-                            if (array[0] == "DefaultFolder")
+                            if (fields[0] == "DefaultFolder")
                             {
-                                this.P_DefaultFolder = array[1];
+                                this.P_DefaultFolder = fields[1];
                             }
-                            if (array[0] == "Top")
+                            if (fields[0] == "Top")
                             {
-                                this.P_Top = array[1];
+                                this.P_Top = fields[1];
                             }
-                            if (array[0] == "Left")
+                            if (fields[0] == "Left")
                             {
-                                this.P_Left = array[1];
+                                this.P_Left = fields[1];
                             }
-                            if (array[0] == "Width")
+                            if (fields[0] == "Width")
                             {
-                                this.P_Width = array[1];
+                                this.P_Width = fields[1];
                             }
-                            if (array[0] == "Height")
+                            if (fields[0] == "Height")
                             {
-                                this.P_Height = array[1];
+                                this.P_Height = fields[1];
                             }
                         }
                         // Every non-empty line in [LowData] fills the next KL_data slot in file
                         // order, and its key is ignored. The position of a line is what ties it to
                         // a test item, so reordering or deleting lines shifts every later bound.
-                        if (num2 == 2 && array[0] != "" && array[0] != "[LowData]")
+                        if (section == 2 && fields[0] != "" && fields[0] != "[LowData]")
                         {
                             try
                             {
                                 // A line without '=' or with a non-numeric value still takes its
                                 // slot, stored as 0.0. fnc_kijun_check treats 0.0 as "no bound".
-                                BPYD_Main.KL_data[num3] = Convert.ToDouble(array[1]);
+                                BPYD_Main.KL_data[kl_idx] = Convert.ToDouble(fields[1]);
                             }
                             catch
                             {
-                                BPYD_Main.KL_data[num3] = 0.0;
+                                BPYD_Main.KL_data[kl_idx] = 0.0;
                             }
-                            num3++;
+                            kl_idx++;
                         }
                         // [HighData] fills KH_data in the same way as [LowData] fills KL_data.
                         // Both sections need the same line order for KX_idx to pick matching
                         // pairs.
-                        if (num2 == 3 && array[0] != "" && array[0] != "[HighData]")
+                        if (section == 3 && fields[0] != "" && fields[0] != "[HighData]")
                         {
                             try
                             {
-                                BPYD_Main.KH_data[num4] = Convert.ToDouble(array[1]);
+                                BPYD_Main.KH_data[kh_idx] = Convert.ToDouble(fields[1]);
                             }
                             catch
                             {
-                                BPYD_Main.KH_data[num4] = 0.0;
+                                BPYD_Main.KH_data[kh_idx] = 0.0;
                             }
-                            num4++;
+                            kh_idx++;
                         }
-                        num++;
+                        lineCount++;
                     }
                 }
-                while (text != null);
-                streamReader.Close();
+                while (line != null);
+                sr.Close();
             }
             catch
             {
@@ -307,14 +307,14 @@ namespace TelvaVia
         private int fnc_kijun_check(int sex, int idx, double wk)
         {
             int result = 0;
-            int num = BPYD_Main.KX_idx[(idx - 3) * 2 + sex];
-            if (wk > BPYD_Main.KH_data[num] && BPYD_Main.KH_data[num] != 0.0)
+            int data_idx = BPYD_Main.KX_idx[(idx - 3) * 2 + sex];
+            if (wk > BPYD_Main.KH_data[data_idx] && BPYD_Main.KH_data[data_idx] != 0.0)
             {
                 result = 2;
             }
             // The low check runs second, so if both tests hit (low bound above high bound), the
             // result is 1.
-            if (wk < BPYD_Main.KL_data[num] && BPYD_Main.KL_data[num] != 0.0)
+            if (wk < BPYD_Main.KL_data[data_idx] && BPYD_Main.KL_data[data_idx] != 0.0)
             {
                 result = 1;
             }
@@ -336,10 +336,10 @@ namespace TelvaVia
             DialogResult dialogResult = this.openFileDialog1.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
-                string uG_FP = this.openFileDialog1.FileName;
-                if (uG_FP != "")
+                string fileName = this.openFileDialog1.FileName;
+                if (fileName != "")
                 {
-                    BPYD_Main.UG_FP = uG_FP;
+                    BPYD_Main.UG_FP = fileName;
                     this.fnc_Init(BPYD_Main.UG_FP);
                 }
                 else
@@ -356,16 +356,15 @@ namespace TelvaVia
         private void save_Click(object sender, EventArgs e)
         {
             DirectoryInfo parent = Directory.GetParent(BPYD_Main.user_fp);
-            string text = parent + "\\" + BPYD_Main.p_username;
-            string uG_FP = BPYD_Main.UG_FP;
-            string text2 = string.Concat(new string[]
+            string basePath = parent + "\\" + BPYD_Main.p_username;
+            string savePath = string.Concat(new string[]
             {
-                text, "(", BPYD_Main.date_oldest, "～", BPYD_Main.date_youngest, ").txt"
+                basePath, "(", BPYD_Main.date_oldest, "～", BPYD_Main.date_youngest, ").txt"
             });
             try
             {
-                File.Copy(uG_FP, text2, true);
-                string fileName = Path.GetFileName(text2);
+                File.Copy(BPYD_Main.UG_FP, savePath, true);
+                string fileName = Path.GetFileName(savePath);
                 MessageBox.Show("ファイル名\n" + fileName + "\nとして記録を保存しました。", "メッセージ");
             }
             catch (Exception ex)
@@ -394,24 +393,24 @@ namespace TelvaVia
         /// </summary>
         private void dtedit_Click(object sender, EventArgs e)
         {
-            int num = 0;
-            int num2 = 0;
+            int col = 0;
+            int found = 0;
             // Slot 0 holds the date and slots 1..RowCount hold the cell values, so this array fits
             // a grid of at most eight rows.
-            string[] array = new string[9];
+            string[] dt = new string[9];
             foreach (DataGridViewCell dataGridViewCell in this.dataGridView1.SelectedCells)
             {
                 if (dataGridViewCell.ColumnIndex > 2)
                 {
-                    num = dataGridViewCell.ColumnIndex;
+                    col = dataGridViewCell.ColumnIndex;
                     this.selected_col = dataGridViewCell.ColumnIndex;
                     this.selected_row = dataGridViewCell.RowIndex;
                     this.select_flg = 1;
-                    array[0] = BPYD_Main.reg_yyyymmdd[num - 3];
+                    dt[0] = BPYD_Main.reg_yyyymmdd[col - 3];
                     int rowCount = this.dataGridView1.RowCount;
                     for (int i = 1; i <= rowCount; i++)
                     {
-                        array[i] = (string)this.dataGridView1.Rows[i - 1].Cells[num].Value;
+                        dt[i] = (string)this.dataGridView1.Rows[i - 1].Cells[col].Value;
                         if (i >= 0)
                         {
                             try
@@ -419,30 +418,30 @@ namespace TelvaVia
                                 // Each value is cut to its first six characters. A value shorter
                                 // than six characters, or a null cell, makes Substring throw and
                                 // the slot becomes empty.
-                                array[i] = array[i].Substring(0, 6);
+                                dt[i] = dt[i].Substring(0, 6);
                             }
                             catch
                             {
-                                array[i] = "";
+                                dt[i] = "";
                             }
                             try
                             {
-                                array[i] = array[i].Trim();
+                                dt[i] = dt[i].Trim();
                             }
                             catch
                             {
-                                array[i] = "";
+                                dt[i] = "";
                             }
                         }
                     }
-                    num2 = 1;
+                    found = 1;
                 }
             }
             // After the editor closes, the grid is rebuilt from the file so it shows whatever the
             // dialog saved.
-            if (num2 == 1)
+            if (found == 1)
             {
-                using (BPYD_data_E bPYD_data_E = new BPYD_data_E(num, array, BPYD_Main.p_username)) bPYD_data_E.ShowDialog(this);
+                using (BPYD_data_E bPYD_data_E = new BPYD_data_E(col, dt, BPYD_Main.p_username)) bPYD_data_E.ShowDialog(this);
                 this.fnc_Init(BPYD_Main.UG_FP);
             }
             else
@@ -453,50 +452,50 @@ namespace TelvaVia
 
         private void dtdel_Click(object sender, EventArgs e)
         {
-            int num = 0;
-            int num2 = 0;
+            int col = 0;
+            int found = 0;
             // Here the loop stops before RowCount, and only rows from index 3 on are trimmed. Only
             // the column index reaches the delete dialog; this array is not passed on.
-            string[] array = new string[8];
+            string[] dt = new string[8];
             foreach (DataGridViewCell dataGridViewCell in this.dataGridView1.SelectedCells)
             {
                 if (dataGridViewCell.ColumnIndex > 2)
                 {
-                    num = dataGridViewCell.ColumnIndex;
+                    col = dataGridViewCell.ColumnIndex;
                     this.selected_col = dataGridViewCell.ColumnIndex;
                     this.selected_row = dataGridViewCell.RowIndex;
                     this.select_flg = 1;
-                    array[0] = BPYD_Main.reg_yyyymmdd[num - 3];
+                    dt[0] = BPYD_Main.reg_yyyymmdd[col - 3];
                     int rowCount = this.dataGridView1.RowCount;
                     for (int i = 1; i < rowCount; i++)
                     {
-                        array[i] = (string)this.dataGridView1.Rows[i - 1].Cells[num].Value;
+                        dt[i] = (string)this.dataGridView1.Rows[i - 1].Cells[col].Value;
                         if (i > 2)
                         {
                             try
                             {
-                                array[i] = array[i].Substring(0, 6);
+                                dt[i] = dt[i].Substring(0, 6);
                             }
                             catch
                             {
-                                array[i] = "";
+                                dt[i] = "";
                             }
                             try
                             {
-                                array[i] = array[i].Trim();
+                                dt[i] = dt[i].Trim();
                             }
                             catch
                             {
-                                array[i] = "";
+                                dt[i] = "";
                             }
                         }
                     }
-                    num2 = 1;
+                    found = 1;
                 }
             }
-            if (num2 == 1)
+            if (found == 1)
             {
-                using (BPYD_Kakunin_BData_Del bPYD_Kakunin_BData_Del = new BPYD_Kakunin_BData_Del(num)) bPYD_Kakunin_BData_Del.ShowDialog(this);
+                using (BPYD_Kakunin_BData_Del bPYD_Kakunin_BData_Del = new BPYD_Kakunin_BData_Del(col)) bPYD_Kakunin_BData_Del.ShowDialog(this);
                 this.fnc_Init(BPYD_Main.UG_FP);
             }
             else
@@ -511,12 +510,12 @@ namespace TelvaVia
         /// </summary>
         private void kihonedit_Click(object sender, EventArgs e)
         {
-            string[] array = new string[7];
+            string[] kihon = new string[7];
             for (int i = 0; i < 7; i++)
             {
-                array[i] = BPYD_Main.head[i];
+                kihon[i] = BPYD_Main.head[i];
             }
-            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(2, array)) bPYD_KihonData.ShowDialog(this);
+            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(2, kihon)) bPYD_KihonData.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -525,8 +524,8 @@ namespace TelvaVia
         /// </summary>
         private void newd_Click(object sender, EventArgs e)
         {
-            string[] array = new string[5];
-            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(1, array)) bPYD_KihonData.ShowDialog(this);
+            string[] kihon = new string[5];
+            using (BPYD_KihonData bPYD_KihonData = new BPYD_KihonData(1, kihon)) bPYD_KihonData.ShowDialog(this);
             this.fnc_Init(BPYD_Main.UG_FP);
         }
 
@@ -541,12 +540,12 @@ namespace TelvaVia
         /// </summary>
         private void folderop_Click(object sender, EventArgs e)
         {
-            string currentDirectory = Directory.GetCurrentDirectory();
-            currentDirectory = BPYD_Main.UG_BR_WORKDIR;
-            string text = currentDirectory + "\\data";
+            string dir = Directory.GetCurrentDirectory();
+            dir = BPYD_Main.UG_BR_WORKDIR;
+            string dataDir = dir + "\\data";
             System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo
             {
-                FileName = text,
+                FileName = dataDir,
                 Verb = "explore"
             };
             try
@@ -589,9 +588,9 @@ namespace TelvaVia
         /// </summary>
         private void fnc_Graph_Req(int g_no, string[] gtitle, double min, double max)
         {
-            int num = this.dataGridView1.ColumnCount - 3;
+            int col_cnt = this.dataGridView1.ColumnCount - 3;
             g_no--;
-            int num2 = g_no;
+            int row = g_no;
             string[] gtitle2 = new string[]
             {
                 gtitle[0],
@@ -600,40 +599,40 @@ namespace TelvaVia
                 "",
                 null
             };
-            string[] gtime = new string[num];
-            string[] gdate = new string[num];
-            string[] gyoubi = new string[num];
-            string[] array = new string[num];
+            string[] gtime = new string[col_cnt];
+            string[] gdate = new string[col_cnt];
+            string[] gyoubi = new string[col_cnt];
+            string[] gdata = new string[col_cnt];
             int gamen_cnt = 0;
-            int num3 = 0;
-            int num4 = 0;
-            for (int i = 0; i < num; i++)
+            int col = 0;
+            int value_cnt = 0;
+            for (int i = 0; i < col_cnt; i++)
             {
-                num3 = 3 + i;
-                if (this.dataGridView1[num3, num2].Value.ToString() != "")
+                col = 3 + i;
+                if (this.dataGridView1[col, row].Value.ToString() != "")
                 {
                     // The chart gets the first six characters of each cell, with trailing spaces
                     // removed. A non-empty cell shorter than six characters throws here.
-                    array[i] = this.dataGridView1[num3, num2].Value.ToString().Substring(0, 6).TrimEnd(new char[0]);
-                    if (array[i] != "")
+                    gdata[i] = this.dataGridView1[col, row].Value.ToString().Substring(0, 6).TrimEnd(new char[0]);
+                    if (gdata[i] != "")
                     {
-                        num4++;
+                        value_cnt++;
                     }
                 }
                 else
                 {
-                    array[i] = "";
+                    gdata[i] = "";
                 }
-                gtime[i] = this.dataGridView1.Columns[num3].HeaderText;
+                gtime[i] = this.dataGridView1.Columns[col].HeaderText;
                 gamen_cnt++;
             }
-            if (num4 > 0)
+            if (value_cnt > 0)
             {
                 BPYD_Main.graph02_wkupfg = 1;
                 int value_div = 1;
                 // Marks this chart as open. graph02_wkupfg is cleared again by main_disp.
                 BPYD_Main.gFlg[g_no] = 1;
-                new BPYD_Graph_1(array, gdate, gyoubi, gtime, gamen_cnt, gtitle2, value_div, 1, g_no, min, max).Show(this);
+                new BPYD_Graph_1(gdata, gdate, gyoubi, gtime, gamen_cnt, gtitle2, value_div, 1, g_no, min, max).Show(this);
             }
             else
             {
@@ -661,11 +660,10 @@ namespace TelvaVia
             splashScreen.Show();
             splashScreen.Refresh();
             string[] files = Directory.GetFiles("C:\\Windows");
-            string[] array = files;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < files.Length; i++)
             {
-                string text = array[i];
-                splashScreen.ProgressMsg = text + "　を読み込み中･････";
+                string file = files[i];
+                splashScreen.ProgressMsg = file + "　を読み込み中･････";
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
@@ -709,12 +707,12 @@ namespace TelvaVia
             {
                 Application.DoEvents();
                 Thread.Sleep(500);
-                string currentDirectory = Directory.GetCurrentDirectory();
-                currentDirectory = BPYD_Main.UG_BR_WORKDIR;
-                string text = currentDirectory + "\\data";
+                string dir = Directory.GetCurrentDirectory();
+                dir = BPYD_Main.UG_BR_WORKDIR;
+                string dataDir = dir + "\\data";
                 // pd_PrintPage reads the image back from this folder, so the folder must exist
                 // before the save.
-                Directory.CreateDirectory(text);
+                Directory.CreateDirectory(dataDir);
                 SendKeys.SendWait("%{PRTSC}");
                 IDataObject dataObject = Clipboard.GetDataObject();
                 // If the clipboard holds no bitmap, nothing is saved. Printing then uses whatever
@@ -722,7 +720,7 @@ namespace TelvaVia
                 if (dataObject != null && dataObject.GetDataPresent(DataFormats.Bitmap))
                 {
                     Bitmap bitmap = (Bitmap)dataObject.GetData(DataFormats.Bitmap);
-                    bitmap.Save(text + "\\NORDALORDscreen.jpg", ImageFormat.Jpeg);
+                    bitmap.Save(dataDir + "\\NORDALORDscreen.jpg", ImageFormat.Jpeg);
                     bitmap.Dispose();
                 }
                 DialogResult dialogResult = this.printDialog1.ShowDialog();
@@ -746,10 +744,10 @@ namespace TelvaVia
         /// </summary>
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            string currentDirectory = Directory.GetCurrentDirectory();
-            currentDirectory = BPYD_Main.UG_BR_WORKDIR;
-            string text = currentDirectory + "\\data";
-            Image image = Image.FromFile(text + "\\NORDALORDscreen.jpg");
+            string dir = Directory.GetCurrentDirectory();
+            dir = BPYD_Main.UG_BR_WORKDIR;
+            string dataDir = dir + "\\data";
+            Image image = Image.FromFile(dataDir + "\\NORDALORDscreen.jpg");
             e.Graphics.DrawImage(image, e.MarginBounds);
             e.HasMorePages = false;
             image.Dispose();
@@ -762,29 +760,29 @@ namespace TelvaVia
         /// </summary>
         private void button900_Click(object sender, EventArgs e)
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
+            int row = 0;
+            int found = 0;
+            int data_idx = 0;
             try
             {
                 foreach (DataGridViewCell dataGridViewCell in this.dataGridView1.SelectedCells)
                 {
-                    num = dataGridViewCell.RowIndex;
+                    row = dataGridViewCell.RowIndex;
                     this.selected_col = dataGridViewCell.ColumnIndex;
                     this.selected_row = dataGridViewCell.RowIndex;
                     this.select_flg = 1;
-                    num2 = 1;
+                    found = 1;
                 }
-                if (num2 == 1 && num >= 0)
+                if (found == 1 && row >= 0)
                 {
-                    int num4 = this.selected_row + 1;
-                    if (BPYD_Main.gFlg[num4 - 1] != 1)
+                    int g_no = this.selected_row + 1;
+                    if (BPYD_Main.gFlg[g_no - 1] != 1)
                     {
-                        string[] array = new string[5];
-                        array[0] = BPYD_Main.h1_seibun[num + 3];
-                        array[1] = "日付";
-                        num3 = BPYD_Main.KX_idx[num * 2 + this.sex];
-                        this.fnc_Graph_Req(num4, array, BPYD_Main.KL_data[num3], BPYD_Main.KH_data[num3]);
+                        string[] gtitle = new string[5];
+                        gtitle[0] = BPYD_Main.h1_seibun[row + 3];
+                        gtitle[1] = "日付";
+                        data_idx = BPYD_Main.KX_idx[row * 2 + this.sex];
+                        this.fnc_Graph_Req(g_no, gtitle, BPYD_Main.KL_data[data_idx], BPYD_Main.KH_data[data_idx]);
                     }
                 }
             }
@@ -813,18 +811,18 @@ namespace TelvaVia
         /// </summary>
         private void fnc_best_disp()
         {
-            string text = "";
-            string text2 = "";
-            string text3 = "";
+            string line = "";
+            string date = "";
+            string atai = "";
             sub_lib sub_lib = new sub_lib();
             DirectoryInfo parent = Directory.GetParent(BPYD_Main.user_fp);
-            string text4 = parent + "\\" + BPYD_Main.p_username;
-            string text5 = text4 + "_BPC1.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label1001.Text = text3;
-            this.label1011.Text = text2;
-            if (text2 == this.new_datetime)
+            string basePath = parent + "\\" + BPYD_Main.p_username;
+            string fn = basePath + "_BPC1.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label1001.Text = atai;
+            this.label1011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label1011.ForeColor = System.Drawing.Color.Red;
             }
@@ -832,12 +830,12 @@ namespace TelvaVia
             {
                 this.label1011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_BPC2.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label1002.Text = text3;
-            this.label1012.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_BPC2.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label1002.Text = atai;
+            this.label1012.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label1012.ForeColor = System.Drawing.Color.Red;
             }
@@ -845,12 +843,12 @@ namespace TelvaVia
             {
                 this.label1012.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_BPE1.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label2001.Text = text3;
-            this.label2011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_BPE1.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label2001.Text = atai;
+            this.label2011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label2011.ForeColor = System.Drawing.Color.Red;
             }
@@ -858,12 +856,12 @@ namespace TelvaVia
             {
                 this.label2011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_BPE2.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label2002.Text = text3;
-            this.label2012.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_BPE2.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label2002.Text = atai;
+            this.label2012.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label2012.ForeColor = System.Drawing.Color.Red;
             }
@@ -871,12 +869,12 @@ namespace TelvaVia
             {
                 this.label2012.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_PLS1.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 3, ref text2, ref text3);
-            this.label3001.Text = text3;
-            this.label3011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_PLS1.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 3, ref date, ref atai);
+            this.label3001.Text = atai;
+            this.label3011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label3011.ForeColor = System.Drawing.Color.Red;
             }
@@ -884,12 +882,12 @@ namespace TelvaVia
             {
                 this.label3011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_PLS2.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 3, ref text2, ref text3);
-            this.label3002.Text = text3;
-            this.label3012.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_PLS2.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 3, ref date, ref atai);
+            this.label3002.Text = atai;
+            this.label3012.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label3012.ForeColor = System.Drawing.Color.Red;
             }
@@ -897,12 +895,12 @@ namespace TelvaVia
             {
                 this.label3012.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_BPCN.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label4001.Text = text3;
-            this.label4011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_BPCN.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label4001.Text = atai;
+            this.label4011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label4011.ForeColor = System.Drawing.Color.Red;
             }
@@ -910,12 +908,12 @@ namespace TelvaVia
             {
                 this.label4011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_BPEN.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label5001.Text = text3;
-            this.label5011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_BPEN.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label5001.Text = atai;
+            this.label5011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label5011.ForeColor = System.Drawing.Color.Red;
             }
@@ -923,12 +921,12 @@ namespace TelvaVia
             {
                 this.label5011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_PLSN.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 3, ref text2, ref text3);
-            this.label6001.Text = text3;
-            this.label6011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_PLSN.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 3, ref date, ref atai);
+            this.label6001.Text = atai;
+            this.label6011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label6011.ForeColor = System.Drawing.Color.Red;
             }
@@ -936,12 +934,12 @@ namespace TelvaVia
             {
                 this.label6011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_MKP1.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label7001.Text = text3;
-            this.label7011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_MKP1.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label7001.Text = atai;
+            this.label7011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label7011.ForeColor = System.Drawing.Color.Red;
             }
@@ -949,12 +947,12 @@ namespace TelvaVia
             {
                 this.label7011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_MKP2.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label7101.Text = text3;
-            this.label7111.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_MKP2.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label7101.Text = atai;
+            this.label7111.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label7111.ForeColor = System.Drawing.Color.Red;
             }
@@ -962,12 +960,12 @@ namespace TelvaVia
             {
                 this.label7111.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_AVP1.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label8001.Text = text3;
-            this.label8011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_AVP1.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label8001.Text = atai;
+            this.label8011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label8011.ForeColor = System.Drawing.Color.Red;
             }
@@ -975,12 +973,12 @@ namespace TelvaVia
             {
                 this.label8011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_AVP2.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label8101.Text = text3;
-            this.label8111.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_AVP2.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label8101.Text = atai;
+            this.label8111.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label8111.ForeColor = System.Drawing.Color.Red;
             }
@@ -988,12 +986,12 @@ namespace TelvaVia
             {
                 this.label8111.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_MKPN.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 1, ref text2, ref text3);
-            this.label9001.Text = text3;
-            this.label9011.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_MKPN.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 1, ref date, ref atai);
+            this.label9001.Text = atai;
+            this.label9011.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label9011.ForeColor = System.Drawing.Color.Red;
             }
@@ -1001,12 +999,12 @@ namespace TelvaVia
             {
                 this.label9011.ForeColor = System.Drawing.Color.RoyalBlue;
             }
-            text5 = text4 + "_AVPN.txt";
-            sub_lib.sub_fget2(text5, 0, ref text);
-            this.fnc_convert(text, 2, ref text2, ref text3);
-            this.label9101.Text = text3;
-            this.label9111.Text = text2;
-            if (text2 == this.new_datetime)
+            fn = basePath + "_AVPN.txt";
+            sub_lib.sub_fget2(fn, 0, ref line);
+            this.fnc_convert(line, 2, ref date, ref atai);
+            this.label9101.Text = atai;
+            this.label9111.Text = date;
+            if (date == this.new_datetime)
             {
                 this.label9111.ForeColor = System.Drawing.Color.Red;
                 return;
@@ -1023,21 +1021,21 @@ namespace TelvaVia
         {
             if (this.fc_bpu_b1_d != 0.0)
             {
-                double num = 0.0;
-                double num2 = 0.0;
-                double num3 = 0.0;
-                double num4 = 0.0;
-                double num5 = 0.0;
-                num = this.fc_bpu_b0_d - this.fc_bpu_b1_d;
-                num2 = this.fc_bpd_b0_d - this.fc_bpd_b1_d;
-                num3 = this.fc_myk_b0_d - this.fc_myk_b1_d;
-                num4 = this.fc_mka_b0_d - this.fc_mka_b1_d;
-                num5 = this.fc_avb_b0_d - this.fc_avb_b1_d;
-                this.label10001.Text = num.ToString("##0");
-                this.label10002.Text = num2.ToString("##0");
-                this.label10003.Text = num3.ToString("##0");
-                this.label10004.Text = num4.ToString("##0");
-                this.label10005.Text = num5.ToString("##0.0");
+                double diff_bpu = 0.0;
+                double diff_bpd = 0.0;
+                double diff_myk = 0.0;
+                double diff_mka = 0.0;
+                double diff_avb = 0.0;
+                diff_bpu = this.fc_bpu_b0_d - this.fc_bpu_b1_d;
+                diff_bpd = this.fc_bpd_b0_d - this.fc_bpd_b1_d;
+                diff_myk = this.fc_myk_b0_d - this.fc_myk_b1_d;
+                diff_mka = this.fc_mka_b0_d - this.fc_mka_b1_d;
+                diff_avb = this.fc_avb_b0_d - this.fc_avb_b1_d;
+                this.label10001.Text = diff_bpu.ToString("##0");
+                this.label10002.Text = diff_bpd.ToString("##0");
+                this.label10003.Text = diff_myk.ToString("##0");
+                this.label10004.Text = diff_mka.ToString("##0");
+                this.label10005.Text = diff_avb.ToString("##0.0");
                 this.label44.Text = this.new_datetime;
             }
             else
