@@ -6,23 +6,19 @@ public partial class BPYD_Main : Form {
     void fnc_convert(string data, int target_no, ref string date, ref string atai)
     {
         // Day serials count from 1899/12/30, so serial 1 is 1899/12/31.
-        DateTime tdt1 = new DateTime(1899,12,30,0,0,0);
+        DateTime d0 = new DateTime(1899,12,30,0,0,0);
 
         string[] buf;
-        string s_buf;
-        int n_buf;
+        int serial;
         char[] cKugiri = { ',' };
 
-        s_buf = data;
         // A record reads serial day, time text, then values; target_no 0 is the first value after
         // the time.
-        buf = s_buf.Split(cKugiri);
+        buf = data.Split(cKugiri);
         try
         {
-            n_buf = Convert.ToInt32(buf[0]);
-            System.DateTime wTime1;
-            wTime1 = tdt1.AddDays(n_buf);
-            date = wTime1.ToString("yyyy/MM/dd") + " " + buf[1];
+            serial = Convert.ToInt32(buf[0]);
+            date = d0.AddDays(serial).ToString("yyyy/MM/dd") + " " + buf[1];
         }
         catch
         {
@@ -64,9 +60,9 @@ public partial class BPYD_Main : Form {
         this.fnc_Init(BPYD_Main.UG_FP);
     }
     void button3_Click(object sender, EventArgs e) {
-        BPYD_His_Edit2 bPYD_His_Edit = new BPYD_His_Edit2();
-        bPYD_His_Edit.ShowDialog(this);
-        bPYD_His_Edit.Dispose();
+        BPYD_His_Edit2 bPYD_His_Edit2 = new BPYD_His_Edit2();
+        bPYD_His_Edit2.ShowDialog(this);
+        bPYD_His_Edit2.Dispose();
         this.fnc_Init(BPYD_Main.UG_FP);
     }
     void button07_Click(object sender, EventArgs e) {
@@ -103,26 +99,25 @@ public partial class BPYD_Main : Form {
             return;
         }
 
-        int itayo1;
-        int i = 0;
-        DateTime tdt1 = new DateTime(1899, 12, 30,  0, 0, 0);
-        DateTime tdt2 = new DateTime(1899, 12, 30, 7, 0, 0);
+        int serial;
+        int prevSerial = 0;
+        DateTime d0 = new DateTime(1899, 12, 30, 7, 0, 0);
 
-        string[] wk_itayo = new string[datesu];
-        string wk_itayo2 = "";
-        int wk_kugiri;
-        int wk_m = 0;
+        string[] serials = new string[datesu];
+        string serialText = "";
+        int row;
+        int dateCount = 0;
         double lineMax = 0;
         double lineMin = 0;
         double labelnum;
 
-        string[] kijyun1 = new string[datesu];
-        string[] kijyun2 = new string[datesu];
-        string[] kijyun3 = new string[datesu];
-        string[] wk_itayo3 = new string[datesu];
+        string[] y1 = new string[datesu];
+        string[] y2 = new string[datesu];
+        string[] y3 = new string[datesu];
+        string[] dates = new string[datesu];
 
-        int ietukesu = 0;
-        int wk_n2 = 0;
+        int pointCount = 0;
+        int parsedCount = 0;
 
         int startno;
 
@@ -131,14 +126,14 @@ public partial class BPYD_Main : Form {
         startno = kind * itemsu;
 
 
-        for (wk_kugiri = 0; ; wk_kugiri++)               //必要な数だけ
+        for (row = 0; ; row++)               //必要な数だけ
         {  // 日付取得ループ
 
             // The scan stops at the first empty or null date, and every date before it must be an
             // integer day serial, or Convert.ToInt32 throws.
-            wk_itayo2 = bpyd_dt[wk_kugiri, 0];
+            serialText = bpyd_dt[row, 0];
 
-            if (wk_itayo2 == "" || wk_itayo2 == null)
+            if (serialText == "" || serialText == null)
             {
 
                 break;
@@ -146,16 +141,16 @@ public partial class BPYD_Main : Form {
             }
 
 
-            itayo1 = Convert.ToInt32(wk_itayo2);
+            serial = Convert.ToInt32(serialText);
 
             // Only a change from the previous serial is counted, so repeated rows for one day give
-            // a single date; i starts at 0, so a serial of 0 is never taken, and at most datesu
+            // a single date; prevSerial starts at 0, so a serial of 0 is never taken, and at most datesu
             // dates are kept.
-            if (itayo1 != i && wk_m < datesu)
+            if (serial != prevSerial && dateCount < datesu)
             {
-                i = itayo1;
-                wk_itayo[wk_m] = wk_itayo2;
-                wk_m++;
+                prevSerial = serial;
+                serials[dateCount] = serialText;
+                dateCount++;
             }
 
         }//末end反復
@@ -164,24 +159,22 @@ public partial class BPYD_Main : Form {
         // both counts match.
         for (int dd = 0; dd < this.fc_datesu; dd++)
         {
-            if (wk_itayo[dd] != null && wk_itayo[dd] != "")
+            if (serials[dd] != null && serials[dd] != "")
             {
-                itayo1 = Convert.ToInt32(wk_itayo[dd]);
-                System.DateTime wTime1;
-                // Only the date part is formatted, so the 07:00 of tdt2 never shows.
-                wTime1 = tdt2.AddDays(itayo1);
-                wk_itayo3[dd] = wTime1.ToString("yyyy/MM/dd");
+                serial = Convert.ToInt32(serials[dd]);
+                // Only the date part is formatted, so the 07:00 of d0 never shows.
+                dates[dd] = d0.AddDays(serial).ToString("yyyy/MM/dd");
             }
             else
             {
-                wk_itayo3[dd] = "";
+                dates[dd] = "";
             }
         }
 
         {
 
-            int wk_n = 0;
-            double itayou2;
+            int col = 0;
+            double val;
 
             if (kind<=3)
             {
@@ -189,9 +182,9 @@ public partial class BPYD_Main : Form {
                 // row 2 * itemsu, so evening pulse (item 2) is row 2 * itemsu + 2.
                 startno = kind * itemsu;
 
-                for (wk_n = 0; wk_n < datesu; wk_n++)
+                for (col = 0; col < datesu; col++)
                 {
-                    if (wk_itayo3[wk_n] == "")
+                    if (dates[col] == "")
                     {
                         continue;
                     }
@@ -201,34 +194,34 @@ public partial class BPYD_Main : Form {
 
 
 
-                    wk_itayo3[ietukesu] = wk_itayo3[wk_n];
+                    dates[pointCount] = dates[col];
 
-                    if (this.buf_wk[no1 + startno, wk_n] != "")
+                    if (this.buf_wk[no1 + startno, col] != "")
                     {
-                        kijyun1[ietukesu] = this.buf_wk[no1 + startno, wk_n];
+                        y1[pointCount] = this.buf_wk[no1 + startno, col];
 
                         try
                         {
-                            itayou2 = Convert.ToDouble(kijyun1[ietukesu]);
-                            // The first value that parses seeds both bounds, so wk_n2 is nonzero
+                            val = Convert.ToDouble(y1[pointCount]);
+                            // The first value that parses seeds both bounds, so parsedCount is nonzero
                             // only once something numeric exists; text that does not parse is
                             // still kept in the series but counts for nothing here.
-                            if (wk_n2 == 0)
+                            if (parsedCount == 0)
                             {
-                                lineMax = itayou2;
-                                lineMin = itayou2;
-                                wk_n2++;
+                                lineMax = val;
+                                lineMin = val;
+                                parsedCount++;
                             }
                             else
                             {
-                                if (lineMax < itayou2)
+                                if (lineMax < val)
                                 {
-                                    lineMax = itayou2;
+                                    lineMax = val;
                                 }
 
-                                if (lineMin > itayou2)
+                                if (lineMin > val)
                                 {
-                                    lineMin = itayou2;
+                                    lineMin = val;
                                 }
                             }
                         }
@@ -238,33 +231,33 @@ public partial class BPYD_Main : Form {
                     }
                     else
                     {
-                        kijyun1[ietukesu] = "";
+                        y1[pointCount] = "";
 
                     }
 
-                    if (this.buf_wk[no2 + startno, wk_n] != "")
+                    if (this.buf_wk[no2 + startno, col] != "")
                     {
-                        kijyun2[ietukesu] = this.buf_wk[no2 + startno, wk_n];
+                        y2[pointCount] = this.buf_wk[no2 + startno, col];
 
                         try
                         {
-                            itayou2 = Convert.ToDouble(kijyun2[ietukesu]);
-                            if (wk_n2 == 0)
+                            val = Convert.ToDouble(y2[pointCount]);
+                            if (parsedCount == 0)
                             {
-                                lineMax = itayou2;
-                                lineMin = itayou2;
-                                wk_n2++;
+                                lineMax = val;
+                                lineMin = val;
+                                parsedCount++;
                             }
                             else
                             {
-                                if (lineMax < itayou2)
+                                if (lineMax < val)
                                 {
-                                    lineMax = itayou2;
+                                    lineMax = val;
                                 }
 
-                                if (lineMin > itayou2)
+                                if (lineMin > val)
                                 {
-                                    lineMin = itayou2;
+                                    lineMin = val;
                                 }
                             }
                         }
@@ -272,33 +265,33 @@ public partial class BPYD_Main : Form {
                     }
                     else
                     {
-                        kijyun2[ietukesu] = "";
+                        y2[pointCount] = "";
 
                     }
 
-                    if (datasu > 2 && this.buf_wk[no3 + startno, wk_n] != "")
+                    if (datasu > 2 && this.buf_wk[no3 + startno, col] != "")
                     {
-                        kijyun3[ietukesu] = this.buf_wk[no3 + startno, wk_n];
+                        y3[pointCount] = this.buf_wk[no3 + startno, col];
 
                         try
                         {
-                            itayou2 = Convert.ToDouble(kijyun3[ietukesu]);
-                            if (wk_n2 == 0)
+                            val = Convert.ToDouble(y3[pointCount]);
+                            if (parsedCount == 0)
                             {
-                                lineMax = itayou2;
-                                lineMin = itayou2;
-                                wk_n2++;
+                                lineMax = val;
+                                lineMin = val;
+                                parsedCount++;
                             }
                             else
                             {
-                                if (lineMax < itayou2)
+                                if (lineMax < val)
                                 {
-                                    lineMax = itayou2;
+                                    lineMax = val;
                                 }
 
-                                if (lineMin > itayou2)
+                                if (lineMin > val)
                                 {
-                                    lineMin = itayou2;
+                                    lineMin = val;
                                 }
                             }
                         }
@@ -306,11 +299,11 @@ public partial class BPYD_Main : Form {
                     }
                     else
                     {
-                        kijyun3[ietukesu] = "";
+                        y3[pointCount] = "";
 
                     }
 
-                    ietukesu += 1;
+                    pointCount += 1;
                 }
             }else
             {
@@ -332,9 +325,9 @@ public partial class BPYD_Main : Form {
 
                 startno = kind * itemsu;
 
-                for (wk_n = 0; wk_n < this.fc_datesu; wk_n++)
+                for (col = 0; col < this.fc_datesu; col++)
                 {
-                    if (wk_itayo3[wk_n] == "")
+                    if (dates[col] == "")
                     {
                         continue;
                     }
@@ -344,31 +337,31 @@ public partial class BPYD_Main : Form {
 
 
 
-                    wk_itayo3[ietukesu] = wk_itayo3[wk_n];
+                    dates[pointCount] = dates[col];
 
-                    if (this.buf_wk[no1 + no2st, wk_n] != "")
+                    if (this.buf_wk[no1 + no2st, col] != "")
                     {
-                        kijyun1[ietukesu] = this.buf_wk[no1 + no2st, wk_n];
+                        y1[pointCount] = this.buf_wk[no1 + no2st, col];
 
                         try
                         {
-                            itayou2 = Convert.ToDouble(kijyun1[ietukesu]);
-                            if (wk_n2 == 0)
+                            val = Convert.ToDouble(y1[pointCount]);
+                            if (parsedCount == 0)
                             {
-                                lineMax = itayou2;
-                                lineMin = itayou2;
-                                wk_n2++;
+                                lineMax = val;
+                                lineMin = val;
+                                parsedCount++;
                             }
                             else
                             {
-                                if (lineMax < itayou2)
+                                if (lineMax < val)
                                 {
-                                    lineMax = itayou2;
+                                    lineMax = val;
                                 }
 
-                                if (lineMin > itayou2)
+                                if (lineMin > val)
                                 {
-                                    lineMin = itayou2;
+                                    lineMin = val;
                                 }
                             }
                         }
@@ -378,33 +371,33 @@ public partial class BPYD_Main : Form {
                     }
                     else
                     {
-                        kijyun1[ietukesu] = "";
+                        y1[pointCount] = "";
 
                     }
 
-                    if (this.buf_wk[no1 + no3st, wk_n] != "")
+                    if (this.buf_wk[no1 + no3st, col] != "")
                     {
-                        kijyun2[ietukesu] = this.buf_wk[no1 + no3st, wk_n];
+                        y2[pointCount] = this.buf_wk[no1 + no3st, col];
 
                         try
                         {
-                            itayou2 = Convert.ToDouble(kijyun2[ietukesu]);
-                            if (wk_n2 == 0)
+                            val = Convert.ToDouble(y2[pointCount]);
+                            if (parsedCount == 0)
                             {
-                                lineMax = itayou2;
-                                lineMin = itayou2;
-                                wk_n2++;
+                                lineMax = val;
+                                lineMin = val;
+                                parsedCount++;
                             }
                             else
                             {
-                                if (lineMax < itayou2)
+                                if (lineMax < val)
                                 {
-                                    lineMax = itayou2;
+                                    lineMax = val;
                                 }
 
-                                if (lineMin > itayou2)
+                                if (lineMin > val)
                                 {
-                                    lineMin = itayou2;
+                                    lineMin = val;
                                 }
                             }
                         }
@@ -412,37 +405,37 @@ public partial class BPYD_Main : Form {
                     }
                     else
                     {
-                        kijyun2[ietukesu] = "";
+                        y2[pointCount] = "";
 
                     }
 
-                    kijyun3[ietukesu] = "";
+                    y3[pointCount] = "";
 
-                    ietukesu += 1;
+                    pointCount += 1;
                 }
             }
 
            
          }
-        // wk_tex holds the window title, the x-axis label, then one name per series.
-        string[] wk_tex = new string[5];
+        // titles holds the window title, the x-axis label, then one name per series.
+        string[] titles = new string[5];
 
 
-        wk_tex[0] = title + " " + title1;
-        wk_tex[1] = "日付";
-        wk_tex[2] = title1;
-        wk_tex[3] = title2;
-        wk_tex[4] = title3;
+        titles[0] = title + " " + title1;
+        titles[1] = "日付";
+        titles[2] = title1;
+        titles[3] = title2;
+        titles[4] = title3;
 
         labelnum = 0;
         // The chart opens only when at least one value parsed; otherwise the user is told no data
         // is recorded, and gFlg stays unset.
-        if (wk_n2 > 0)
+        if (parsedCount > 0)
         {
             graph02_wkupfg = 1;
             gFlg[g_no] = 1;
 
-            BPYD_Graph_1 bPYD_Graph_1 = new BPYD_Graph_1(kijyun1, kijyun2, kijyun3, wk_itayo3, ietukesu, wk_tex, datasu, 1, g_no, lineMax, labelnum);
+            BPYD_Graph_1 bPYD_Graph_1 = new BPYD_Graph_1(y1, y2, y3, dates, pointCount, titles, datasu, 1, g_no, lineMax, labelnum);
             bPYD_Graph_1.Show(this);
         }
         else
