@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Reflection;
 using TelvaVia.Properties;
 
 namespace TelvaVia
@@ -13,16 +12,15 @@ namespace TelvaVia
             //平均値計算
             if (fc_bpu_b0_d != 0)
             {
-                int untime;
+                int serial;
 
                 // Column 0 of bpyd_dt holds day serials counted from 1899/12/30, so serial 2
                 // becomes 1900/01/01 once it is added with AddDays on line 58.
-                DateTime dtd0 = new DateTime(1899, 12, 30, 0, 0, 0); //1899/12/30 0:0:0 開始日
-                DateTime dts0 = new DateTime(1899, 12, 30, 7, 0, 0); //1899/12/30 7:0:0 開始日
+                DateTime d0 = new DateTime(1899, 12, 30, 0, 0, 0); //1899/12/30 0:0:0 開始日
 
-                int time0 = 0;
-                string[] wk_times = new string[fc_datesu];
-                string temp = "";
+                int prevSerial = 0;
+                string[] serials = new string[fc_datesu];
+                string serialText = "";
                 int ptr = 0;
                 int n = 0;
 
@@ -33,35 +31,34 @@ namespace TelvaVia
                 // only through the break on an empty or null cell.
                 do
                 {
-                    temp = bpyd_dt[ptr, 0];
+                    serialText = bpyd_dt[ptr, 0];
 
-                    if (temp == "" || temp == null) break;
+                    if (serialText == "" || serialText == null) break;
 
-                    untime = Convert.ToInt32(temp);
+                    serial = Convert.ToInt32(serialText);
 
-                    if (untime != time0)
+                    if (serial != prevSerial)
                     {
                         // Once fc_datesu dates are kept, any later new dates are ignored, but the
                         // scan keeps going to the end of the rows.
                         if (n < fc_datesu)
                         {
-                            time0 = untime;
-                            wk_times[n] = temp;
+                            prevSerial = serial;
+                            serials[n] = serialText;
                             n++;
                         }
                     }
                     ptr++;
-                } while (temp != null);
+                } while (serialText != null);
 
                 // Unused slots become "" rather than null, so lib_date_get always gets a string.
                 // Those days are then skipped because their first item is empty.
                 for (int i = 0; i < fc_datesu; i++)
                 {
-                    if (wk_times[i] != null && wk_times[i] != "")
+                    if (serials[i] != null && serials[i] != "")
                     {
-                        untime = Convert.ToInt32(wk_times[i]);
-                        dts0 = dtd0.AddDays(untime);
-                        fc_average[i] = dts0.ToString("yyyy/MM/dd");
+                        serial = Convert.ToInt32(serials[i]);
+                        fc_average[i] = d0.AddDays(serial).ToString("yyyy/MM/dd");
                     }
                     else
                     {
@@ -394,16 +391,16 @@ namespace TelvaVia
 
         private void fnc_health_calc()
         {
-            double temp0u = 0;
-            double temp0d = 0;
-            double temp1 = 0;
-            double temp2 = 0;
-            double temp3 = 0;
-            double temp4 = 0;
-            double temp5 = 0;
-            double temp6 = 0;
-            double temp7 = 0;
-            double temp8 = 0;
+            double over_bpu = 0;
+            double over_bpd = 0;
+            double over_myk = 0;
+            double over_mka = 0;
+            double over_avb = 0;
+            double adj_bpu = 0;
+            double adj_bpd = 0;
+            double adj_myk = 0;
+            double adj_mka = 0;
+            double adj_avb = 0;
 
             double t0 = fc_L01_d * 5;
             
@@ -413,8 +410,8 @@ namespace TelvaVia
             double t4 = fc_L01_d;
             double t5 = fc_L01_d;
 
-            double temp6u = 0;
-            double temp6d = 0;
+            double kijun_bpu = 0;
+            double kijun_bpd = 0;
             double sexs = 0;
 
             abnormal_cnt = 0;
@@ -431,64 +428,64 @@ namespace TelvaVia
             {
                 // Ages under 30 fall back to the 30s reference. Age 70 and above all share the 70s
                 // row.
-                temp6u = fc_M30u_d;
-                temp6d = fc_M30d_d;
+                kijun_bpu = fc_M30u_d;
+                kijun_bpd = fc_M30d_d;
 
                 if (age >= 30 && age < 40)
                 {
-                    temp6u = fc_M30u_d;
-                    temp6d = fc_M30d_d;
+                    kijun_bpu = fc_M30u_d;
+                    kijun_bpd = fc_M30d_d;
                 }
                 if (age >= 40 && age < 50)
                 {
-                    temp6u = fc_M40u_d;
-                    temp6d = fc_M40d_d;
+                    kijun_bpu = fc_M40u_d;
+                    kijun_bpd = fc_M40d_d;
                 }
                 if (age >= 50 && age < 60)
                 {
-                    temp6u = fc_M50u_d;
-                    temp6d = fc_M50d_d;
+                    kijun_bpu = fc_M50u_d;
+                    kijun_bpd = fc_M50d_d;
                 }
                 if (age >= 60 && age < 70)
                 {
-                    temp6u = fc_M60u_d;
-                    temp6d = fc_M60d_d;
+                    kijun_bpu = fc_M60u_d;
+                    kijun_bpd = fc_M60d_d;
                 }
                 if (age >= 70)
                 {
-                    temp6u = fc_M70u_d;
-                    temp6d = fc_M70d_d;
+                    kijun_bpu = fc_M70u_d;
+                    kijun_bpd = fc_M70d_d;
                 }
             }
             else                                   //女性
             {
-                temp6u = fc_F30u_d;
-                temp6d = fc_F30d_d;
+                kijun_bpu = fc_F30u_d;
+                kijun_bpd = fc_F30d_d;
 
                 if (age >= 30 && age < 40)
                 {
-                    temp6u = fc_F30u_d;
-                    temp6d = fc_F30d_d;
+                    kijun_bpu = fc_F30u_d;
+                    kijun_bpd = fc_F30d_d;
                 }
                 if (age >= 40 && age < 50)
                 {
-                    temp6u = fc_F40u_d;
-                    temp6d = fc_F40d_d;
+                    kijun_bpu = fc_F40u_d;
+                    kijun_bpd = fc_F40d_d;
                 }
                 if (age >= 50 && age < 60)
                 {
-                    temp6u = fc_F50u_d;
-                    temp6d = fc_F50d_d;
+                    kijun_bpu = fc_F50u_d;
+                    kijun_bpd = fc_F50d_d;
                 }
                 if (age >= 60 && age < 70)
                 {
-                    temp6u = fc_F60u_d;
-                    temp6d = fc_F60d_d;
+                    kijun_bpu = fc_F60u_d;
+                    kijun_bpd = fc_F60d_d;
                 }
                 if (age >= 70)
                 {
-                    temp6u = fc_F70u_d;
-                    temp6d = fc_F70d_d;
+                    kijun_bpu = fc_F70u_d;
+                    kijun_bpd = fc_F70d_d;
                 }
             }
 
@@ -498,21 +495,21 @@ namespace TelvaVia
                 // pressure counts only when it is high, and lower pressure only when it is low.
                 // For pulse, pulse pressure and mean pressure, the low side gives a negative
                 // value, which increases the score when subtracted.
-                if (fc_bpu_b0_d > temp6u) { temp0u = fc_bpu_b0_d - temp6u; }
-                if (fc_bpd_b0_d < temp6d) { temp0d = temp6d - fc_bpd_b0_d; }
-                if (fc_myk_b0_d > fc_MYKu_d) { temp1 = fc_myk_b0_d - fc_MYKu_d; }
-                if (fc_myk_b0_d < fc_MYKd_d) { temp1 = fc_myk_b0_d - fc_MYKd_d; }
-                if (fc_mka_b0_d > fc_MKAu_d) { temp2 = fc_mka_b0_d - fc_MKAu_d; }
-                if (fc_mka_b0_d < fc_MKAd_d) { temp2 = fc_mka_b0_d - fc_MKAd_d; }
-                if (fc_avb_b0_d > fc_AVBu_d) { temp3 = fc_avb_b0_d - fc_AVBu_d; }
-                if (fc_avb_b0_d < fc_AVBd_d) { temp3 = fc_avb_b0_d - fc_AVBd_d; }
+                if (fc_bpu_b0_d > kijun_bpu) { over_bpu = fc_bpu_b0_d - kijun_bpu; }
+                if (fc_bpd_b0_d < kijun_bpd) { over_bpd = kijun_bpd - fc_bpd_b0_d; }
+                if (fc_myk_b0_d > fc_MYKu_d) { over_myk = fc_myk_b0_d - fc_MYKu_d; }
+                if (fc_myk_b0_d < fc_MYKd_d) { over_myk = fc_myk_b0_d - fc_MYKd_d; }
+                if (fc_mka_b0_d > fc_MKAu_d) { over_mka = fc_mka_b0_d - fc_MKAu_d; }
+                if (fc_mka_b0_d < fc_MKAd_d) { over_mka = fc_mka_b0_d - fc_MKAd_d; }
+                if (fc_avb_b0_d > fc_AVBu_d) { over_avb = fc_avb_b0_d - fc_AVBu_d; }
+                if (fc_avb_b0_d < fc_AVBd_d) { over_avb = fc_avb_b0_d - fc_AVBd_d; }
 
                 fc_message = "";
 
                 // Each call returns a level score and also appends advice and raises abnormal_cnt.
                 // So fc_message must be cleared first, and abnormal_cnt was reset on line 376.
-                t1 = fnc_calculate(1, temp6u, hyoujun_BPC1, fc_bpu_b0_d, fc_bpu_b1_d, fc_bpu_b2_d);
-                t2 = fnc_calculate(2, temp6d, hyoujun_BPE1, fc_bpd_b0_d, fc_bpd_b1_d, fc_bpd_b2_d);
+                t1 = fnc_calculate(1, kijun_bpu, hyoujun_BPC1, fc_bpu_b0_d, fc_bpu_b1_d, fc_bpu_b2_d);
+                t2 = fnc_calculate(2, kijun_bpd, hyoujun_BPE1, fc_bpd_b0_d, fc_bpd_b1_d, fc_bpd_b2_d);
                 t3 = fnc_calculate(3, fc_MYKu_d, fc_MYKd_d, fc_myk_b0_d, fc_myk_b1_d, fc_myk_b2_d);
                 t4 = fnc_calculate(4, fc_MKAu_d, fc_MKAd_d, fc_mka_b0_d, fc_mka_b1_d, fc_mka_b2_d);
                 t5 = fnc_calculate(5, fc_AVBu_d, fc_AVBd_d, fc_avb_b0_d, fc_avb_b1_d, fc_avb_b2_d);
@@ -522,13 +519,13 @@ namespace TelvaVia
 
                 // The penalty is excess × fc_K1_d × weight. For example, t1 = 20, an excess of 10
                 // and a K1 of 0.5 give 20 - 10×0.5×0.7 = 16.5.
-                temp4 = t1 - ((temp0u * fc_K1_d) * 0.7);
-                temp5 = t2 - ((temp0d * fc_K1_d) * 1.0);
-                temp6 = t3 - ((temp1 * fc_K1_d) * 1.0);
-                temp7 = t4 - ((temp2 * fc_K1_d) * 1.0);
-                temp8 = t5 - ((temp3 * fc_K1_d) * 0.8);
+                adj_bpu = t1 - ((over_bpu * fc_K1_d) * 0.7);
+                adj_bpd = t2 - ((over_bpd * fc_K1_d) * 1.0);
+                adj_myk = t3 - ((over_myk * fc_K1_d) * 1.0);
+                adj_mka = t4 - ((over_mka * fc_K1_d) * 1.0);
+                adj_avb = t5 - ((over_avb * fc_K1_d) * 0.8);
 
-                t0 = temp4 + temp5 + temp6 + temp7 + temp8;
+                t0 = adj_bpu + adj_bpd + adj_myk + adj_mka + adj_avb;
 
                 // Each abnormal reading counted by fnc_calculate removes one point.
                 if (abnormal_cnt != 0)
@@ -537,28 +534,28 @@ namespace TelvaVia
                     t0 = t0 - abnormal_cnt;
                 }
 
-                double temp444;
-                double temp445;
+                double myk_diff_b1;
+                double myk_diff_b2;
 
                 // Pulse change against the previous and earlier readings. A zero past reading
                 // means no data and makes its difference 0.
-                temp444 = fc_myk_b0_d - fc_myk_b1_d;
-                temp445 = fc_myk_b0_d - fc_myk_b2_d;
+                myk_diff_b1 = fc_myk_b0_d - fc_myk_b1_d;
+                myk_diff_b2 = fc_myk_b0_d - fc_myk_b2_d;
 
-                if (fc_myk_b1_d == 0) { temp444 = 0; }
-                if (fc_myk_b2_d == 0) { temp445 = 0; }
+                if (fc_myk_b1_d == 0) { myk_diff_b1 = 0; }
+                if (fc_myk_b2_d == 0) { myk_diff_b2 = 0; }
 
                 // For example, a pulse of 80 after 68 is a rise of 12, which subtracts 12×K1 and
                 // adds the message. A rise of exactly 10 does not.
-                if (temp444 > 10)
+                if (myk_diff_b1 > 10)
                 {
-                    t0 = t0 - (temp444 * fc_K1_d);
+                    t0 = t0 - (myk_diff_b1 * fc_K1_d);
                     fc_message = fc_message + "脈拍の変化が大きいです。";
                 }
 
-                if (temp444 > temp445)
+                if (myk_diff_b1 > myk_diff_b2)
                 {
-                    t0 = t0 - (temp445 * fc_K1_d);
+                    t0 = t0 - (myk_diff_b2 * fc_K1_d);
                 }
 
                 // Low pulse pressure scales the whole score by 0.6 after all the subtractions. A
@@ -603,11 +600,11 @@ namespace TelvaVia
                 label11114.Text = t4.ToString();
                 label11115.Text = t5.ToString();
 
-                label11101.Text = temp4.ToString();
-                label11102.Text = temp5.ToString();
-                label11103.Text = temp6.ToString();
-                label11104.Text = temp7.ToString();
-                label11105.Text = temp8.ToString();
+                label11101.Text = adj_bpu.ToString();
+                label11102.Text = adj_bpd.ToString();
+                label11103.Text = adj_myk.ToString();
+                label11104.Text = adj_mka.ToString();
+                label11105.Text = adj_avb.ToString();
 
                 //生活指標***************************
                 label10009.ForeColor = Color.Black;
@@ -625,8 +622,6 @@ namespace TelvaVia
                 if (t0 >= 70) { fc_weather_meter = "★★★★★★★★☆☆ ( " + t0.ToString("##0") + " 点 )"; }
                 if (t0 >= 80) { fc_weather_meter = "★★★★★★★★★☆ ( " + t0.ToString("##0") + " 点 )"; }
                 if (t0 >= 90) { fc_weather_meter = "★★★★★★★★★★ ( " + t0.ToString("##0") + " 点 )"; }
-
-                Assembly myasm = System.Reflection.Assembly.GetExecutingAssembly();
 
                 // weather01 stays in place for scores of 70 and above. The colour bands below
                 // split at the same 10-point steps as the stars.
@@ -677,16 +672,16 @@ namespace TelvaVia
             {
                 // With no current reading, the display shows a neutral full score with "??" and
                 // weather01 in gray. Nothing is written to the file.
-                temp4 = 0;
-                temp5 = 0;
-                temp6 = 0;
-                temp7 = 0;
-                temp8 = 0;
-                temp1 = 0;
-                temp2 = 0;
-                temp3 = 0;
-                temp4 = 0;
-                temp5 = 0;
+                adj_bpu = 0;
+                adj_bpd = 0;
+                adj_myk = 0;
+                adj_mka = 0;
+                adj_avb = 0;
+                over_myk = 0;
+                over_mka = 0;
+                over_avb = 0;
+                adj_bpu = 0;
+                adj_bpd = 0;
                 t0 = 100;
 
                 fc_weather_meter = "★★★★★★★★★★ ( ?? 点 )";
@@ -694,23 +689,22 @@ namespace TelvaVia
 
                 textBox10000.Text = fc_message;
 
-                label11111.Text = temp4.ToString();
-                label11112.Text = temp5.ToString();
-                label11113.Text = temp6.ToString();
-                label11114.Text = temp7.ToString();
-                label11115.Text = temp8.ToString();
+                label11111.Text = adj_bpu.ToString();
+                label11112.Text = adj_bpd.ToString();
+                label11113.Text = adj_myk.ToString();
+                label11114.Text = adj_mka.ToString();
+                label11115.Text = adj_avb.ToString();
 
-                label11101.Text = temp1.ToString();
-                label11102.Text = temp2.ToString();
-                label11103.Text = temp3.ToString();
-                label11104.Text = temp4.ToString();
-                label11105.Text = temp5.ToString();
+                label11101.Text = over_myk.ToString();
+                label11102.Text = over_mka.ToString();
+                label11103.Text = over_avb.ToString();
+                label11104.Text = adj_bpu.ToString();
+                label11105.Text = adj_bpd.ToString();
 
                 label10009.Text = fc_weather_meter;
                 label10009.ForeColor = Color.Gray;
 
-                Bitmap bmp = Resources.weather01;
-                pictureBox2.Image = bmp;
+                pictureBox2.Image = Resources.weather01;
             }
         }
 
