@@ -1497,20 +1497,15 @@ namespace TelvaVia
                 // compared.
                 DateTime d00 = DateTime.Parse(hhmi);
 
-                string s04 = "04:00:00";
-                DateTime d04 = DateTime.Parse(s04);
+                DateTime d04 = DateTime.Parse("04:00:00");
 
-                string s10 = "10:00:00";
-                DateTime d10 = DateTime.Parse(s10);
+                DateTime d10 = DateTime.Parse("10:00:00");
 
-                string s17 = "17:00:00";
-                DateTime d17 = DateTime.Parse(s17);
+                DateTime d17 = DateTime.Parse("17:00:00");
 
-                string s23 = "23:59:59";
-                DateTime d23 = DateTime.Parse(s23);
+                DateTime d23 = DateTime.Parse("23:59:59");
 
-                string s30 = "00:00:00";
-                DateTime d30 = DateTime.Parse(s30);
+                DateTime d30 = DateTime.Parse("00:00:00");
 
                 // Times from 00:00 up to before 04:00 are night, 04:00 up to before 10:00 are
                 // morning, and 10:00 up to before 17:00 are day. From 17:00 to 23:59:59 is night
@@ -1551,9 +1546,7 @@ namespace TelvaVia
             string dir = Directory.GetCurrentDirectory();
             dir = BPYD_Main.UG_BR_WORKDIR;
 
-            string wk = dir;
-
-            string fn = wk + @"\BPYD_gset.ini";					// 20131110 ini put個所をmy document配下に
+            string fn = dir + @"\BPYD_gset.ini";					// 20131110 ini put個所をmy document配下に
             fn = BPYD_Main.UG_BR_WORKDIR + @"\BPYD_gset.ini";
 
             if (!File.Exists(fn))
@@ -1675,8 +1668,6 @@ namespace TelvaVia
                 dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             }
 
-            int i2 = recsu;
-
             // 列追加で見出し1行目追加
             string cna = clm.ToString();
             // The column name is the column number as a string, and dt[0] becomes the header text.
@@ -1702,7 +1693,7 @@ namespace TelvaVia
             // Runs i from 1 to recsu - 1 and skips i = 2 and 3, so with recsu 8 it writes
             // dt[3]..dt[7] into rows 0..4. The cells are taken from index 3 upward; dt[1] and
             // dt[2] are never shown.
-            for (int i = 1; i < i2; i++)
+            for (int i = 1; i < recsu; i++)
             {
                 if (i == 2 || i == 3)
                 {
@@ -1735,7 +1726,6 @@ namespace TelvaVia
 
             // Pads Str with spaces to leng characters and then appends the unit. Example: leng 5,
             // "120" becomes "120  mmHg".
-            int tutalleng = leng;
             int strlenth;
 
             try
@@ -1749,11 +1739,11 @@ namespace TelvaVia
                 strlenth = 0;
             }
 
-            int ask = tutalleng - strlenth;
+            int gap = leng - strlenth;
 
             // Only gaps from 1 to 7 are padded. Example: leng 10 with an empty string is a gap of
             // 10, so no padding is added.
-            switch (ask)
+            switch (gap)
             {
                 case 1:
                     Str = Str + " " + Jadge;
