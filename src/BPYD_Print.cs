@@ -848,7 +848,7 @@ namespace TelvaVia
             s = label001.Text.Trim(' ');
             // Family name for every font on the sheet. An unknown name does not throw; GDI+
             // substitutes a default family.
-            string s9 = comboBox8.Text;
+            string fontName = comboBox8.Text;
             /*印刷用数値-----------------------------*/
             //起点位置
             int basex = 88;
@@ -863,18 +863,18 @@ namespace TelvaVia
             int a1w = 1000 + BPYD_Main.UG_INJI_X;
             int a1h = 688 + BPYD_Main.UG_INJI_Y;
             //フォントサイズ
-            int f1 = 9;             //項目フォント
+            int itemFontSize = 9;             //項目フォント
             // Font sizes are in points.
-            int f2 = 10;            //項目時間フォント
-            int f3 = 11;            //右下フォント
-            int f4 = 12;            //氏名フォント
+            int headFontSize = 10;            //項目時間フォント
+            int cornerFontSize = 11;            //右下フォント
+            int nameFontSize = 12;            //氏名フォント
 
 
 
             //線幅
             int lw = 1;
             //表タイトル項目サイズ
-            int t0x = 10;
+            int textTop = 10;
             int t0w = 20 + lw;
             int t2w = 70 + lw;
             int t1w = 40 + lw;
@@ -943,10 +943,10 @@ namespace TelvaVia
             int zx9 = zx8 - 20;
             int zx10 = zx8 + 120;
             int zx11 = zx10 + 180;
-            // Left inset of values inside a value column: zy for the first row of each block, zat
-            // for the four rows under it.
-            int zy = 18;
-            int zat = 25;
+            // Left inset of values inside a value column: sysInset for the first row of each block,
+            // valInset for the four rows under it.
+            int sysInset = 18;
+            int valInset = 25;
 
             #endregion
             //Font required for the drawString method to use for drawing the String 
@@ -958,361 +958,361 @@ namespace TelvaVia
             datetime_now = System.DateTime.Now.ToString("yyyy年MM月dd日 HH時mm分");
             // An empty name prints five full-width spaces. The rule under it at y = 93 is drawn
             // regardless, from x = 88 to 343.
-            e.Graphics.DrawString(" " + ((s == "") ? "　　　　　" : s), new Font(s9, f4), Brushes.Black, basex, basey + 35);
+            e.Graphics.DrawString(" " + ((s == "") ? "　　　　　" : s), new Font(fontName, nameFontSize), Brushes.Black, basex, basey + 35);
             e.Graphics.DrawLine(new Pen(Color.Black), basex, basey + 35 + 20, basex + t0w + t2w + t1w + t3w * 2, basey + 35 + 20);
             // Printed at x = ky17 + 64 = 930, on the top line at basey.
-            e.Graphics.DrawString((datetime_now), new Font(s9, f2), Brushes.Black, (float)ky17 + 64, basey);
+            e.Graphics.DrawString((datetime_now), new Font(fontName, headFontSize), Brushes.Black, (float)ky17 + 64, basey);
             e.Graphics.FillRectangle(new SolidBrush(Color.Black), a1x, a1y, a1w, lw);
             // Date headers sit in the top band at y = a1y + 10 = 118, each 10 right of its block's
             // value column. An unselected slot prints nothing here.
-            e.Graphics.DrawString((s1), new Font(s9, f2), Brushes.Black, (float)ky3 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s2), new Font(s9, f2), Brushes.Black, (float)ky5 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s3), new Font(s9, f2), Brushes.Black, (float)ky7 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s4), new Font(s9, f2), Brushes.Black, (float)ky9 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s5), new Font(s9, f2), Brushes.Black, (float)ky11 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s6), new Font(s9, f2), Brushes.Black, (float)ky13 + 10, (float)a1y + t0x);
-            e.Graphics.DrawString((s7), new Font(s9, f2), Brushes.Black, (float)ky15 + 10, (float)a1y + t0x);
+            e.Graphics.DrawString((s1), new Font(fontName, headFontSize), Brushes.Black, (float)ky3 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s2), new Font(fontName, headFontSize), Brushes.Black, (float)ky5 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s3), new Font(fontName, headFontSize), Brushes.Black, (float)ky7 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s4), new Font(fontName, headFontSize), Brushes.Black, (float)ky9 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s5), new Font(fontName, headFontSize), Brushes.Black, (float)ky11 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s6), new Font(fontName, headFontSize), Brushes.Black, (float)ky13 + 10, (float)a1y + textTop);
+            e.Graphics.DrawString((s7), new Font(fontName, headFontSize), Brushes.Black, (float)ky15 + 10, (float)a1y + textTop);
 
             //見出し背景色塗りつぶし、見出し
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky3, a1y + d1w, (t3w + t4w) * 7, lw);
-            e.Graphics.DrawString("項　目", new Font(s9, f2), Brushes.Black, (float)ky1 + 32, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky3 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky4, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky5 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky6, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky7 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky8, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky9 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky10, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky11 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky12, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky13 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky14, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("測定値", new Font(s9, f2), Brushes.Black, (float)ky15 + 7, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("判定", new Font(s9, f2), Brushes.Black, (float)ky16, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("基準値", new Font(s9, f2), Brushes.Black, (float)ky17 + 23, (float)(a1y + d1w + t0x));
-            e.Graphics.DrawString("平均値", new Font(s9, f2), Brushes.Black, (float)ky17 + 122 + 4, (float)(a1y + d1w + t0x));
+            e.Graphics.DrawString("項　目", new Font(fontName, headFontSize), Brushes.Black, (float)ky1 + 32, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky3 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky4, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky5 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky6, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky7 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky8, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky9 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky10, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky11 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky12, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky13 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky14, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("測定値", new Font(fontName, headFontSize), Brushes.Black, (float)ky15 + 7, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("判定", new Font(fontName, headFontSize), Brushes.Black, (float)ky16, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("基準値", new Font(fontName, headFontSize), Brushes.Black, (float)ky17 + 23, (float)(a1y + d1w + textTop));
+            e.Graphics.DrawString("平均値", new Font(fontName, headFontSize), Brushes.Black, (float)ky17 + 122 + 4, (float)(a1y + d1w + textTop));
 
             //平均血圧、脈拍背景色塗りつぶし
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), a1x, ln1, a1w, lw);
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), a1x, ln2, a1w, lw);
 
             /*1行目*/
-            e.Graphics.DrawString(_name[0], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item1[0], new Font(s9, f1), Brushes.Black, (float)ky3 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei1[0], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item2[0], new Font(s9, f1), Brushes.Black, (float)ky5 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei2[0], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item3[0], new Font(s9, f1), Brushes.Black, (float)ky7 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei3[0], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item4[0], new Font(s9, f1), Brushes.Black, (float)ky9 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei4[0], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item5[0], new Font(s9, f1), Brushes.Black, (float)ky11 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei5[0], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item6[0], new Font(s9, f1), Brushes.Black, (float)ky13 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei6[0], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln2 + t0x);
-            e.Graphics.DrawString(_item7[0], new Font(s9, f1), Brushes.Black, (float)ky15 + zy, (float)ln2 + t0x);
-            e.Graphics.DrawString(_hantei7[0], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln2 + t0x);
+            e.Graphics.DrawString(_name[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item1[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei1[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item2[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei2[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item3[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei3[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item4[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei4[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item5[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei5[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item6[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei6[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln2 + textTop);
+            e.Graphics.DrawString(_item7[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + sysInset, (float)ln2 + textTop);
+            e.Graphics.DrawString(_hantei7[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln2 + textTop);
             // Reference value at ky17 + 1; average at ky17 + 102, just right of the separator
             // drawn at ky17 + 100.
-            e.Graphics.DrawString(_kijun[0], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln2 + t0x);
-            e.Graphics.DrawString(avBpu1, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln2 + t0x);
+            e.Graphics.DrawString(_kijun[0], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln2 + textTop);
+            e.Graphics.DrawString(avBpu1, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln2 + textTop);
 
             /*血圧背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln3, a1w - t0w, lw);
             /*2行目*/
-            e.Graphics.DrawString(_name[1], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item1[1], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei1[1], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item2[1], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei2[1], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item3[1], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei3[1], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item4[1], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei4[1], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item5[1], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei5[1], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item6[1], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei6[1], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_item7[1], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln3 + t0x);
-            e.Graphics.DrawString(_hantei7[1], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln3 + t0x);
-            e.Graphics.DrawString(_kijun[1], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln3 + t0x);
-            e.Graphics.DrawString(avBpd1, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln3 + t0x);
+            e.Graphics.DrawString(_name[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item1[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei1[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item2[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei2[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item3[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei3[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item4[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei4[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item5[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei5[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item6[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei6[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_item7[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln3 + textTop);
+            e.Graphics.DrawString(_hantei7[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln3 + textTop);
+            e.Graphics.DrawString(_kijun[1], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln3 + textTop);
+            e.Graphics.DrawString(avBpd1, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln3 + textTop);
 
             // Placed on the third of the block's five rows (ln4 of ln2 to ln6) so it sits near the
             // middle. 昼 and 夜 use ln9 and ln14 the same way.
-            e.Graphics.DrawString("朝", new Font(s9, f1), Brushes.Black, (float)a1x + 3, (float)ln4 + t0x);
+            e.Graphics.DrawString("朝", new Font(fontName, itemFontSize), Brushes.Black, (float)a1x + 3, (float)ln4 + textTop);
             /*血圧背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln4, a1w - t0w, lw);
             /*3行目*/
-            e.Graphics.DrawString(_name[2], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item1[2], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei1[2], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item2[2], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei2[2], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item3[2], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei3[2], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item4[2], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei4[2], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item5[2], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei5[2], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item6[2], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei6[2], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_item7[2], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln4 + t0x);
-            e.Graphics.DrawString(_hantei7[2], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln4 + t0x);
-            e.Graphics.DrawString(_kijun[2], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln4 + t0x);
-            e.Graphics.DrawString(avMyk1, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln4 + t0x);
+            e.Graphics.DrawString(_name[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item1[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei1[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item2[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei2[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item3[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei3[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item4[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei4[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item5[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei5[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item6[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei6[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_item7[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln4 + textTop);
+            e.Graphics.DrawString(_hantei7[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln4 + textTop);
+            e.Graphics.DrawString(_kijun[2], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln4 + textTop);
+            e.Graphics.DrawString(avMyk1, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln4 + textTop);
 
             /*脈拍背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln5, a1w - t0w, lw);
             /*4行目*/
-            e.Graphics.DrawString(_name[3], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item1[3], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei1[3], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item2[3], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei2[3], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item3[3], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei3[3], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item4[3], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei4[3], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item5[3], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei5[3], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item6[3], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei6[3], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_item7[3], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln5 + t0x);
-            e.Graphics.DrawString(_hantei7[3], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln5 + t0x);
-            e.Graphics.DrawString(_kijun[3], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln5 + t0x);
-            e.Graphics.DrawString(avMka1, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln5 + t0x);
+            e.Graphics.DrawString(_name[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item1[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei1[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item2[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei2[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item3[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei3[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item4[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei4[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item5[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei5[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item6[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei6[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_item7[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln5 + textTop);
+            e.Graphics.DrawString(_hantei7[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln5 + textTop);
+            e.Graphics.DrawString(_kijun[3], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln5 + textTop);
+            e.Graphics.DrawString(avMka1, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln5 + textTop);
 
             //見出し背景色塗りつぶし、表タイトル
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln6, a1w - t0w, lw);
             /*5行目*/
-            e.Graphics.DrawString(_name[4], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item1[4], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei1[4], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item2[4], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei2[4], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item3[4], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei3[4], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item4[4], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei4[4], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item5[4], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei5[4], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item6[4], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei6[4], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_item7[4], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln6 + t0x);
-            e.Graphics.DrawString(_hantei7[4], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln6 + t0x);
-            e.Graphics.DrawString(_kijun[4], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln6 + t0x);
-            e.Graphics.DrawString(avAvp1, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln6 + t0x);
+            e.Graphics.DrawString(_name[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item1[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei1[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item2[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei2[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item3[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei3[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item4[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei4[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item5[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei5[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item6[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei6[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_item7[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln6 + textTop);
+            e.Graphics.DrawString(_hantei7[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln6 + textTop);
+            e.Graphics.DrawString(_kijun[4], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln6 + textTop);
+            e.Graphics.DrawString(avAvp1, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln6 + textTop);
 
             //平均血圧、脈拍背景色塗りつぶし
             e.Graphics.FillRectangle(new SolidBrush(Color.Black), a1x, ln7, a1w, lw);
             /*6行目*/
-            e.Graphics.DrawString(_name[6], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item1[6], new Font(s9, f1), Brushes.Black, (float)ky3 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei1[6], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item2[6], new Font(s9, f1), Brushes.Black, (float)ky5 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei2[6], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item3[6], new Font(s9, f1), Brushes.Black, (float)ky7 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei3[6], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item4[6], new Font(s9, f1), Brushes.Black, (float)ky9 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei4[6], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item5[6], new Font(s9, f1), Brushes.Black, (float)ky11 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei5[6], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item6[6], new Font(s9, f1), Brushes.Black, (float)ky13 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei6[6], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_item7[6], new Font(s9, f1), Brushes.Black, (float)ky15 + zy, (float)ln7 + t0x);
-            e.Graphics.DrawString(_hantei7[6], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln7 + t0x);
-            e.Graphics.DrawString(_kijun[6], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln7 + t0x);
-            e.Graphics.DrawString(avBpu2, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln7 + t0x);
+            e.Graphics.DrawString(_name[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item1[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei1[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item2[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei2[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item3[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei3[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item4[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei4[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item5[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei5[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item6[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei6[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_item7[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + sysInset, (float)ln7 + textTop);
+            e.Graphics.DrawString(_hantei7[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln7 + textTop);
+            e.Graphics.DrawString(_kijun[6], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln7 + textTop);
+            e.Graphics.DrawString(avBpu2, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln7 + textTop);
 
             /*血圧背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln8, a1w - t0w, lw);
             /*7行目*/
-            e.Graphics.DrawString(_name[7], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item1[7], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei1[7], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item2[7], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei2[7], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item3[7], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei3[7], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item4[7], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei4[7], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item5[7], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei5[7], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item6[7], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei6[7], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_item7[7], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln8 + t0x);
-            e.Graphics.DrawString(_hantei7[7], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln8 + t0x);
-            e.Graphics.DrawString(_kijun[7], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln8 + t0x);
-            e.Graphics.DrawString(avBpd2, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln8 + t0x);
+            e.Graphics.DrawString(_name[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item1[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei1[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item2[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei2[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item3[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei3[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item4[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei4[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item5[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei5[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item6[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei6[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_item7[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln8 + textTop);
+            e.Graphics.DrawString(_hantei7[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln8 + textTop);
+            e.Graphics.DrawString(_kijun[7], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln8 + textTop);
+            e.Graphics.DrawString(avBpd2, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln8 + textTop);
 
 
-            e.Graphics.DrawString("昼", new Font(s9, f1), Brushes.Black, (float)a1x + 3, (float)ln9 + t0x);
+            e.Graphics.DrawString("昼", new Font(fontName, itemFontSize), Brushes.Black, (float)a1x + 3, (float)ln9 + textTop);
             /*血圧背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln9, a1w - t0w, lw);
             /*8行目*/
-            e.Graphics.DrawString(_name[8], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item1[8], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei1[8], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item2[8], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei2[8], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item3[8], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei3[8], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item4[8], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei4[8], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item5[8], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei5[8], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item6[8], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei6[8], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_item7[8], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln9 + t0x);
-            e.Graphics.DrawString(_hantei7[8], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln9 + t0x);
-            e.Graphics.DrawString(_kijun[8], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln9 + t0x);
-            e.Graphics.DrawString(avMyk2, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln9 + t0x);
+            e.Graphics.DrawString(_name[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item1[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei1[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item2[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei2[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item3[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei3[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item4[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei4[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item5[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei5[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item6[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei6[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_item7[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln9 + textTop);
+            e.Graphics.DrawString(_hantei7[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln9 + textTop);
+            e.Graphics.DrawString(_kijun[8], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln9 + textTop);
+            e.Graphics.DrawString(avMyk2, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln9 + textTop);
 
             /*脈拍背景色塗りつぶし、表タイトル*/
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln10, a1w - t0w, lw);
             /*9行目*/
-            e.Graphics.DrawString(_name[9], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item1[9], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei1[9], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item2[9], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei2[9], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item3[9], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei3[9], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item4[9], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei4[9], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item5[9], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei5[9], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item6[9], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei6[9], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_item7[9], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln10 + t0x);
-            e.Graphics.DrawString(_hantei7[9], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln10 + t0x);
-            e.Graphics.DrawString(_kijun[9], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln10 + t0x);
-            e.Graphics.DrawString(avMka2, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln10 + t0x);
+            e.Graphics.DrawString(_name[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item1[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei1[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item2[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei2[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item3[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei3[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item4[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei4[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item5[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei5[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item6[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei6[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_item7[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln10 + textTop);
+            e.Graphics.DrawString(_hantei7[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln10 + textTop);
+            e.Graphics.DrawString(_kijun[9], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln10 + textTop);
+            e.Graphics.DrawString(avMka2, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln10 + textTop);
 
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln11, a1w - t0w, lw);
             /*10行目*/
-            e.Graphics.DrawString(_name[10], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item1[10], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei1[10], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item2[10], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei2[10], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item3[10], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei3[10], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item4[10], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei4[10], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item5[10], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei5[10], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item6[10], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei6[10], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_item7[10], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln11 + t0x);
-            e.Graphics.DrawString(_hantei7[10], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln11 + t0x);
-            e.Graphics.DrawString(_kijun[10], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln11 + t0x);
-            e.Graphics.DrawString(avAvp2, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln11 + t0x);
+            e.Graphics.DrawString(_name[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item1[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei1[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item2[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei2[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item3[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei3[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item4[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei4[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item5[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei5[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item6[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei6[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_item7[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln11 + textTop);
+            e.Graphics.DrawString(_hantei7[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln11 + textTop);
+            e.Graphics.DrawString(_kijun[10], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln11 + textTop);
+            e.Graphics.DrawString(avAvp2, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln11 + textTop);
 
             //11行目　平均値
             e.Graphics.FillRectangle(new SolidBrush(Color.Black), a1x, ln12, a1w, lw);
             /*12行目*/
-            e.Graphics.DrawString(_name[12], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item1[12], new Font(s9, f1), Brushes.Black, (float)ky3 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei1[12], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item2[12], new Font(s9, f1), Brushes.Black, (float)ky5 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei2[12], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item3[12], new Font(s9, f1), Brushes.Black, (float)ky7 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei3[12], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item4[12], new Font(s9, f1), Brushes.Black, (float)ky9 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei4[12], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item5[12], new Font(s9, f1), Brushes.Black, (float)ky11 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei5[12], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item6[12], new Font(s9, f1), Brushes.Black, (float)ky13 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei6[12], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_item7[12], new Font(s9, f1), Brushes.Black, (float)ky15 + zy, (float)ln12 + t0x);
-            e.Graphics.DrawString(_hantei7[12], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln12 + t0x);
-            e.Graphics.DrawString(_kijun[12], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln12 + t0x);
-            e.Graphics.DrawString(avBpu3, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln12 + t0x);
+            e.Graphics.DrawString(_name[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item1[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei1[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item2[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei2[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item3[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei3[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item4[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei4[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item5[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei5[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item6[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei6[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_item7[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + sysInset, (float)ln12 + textTop);
+            e.Graphics.DrawString(_hantei7[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln12 + textTop);
+            e.Graphics.DrawString(_kijun[12], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln12 + textTop);
+            e.Graphics.DrawString(avBpu3, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln12 + textTop);
 
             //12行目 最高血圧
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln13, a1w - t0w, lw);
             /*13行目*/
-            e.Graphics.DrawString(_name[13], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item1[13], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei1[13], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item2[13], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei2[13], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item3[13], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei3[13], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item4[13], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei4[13], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item5[13], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei5[13], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item6[13], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei6[13], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_item7[13], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln13 + t0x);
-            e.Graphics.DrawString(_hantei7[13], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln13 + t0x);
-            e.Graphics.DrawString(_kijun[13], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln13 + t0x);
-            e.Graphics.DrawString(avBpd3, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln13 + t0x);
+            e.Graphics.DrawString(_name[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item1[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei1[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item2[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei2[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item3[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei3[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item4[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei4[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item5[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei5[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item6[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei6[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_item7[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln13 + textTop);
+            e.Graphics.DrawString(_hantei7[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln13 + textTop);
+            e.Graphics.DrawString(_kijun[13], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln13 + textTop);
+            e.Graphics.DrawString(avBpd3, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln13 + textTop);
 
-            e.Graphics.DrawString("夜", new Font(s9, f1), Brushes.Black, (float)a1x + 3, (float)ln14 + t0x);
+            e.Graphics.DrawString("夜", new Font(fontName, itemFontSize), Brushes.Black, (float)a1x + 3, (float)ln14 + textTop);
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln14, a1w - t0w, lw);
             /*14行目*/
-            e.Graphics.DrawString(_name[14], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item1[14], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei1[14], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item2[14], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei2[14], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item3[14], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei3[14], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item4[14], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei4[14], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item5[14], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei5[14], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item6[14], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei6[14], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_item7[14], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln14 + t0x);
-            e.Graphics.DrawString(_hantei7[14], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln14 + t0x);
-            e.Graphics.DrawString(_kijun[14], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln14 + t0x);
-            e.Graphics.DrawString(avMyk3, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln14 + t0x);
+            e.Graphics.DrawString(_name[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item1[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei1[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item2[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei2[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item3[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei3[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item4[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei4[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item5[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei5[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item6[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei6[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_item7[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln14 + textTop);
+            e.Graphics.DrawString(_hantei7[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln14 + textTop);
+            e.Graphics.DrawString(_kijun[14], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln14 + textTop);
+            e.Graphics.DrawString(avMyk3, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln14 + textTop);
 
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln15, a1w - t0w, lw);
             /*15行目*/
-            e.Graphics.DrawString(_name[15], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item1[15], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei1[15], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item2[15], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei2[15], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item3[15], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei3[15], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item4[15], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei4[15], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item5[15], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei5[15], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item6[15], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei6[15], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_item7[15], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln15 + t0x);
-            e.Graphics.DrawString(_hantei7[15], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln15 + t0x);
-            e.Graphics.DrawString(_kijun[15], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln15 + t0x);
-            e.Graphics.DrawString(avMka3, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln15 + t0x);
+            e.Graphics.DrawString(_name[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item1[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei1[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item2[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei2[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item3[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei3[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item4[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei4[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item5[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei5[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item6[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei6[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_item7[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln15 + textTop);
+            e.Graphics.DrawString(_hantei7[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln15 + textTop);
+            e.Graphics.DrawString(_kijun[15], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln15 + textTop);
+            e.Graphics.DrawString(avMka3, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln15 + textTop);
 
             e.Graphics.FillRectangle(new SolidBrush(Color.Gray), ky1, ln16, a1w - t0w, lw);
             /*16行目*/
-            e.Graphics.DrawString(_name[16], new Font(s9, f1), Brushes.Black, (float)ky1 + 1, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item1[16], new Font(s9, f1), Brushes.Black, (float)ky3 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei1[16], new Font(s9, f1), Brushes.Black, (float)ky4 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item2[16], new Font(s9, f1), Brushes.Black, (float)ky5 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei2[16], new Font(s9, f1), Brushes.Black, (float)ky6 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item3[16], new Font(s9, f1), Brushes.Black, (float)ky7 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei3[16], new Font(s9, f1), Brushes.Black, (float)ky8 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item4[16], new Font(s9, f1), Brushes.Black, (float)ky9 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei4[16], new Font(s9, f1), Brushes.Black, (float)ky10 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item5[16], new Font(s9, f1), Brushes.Black, (float)ky11 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei5[16], new Font(s9, f1), Brushes.Black, (float)ky12 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item6[16], new Font(s9, f1), Brushes.Black, (float)ky13 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei6[16], new Font(s9, f1), Brushes.Black, (float)ky14 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_item7[16], new Font(s9, f1), Brushes.Black, (float)ky15 + zat, (float)ln16 + t0x);
-            e.Graphics.DrawString(_hantei7[16], new Font(s9, f1), Brushes.Black, (float)ky16 + 8, (float)ln16 + t0x);
-            e.Graphics.DrawString(_kijun[16], new Font(s9, f1), Brushes.Black, (float)ky17 + 1, (float)ln16 + t0x);
-            e.Graphics.DrawString(avAvp3, new Font(s9, f1), Brushes.Black, (float)ky17 + 102, (float)ln16 + t0x);
+            e.Graphics.DrawString(_name[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky1 + 1, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item1[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky3 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei1[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky4 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item2[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky5 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei2[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky6 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item3[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky7 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei3[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky8 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item4[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky9 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei4[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky10 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item5[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky11 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei5[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky12 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item6[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky13 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei6[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky14 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_item7[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky15 + valInset, (float)ln16 + textTop);
+            e.Graphics.DrawString(_hantei7[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky16 + 8, (float)ln16 + textTop);
+            e.Graphics.DrawString(_kijun[16], new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 1, (float)ln16 + textTop);
+            e.Graphics.DrawString(avAvp3, new Font(fontName, itemFontSize), Brushes.Black, (float)ky17 + 102, (float)ln16 + textTop);
 
             //表の枠線
             e.Graphics.FillRectangle(new SolidBrush(Color.Black), a1x, ln17, a1w, lw);
@@ -1352,7 +1352,7 @@ namespace TelvaVia
             strFormat.Alignment = StringAlignment.Far;
             strFormat.LineAlignment = StringAlignment.Far;
 
-            e.Graphics.DrawString((" " + jichikainame), new Font(s9, f3), Brushes.Black, a1x + a1w - lw - 6, a1y + a1h - lw - 6, strFormat);
+            e.Graphics.DrawString((" " + jichikainame), new Font(fontName, cornerFontSize), Brushes.Black, a1x + a1w - lw - 6, a1y + a1h - lw - 6, strFormat);
 
             #endregion
 
