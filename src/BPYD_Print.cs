@@ -931,18 +931,6 @@ namespace TelvaVia
             int ln15 = a1y + lw + d1x + d2w + d3w * 13;
             int ln16 = a1y + lw + d1x + d2w + d3w * 14;
             int ln17 = a1y + lw + d1x + d2w + d3w * 15;
-            //平均値の表位置
-            int zx1 = a1y + lw + 60;
-            int zx2 = zx1 + 100;
-            int zx3 = zx2 + 60;
-            int zx4 = zx3 + 100;
-            int zx5 = zx4 + 80;
-            int zx6 = zx5 + 100;
-            int zx7 = zx6 - 20;
-            int zx8 = zx6 + 120;
-            int zx9 = zx8 - 20;
-            int zx10 = zx8 + 120;
-            int zx11 = zx10 + 180;
             // Left inset of values inside a value column: sysInset for the first row of each block,
             // valInset for the four rows under it.
             int sysInset = 18;
