@@ -1490,11 +1490,11 @@ namespace TelvaVia
         {
             double av_sys = 0;
             double av_dia = 0;
-            double av_stat = 0;
-            double av_map = 0;
+            double av_pulse = 0;
             double av_pp = 0;
+            double av_map = 0;
 
-            av_sys = 0; av_dia = 0; av_stat = 0; av_map = 0; av_pp = 0;
+            av_sys = 0; av_dia = 0; av_pulse = 0; av_pp = 0; av_map = 0;
 
             int j = 0;
 
@@ -1512,9 +1512,9 @@ namespace TelvaVia
                         for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[0, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[1, m]);
-                        av_stat = av_stat + System.Convert.ToDouble(buf_wk[2, m]);
-                        av_map = av_map + System.Convert.ToDouble(buf_wk[3, m]);
-                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[4, m]);
+                        av_pulse = av_pulse + System.Convert.ToDouble(buf_wk[2, m]);
+                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[3, m]);
+                        av_map = av_map + System.Convert.ToDouble(buf_wk[4, m]);
                         j++;
                     }
                     catch
@@ -1532,9 +1532,9 @@ namespace TelvaVia
                 // (回/分); the others carry mmHg.
                 avBpu1 = (av_sys / j).ToString("##0.0") + " mmHg";
                 avBpd1 = (av_dia / j).ToString("##0.0") + " mmHg";
-                avMyk1 = (av_stat / j).ToString("##0.0") + " 回/分";
-                avMka1 = (av_map / j).ToString("##0.0") + " mmHg";
-                avAvp1 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avMyk1 = (av_pulse / j).ToString("##0.0") + " 回/分";
+                avMka1 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avAvp1 = (av_map / j).ToString("##0.0") + " mmHg";
             }
             else
             {
@@ -1546,7 +1546,7 @@ namespace TelvaVia
             }
 
 
-            av_sys = 0; av_dia = 0; av_stat = 0; av_map = 0; av_pp = 0;
+            av_sys = 0; av_dia = 0; av_pulse = 0; av_pp = 0; av_map = 0;
 
             j = 0;
 
@@ -1560,9 +1560,9 @@ namespace TelvaVia
                         for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[6 + k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[6, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[7, m]);
-                        av_stat = av_stat + System.Convert.ToDouble(buf_wk[8, m]);
-                        av_map = av_map + System.Convert.ToDouble(buf_wk[9, m]);
-                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[10, m]);
+                        av_pulse = av_pulse + System.Convert.ToDouble(buf_wk[8, m]);
+                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[9, m]);
+                        av_map = av_map + System.Convert.ToDouble(buf_wk[10, m]);
                         j++;
                     }
                     catch
@@ -1575,9 +1575,9 @@ namespace TelvaVia
             {
                 avBpu2 = (av_sys / j).ToString("##0.0") + " mmHg";
                 avBpd2 = (av_dia / j).ToString("##0.0") + " mmHg";
-                avMyk2 = (av_stat / j).ToString("##0.0") + " 回/分";
-                avMka2 = (av_map / j).ToString("##0.0") + " mmHg";
-                avAvp2 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avMyk2 = (av_pulse / j).ToString("##0.0") + " 回/分";
+                avMka2 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avAvp2 = (av_map / j).ToString("##0.0") + " mmHg";
             }
             else
             {
@@ -1589,7 +1589,7 @@ namespace TelvaVia
             }
 
 
-            av_sys = 0; av_dia = 0; av_stat = 0; av_map = 0; av_pp = 0;
+            av_sys = 0; av_dia = 0; av_pulse = 0; av_pp = 0; av_map = 0;
 
             j = 0;
 
@@ -1603,9 +1603,9 @@ namespace TelvaVia
                         for (int k = 0; k < 5; k++) { System.Convert.ToDouble(buf_wk[12 + k, m]); }
                         av_sys = av_sys + System.Convert.ToDouble(buf_wk[12, m]);
                         av_dia = av_dia + System.Convert.ToDouble(buf_wk[13, m]);
-                        av_stat = av_stat + System.Convert.ToDouble(buf_wk[14, m]);
-                        av_map = av_map + System.Convert.ToDouble(buf_wk[15, m]);
-                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[16, m]);
+                        av_pulse = av_pulse + System.Convert.ToDouble(buf_wk[14, m]);
+                        av_pp = av_pp + System.Convert.ToDouble(buf_wk[15, m]);
+                        av_map = av_map + System.Convert.ToDouble(buf_wk[16, m]);
                         j++;
                     }
                     catch
@@ -1618,9 +1618,9 @@ namespace TelvaVia
             {
                 avBpu3 = (av_sys / j).ToString("##0.0") + " mmHg";
                 avBpd3 = (av_dia / j).ToString("##0.0") + " mmHg";
-                avMyk3 = (av_stat / j).ToString("##0.0") + " 回/分";
-                avMka3 = (av_map / j).ToString("##0.0") + " mmHg";
-                avAvp3 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avMyk3 = (av_pulse / j).ToString("##0.0") + " 回/分";
+                avMka3 = (av_pp / j).ToString("##0.0") + " mmHg";
+                avAvp3 = (av_map / j).ToString("##0.0") + " mmHg";
             }
             else
             {
