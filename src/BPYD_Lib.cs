@@ -15,8 +15,7 @@ namespace TelvaVia
             
             if (date1 != "ITEM" && date1 != "KIJUN")
             {   //通常処理
-                String ymd = date1;
-                DateTime d1 = DateTime.Parse(ymd);
+                DateTime d1 = DateTime.Parse(date1);
                 DateTime d2 = new DateTime(1899, 12, 30);
 
                 // Whole days since 1899-12-30, the serial form the dates in blddt column 0 are
@@ -50,11 +49,11 @@ namespace TelvaVia
                         String jikan = BPYD_Main.blddt[idx, 1];
                         // Slot offsets are 0, 6 and 12; each slot holds five values at offsets 0
                         // to 4, leaving 5, 11 and 17 unused.
-                        String pp1 = fnc_asahiruyoru(jikan);
+                        String jikantai = fnc_asahiruyoru(jikan);
                         Int32 y1 = 0;
-                        if (pp1 == "朝") y1 = 0;
-                        if (pp1 == "昼") y1 = 1 * asahiruyoru;
-                        if (pp1 == "夜") y1 = 2 * asahiruyoru;
+                        if (jikantai == "朝") y1 = 0;
+                        if (jikantai == "昼") y1 = 1 * asahiruyoru;
+                        if (jikantai == "夜") y1 = 2 * asahiruyoru;
                         // A value that fails to convert, or a null cell, is left blank; bp2 set to
                         // 0 also suppresses the derived values below.
                         try {wk = Double.Parse(BPYD_Main.blddt[idx, 3]); bp2 = wk; }
