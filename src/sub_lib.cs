@@ -109,9 +109,9 @@ namespace TelvaVia
                     // k runs from the line count down to 1 as j moves from the top, so k == recno
                     // picks a line by its distance from the end. For a 5-line file and recno 2, k
                     // hits 2 at j 3, the fourth line.
-                    long k = (long)i - 1;
+                    long k = i - 1;
 
-                    for (long j = 0L; j < (long)i - 1; j++)
+                    for (long j = 0L; j < i - 1; j++)
                     {
                         // 指定レコード以外
                         if (k != recno)
@@ -199,18 +199,14 @@ namespace TelvaVia
                     Encoding enc = Encoding.GetEncoding("Shift_JIS");
                     System.IO.StreamWriter w = new System.IO.StreamWriter(fp, false, enc);
 
-                    long k = (long)i - 1;
-
                     // Stops at i - 1 so the stored end-of-file null is not written back as a line.
-                    for (long j = 0L; j < (long)i - 1; j++)
+                    for (long j = 0L; j < i - 1; j++)
                     {
                         // 指定レコード以外
                         if (j != recno)
                         {
                             w.WriteLine(dt[j]);
                         }
-
-                        k--;
                     }
 
                     w.Close();
@@ -273,9 +269,9 @@ namespace TelvaVia
                     Encoding enc = Encoding.GetEncoding("Shift_JIS");
                     System.IO.StreamWriter w = new System.IO.StreamWriter(fp, false, enc);
 
-                    long k = (long)i - 1;
+                    long k = i - 1;
 
-                    for (long j = 0L; j < (long)i - 1; j++)
+                    for (long j = 0L; j < i - 1; j++)
                     {
                         // 指定レコード以外
                         if (k != recno)
