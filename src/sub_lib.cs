@@ -374,8 +374,7 @@ namespace TelvaVia
                             {
                                 // The whole line is rebuilt from key and data, so any other text
                                 // on the old line is dropped.
-                                t = key + "=" + data;
-                                w.WriteLine(t);
+                                w.WriteLine(key + "=" + data);
                             }
                         }
 
@@ -465,8 +464,7 @@ namespace TelvaVia
                             }
                             else
                             {
-                                t = key + "," + data;
-                                w.WriteLine(t);
+                                w.WriteLine(key + "," + data);
                             }
                         }
 
@@ -638,9 +636,7 @@ namespace TelvaVia
                 catch
                 {
                     // A file that cannot be opened is started with target as its only row.
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -810,9 +806,7 @@ namespace TelvaVia
                 }
                 catch
                 {
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -999,9 +993,7 @@ namespace TelvaVia
                 }
                 catch
                 {
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -1178,9 +1170,7 @@ namespace TelvaVia
                 }
                 catch
                 {
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -1448,9 +1438,7 @@ namespace TelvaVia
                 }
                 catch
                 {
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -1726,9 +1714,7 @@ namespace TelvaVia
                 }
                 catch
                 {
-                    int i2 = 0;
-                    i2 = sub_fput2(fp, target);
-                    if (i2 != 0)
+                    if (sub_fput2(fp, target) != 0)
                     {
                         ret = 4;
                     }
@@ -3386,9 +3372,7 @@ namespace TelvaVia
             string data_swap = "";              // 入れ替え用一時文字列エリア
             try
             {
-                int key_z = compare_recno;
-
-                aryd = dt[key_z].Split(new Char[] { ',' });		// CSVで判定用
+                aryd = dt[compare_recno].Split(new Char[] { ',' });		// CSVで判定用
                 nkey = System.Convert.ToInt32(aryd[keyno]);
             }
             catch
@@ -3404,9 +3388,7 @@ namespace TelvaVia
                 //  比較基準の値を取得する
                 try
                 {
-                    int key_z = compare_recno;
-
-                    aryd = dt[key_z].Split(new Char[] { ',' });		// CSVで判定用
+                    aryd = dt[compare_recno].Split(new Char[] { ',' });		// CSVで判定用
                     nkey = System.Convert.ToInt32(aryd[keyno]);
                     t = aryd[keyno + 1];
                 }
