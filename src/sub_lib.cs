@@ -1143,7 +1143,7 @@ namespace TelvaVia
             string adt_hi ="";
             string adt_name="";
             int adt_no=999;
-            string sake="";
+            string pending="";
 
             // カウントの大きい順にするための比較用初回カウント値
             try
@@ -1259,7 +1259,7 @@ namespace TelvaVia
 
                     // レコード入替え
 
-                    sake = target;
+                    pending = target;
                     for (int m = ncnt - 1; m >= 0; m--)
                     {
                         //  引数設定位置に来たら計数減に入れ替える
@@ -1272,13 +1272,13 @@ namespace TelvaVia
                                 {
                                     nt[m] = dt[m];
                                     //  入れ替え先にデータをセット
-                                    sake = target;
+                                    pending = target;
                                 }
                                 else
                                 {
                                     //  比較対象番号のレコード値が空欄の時は、処理をスルーする
                                     nt[m] = "";
-                                    sake = target;
+                                    pending = target;
                                 }
                             }
                             else
@@ -1286,7 +1286,7 @@ namespace TelvaVia
                                 // 入れ替え元の方が下だった時は、入れ替え先へ上のレコード内容をセットし、
                                 //　引数データを先にセットされた上のレコードへセットする
                                 nt[m] = target;
-                                sake = dt[m];
+                                pending = dt[m];
                             }
                         }
 
@@ -1305,13 +1305,13 @@ namespace TelvaVia
                                 {
                                     if (dt[m] != "" && dt[m] != null)
                                     {
-                                        nt[m] = sake;
+                                        nt[m] = pending;
                                     }
                                     else
                                     {
                                         nt[m] = "";
                                     }
-                                    sake = dt[m];
+                                    pending = dt[m];
                                 }
                                 else
                                 {
@@ -1344,8 +1344,8 @@ namespace TelvaVia
                         if (adt_no < no_recno && no_recno > m && adt_no <= m)
                         {
                             // レコード更新時は、一つ下のレコードの場所に上を上書きするので、値の入れ替えを行う
-                            nt[m] = sake;
-                            sake = dt[m];
+                            nt[m] = pending;
+                            pending = dt[m];
                         }
                         else if (no_recno > m)
                         {
@@ -1412,7 +1412,7 @@ namespace TelvaVia
             string adt_hi = "";
             string adt_name = "";
             int adt_no = 999;
-            string sake = "";
+            string pending = "";
 
             // カウントの大きい順にするための比較用初回カウント値
             try
@@ -1526,7 +1526,7 @@ namespace TelvaVia
 
                     // レコード入替え
 
-                    sake = target;
+                    pending = target;
                     for (int m = ncnt - 1; m >= 0; m--)
                     {
                         //  引数設定位置に来たら計数減に入れ替える
@@ -1539,13 +1539,13 @@ namespace TelvaVia
                                 {
                                     nt[m] = dt[m];
                                     //  入れ替え先にデータをセット
-                                    sake = target;
+                                    pending = target;
                                 }
                                 else
                                 {
                                     //  比較対象番号のレコード値が空欄の時は、処理をスルーする
                                     nt[m] = "";
-                                    sake = target;
+                                    pending = target;
                                 }
                             }
                             else
@@ -1553,7 +1553,7 @@ namespace TelvaVia
                                 // 入れ替え元の方が下だった時は、入れ替え先へ上のレコード内容をセットし、
                                 //　引数データを先にセットされた上のレコードへセットする
                                 nt[m] = target;
-                                sake = dt[m];
+                                pending = dt[m];
                             }
                         }
 
@@ -1570,8 +1570,8 @@ namespace TelvaVia
                             {
                                 if (adt_no <= m && no_recno > m)
                                 {
-                                    nt[m] = sake;
-                                    sake = dt[m];
+                                    nt[m] = pending;
+                                    pending = dt[m];
                                 }
                                 else
                                 {
@@ -1602,8 +1602,8 @@ namespace TelvaVia
                         if (adt_no < no_recno && no_recno > m && adt_no <= m)
                         {
                             // レコード更新時は、一つ下のレコードの場所に上を上書きするので、値の入れ替えを行う
-                            nt[m] = sake;
-                            sake = dt[m];
+                            nt[m] = pending;
+                            pending = dt[m];
                         }
                         else if (no_recno > m)
                         {
@@ -1674,7 +1674,7 @@ namespace TelvaVia
             string adt_hi = "";
             string adt_name = "";
             int adt_no = 999;
-            string sake = "";
+            string pending = "";
 
             // カウントの大きい順にするための比較用初回カウント値
             try
@@ -1809,7 +1809,7 @@ namespace TelvaVia
 
                     // レコード入替え
 
-                    sake = target;
+                    pending = target;
                     for (int m = ncnt - 1; m >= 0; m--)
                     {
                         //  引数設定位置に来たら計数減に入れ替える
@@ -1822,13 +1822,13 @@ namespace TelvaVia
                                 {
                                     nt[m] = dt[m];
                                     //  入れ替え先にデータをセット
-                                    sake = target;
+                                    pending = target;
                                 }
                                 else
                                 {
                                     //  比較対象番号のレコード値が空欄の時は、処理をスルーする
                                     nt[m] = "";
-                                    sake = target;
+                                    pending = target;
                                 }
                             }
                             else
@@ -1836,7 +1836,7 @@ namespace TelvaVia
                                 // 入れ替え元の方が下だった時は、入れ替え先へ上のレコード内容をセットし、
                                 //　引数データを先にセットされた上のレコードへセットする
                                 nt[m] = target;
-                                sake = dt[m];
+                                pending = dt[m];
                             }
                         }
 
@@ -1853,8 +1853,8 @@ namespace TelvaVia
                             {
                                 if (adt_no <= m && no_recno > m)
                                 {
-                                    nt[m] = sake;
-                                    sake = dt[m];
+                                    nt[m] = pending;
+                                    pending = dt[m];
                                 }
                                 else
                                 {
@@ -1885,8 +1885,8 @@ namespace TelvaVia
                         if (adt_no < no_recno && no_recno > m && adt_no <= m)
                         {
                             // レコード更新時は、一つ下のレコードの場所に上を上書きするので、値の入れ替えを行う
-                            nt[m] = sake;
-                            sake = dt[m];
+                            nt[m] = pending;
+                            pending = dt[m];
                         }
                         else if (no_recno > m)
                         {
