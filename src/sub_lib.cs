@@ -947,11 +947,11 @@ namespace TelvaVia
             int dt_cnt = -1;
             string[] dt_ex;
             int hi, no;
-            string name = "0";
-            int target_hi = -1;
+            string hhmm = "0";
+            int target_key = -1;
             int dt_hi = -1;
             int dt_no = -1;
-            int dt_name = -1;
+            int dt_key = -1;
             int no_recno = -1;
             int ad = 0;
 
@@ -964,11 +964,11 @@ namespace TelvaVia
                 if (target_cnt >= hyoujun1 && target_cnt <= hyoujun2 && target_cnt != 0)
                 {
                     hi = System.Convert.ToInt32(dt_ex[0]);
-                    name = dt_ex[1].Replace(":", "");
-                    no = System.Convert.ToInt32(name);
+                    hhmm = dt_ex[1].Replace(":", "");
+                    no = System.Convert.ToInt32(hhmm);
                     // Rows are ordered by this combined key, not by the count. With fields 12 and
                     // "08:30", the key is 12 * 10000 + 830 = 120830.
-                    target_hi = (hi * 10000) + no;
+                    target_key = (hi * 10000) + no;
                 }
                 else
                 {
@@ -1025,18 +1025,18 @@ namespace TelvaVia
                             {
                                 dt_cnt = System.Convert.ToInt32(dt_ad[2 + target_no]);
                                 dt_hi = System.Convert.ToInt32(dt_ad[0]);
-                                name = dt_ad[1].Replace(":", "");
-                                dt_no = System.Convert.ToInt32(name);
+                                hhmm = dt_ad[1].Replace(":", "");
+                                dt_no = System.Convert.ToInt32(hhmm);
 
-                                dt_name = (dt_hi * 10000) + dt_no;
+                                dt_key = (dt_hi * 10000) + dt_no;
                                 // 比較対象より大きい時
-                                if (dt_name < target_hi || dt_cnt == 0)
+                                if (dt_key < target_key || dt_cnt == 0)
                                 {
                                     no_recno = l;
                                     break;
                                 }
                                 // 同順位　〇〇〇　（遅い順・同位扱い）
-                                if (dt_name == target_hi)
+                                if (dt_key == target_key)
                                 {
                                     no_recno = l;
                                     ad = 1;
@@ -1141,7 +1141,7 @@ namespace TelvaVia
             int ad = 0;
 
             string adt_hi ="";
-            string adt_name="";
+            string adt_hhmm="";
             int adt_no=999;
             string pending="";
 
@@ -1158,7 +1158,7 @@ namespace TelvaVia
             }
             // Fields 0 and 1 identify the entry when looking for an existing row for it.
             adt_hi = dt_ex[0];
-            adt_name = dt_ex[1];
+            adt_hhmm = dt_ex[1];
 
             // 保存用ファイル読込
             try
@@ -1200,7 +1200,7 @@ namespace TelvaVia
                             dt_ad = dt[k].Split(new Char[] { ',' });
                             if (dt_ad.Length == 6)
                             {
-                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_name)
+                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_hhmm)
                                 {
                                     adt_no = k;
                                     ad = 1;
@@ -1410,7 +1410,7 @@ namespace TelvaVia
             int ad = 0;
 
             string adt_hi = "";
-            string adt_name = "";
+            string adt_hhmm = "";
             int adt_no = 999;
             string pending = "";
 
@@ -1426,7 +1426,7 @@ namespace TelvaVia
                 goto err;
             }
             adt_hi = dt_ex[0];
-            adt_name = dt_ex[1];
+            adt_hhmm = dt_ex[1];
 
             // 保存用ファイル読込
             try
@@ -1468,7 +1468,7 @@ namespace TelvaVia
                             dt_ad = dt[k].Split(new Char[] { ',' });
                             if (dt_ad.Length == 6)
                             {
-                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_name)
+                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_hhmm)
                                 {
                                     adt_no = k;
                                     ad = 1;
@@ -1663,16 +1663,16 @@ namespace TelvaVia
             double dt_cnt = -1;
             string[] dt_ex;
             int hi, no;
-            string name = "0";
-            int target_hi = -1;
+            string hhmm = "0";
+            int target_key = -1;
             int dt_hi = -1;
             int dt_no = -1;
-            int dt_name = -1;
+            int dt_key = -1;
             int no_recno = -1;
             int ad = 0;
 
             string adt_hi = "";
-            string adt_name = "";
+            string adt_hhmm = "";
             int adt_no = 999;
             string pending = "";
 
@@ -1684,10 +1684,10 @@ namespace TelvaVia
                 if (target_cnt >= hyoujun1 && target_cnt <= hyoujun2 && target_cnt != 0)
                 {
                     hi = System.Convert.ToInt32(dt_ex[0]);
-                    name = dt_ex[1].Replace(":", "");
-                    no = System.Convert.ToInt32(name);
+                    hhmm = dt_ex[1].Replace(":", "");
+                    no = System.Convert.ToInt32(hhmm);
                     // Same combined key as sub_fup_normal1. Fields 12 and "08:30" give 120830.
-                    target_hi = (hi * 10000) + no;
+                    target_key = (hi * 10000) + no;
                 }
                 else
                 {
@@ -1702,7 +1702,7 @@ namespace TelvaVia
                 goto err;
             }
             adt_hi = dt_ex[0];
-            adt_name = dt_ex[1];
+            adt_hhmm = dt_ex[1];
 
             // 保存用ファイル読込
             try
@@ -1744,7 +1744,7 @@ namespace TelvaVia
                             dt_ad = dt[k].Split(new Char[] { ',' });
                             if (dt_ad.Length == 6)
                             {
-                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_name)
+                                if (dt_ad[0] == adt_hi && dt_ad[1] == adt_hhmm)
                                 {
                                     adt_no = k;
                                     ad = 1;
@@ -1771,18 +1771,18 @@ namespace TelvaVia
                             {
                                 dt_cnt = System.Convert.ToDouble(dt_ad[2 + target_no]);
                                 dt_hi = System.Convert.ToInt32(dt_ad[0]);
-                                name = dt_ad[1].Replace(":", "");
-                                dt_no = System.Convert.ToInt32(name);
+                                hhmm = dt_ad[1].Replace(":", "");
+                                dt_no = System.Convert.ToInt32(hhmm);
 
-                                dt_name = (dt_hi * 10000) + dt_no;
+                                dt_key = (dt_hi * 10000) + dt_no;
                                 // 比較対象より大きい or 比較対象の数値が空欄(0)
-                                if (dt_name < target_hi || dt_cnt == 0)
+                                if (dt_key < target_key || dt_cnt == 0)
                                 {
                                     no_recno = l;
                                     break;
                                 }
                                 // 同順位　〇〇〇　（遅い順・同位扱い）
-                                if (dt_name == target_hi)
+                                if (dt_key == target_key)
                                 {
                                     no_recno = l;
                                     ad = 1;
