@@ -2288,7 +2288,7 @@ namespace TelvaVia
             string[] sdt;
 
             string sarec = "";
-            double s1 = 0, s2 = 0, s3 = 0, s4 = 0;
+            double upper = 0, lower = 0, pulse_pressure = 0, mean_pressure = 0;
 
 
 
@@ -2319,41 +2319,41 @@ namespace TelvaVia
                                     
                                     try
                                     {
-                                        s1 = System.Convert.ToDouble(sdt[3]);
+                                        upper = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
-                                        s1 = 0;
+                                        upper = 0;
                                     }
                                     
                                     try
                                     {
-                                        s2 = System.Convert.ToDouble(sdt[4]);
+                                        lower = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
-                                        s2 = 0;
+                                        lower = 0;
                                     }
                                     // A missing or zero value in either column sets both results
                                     // to 0. For 12.5 and 9.5, diff is 3.0 and value is 10.5.
-                                    if (s1 != 0 && s2 != 0)
+                                    if (upper != 0 && lower != 0)
                                     {
-                                        s3 = s1 - s2;
-                                        s4 = (s3 / 3) + s2;
+                                        pulse_pressure = upper - lower;
+                                        mean_pressure = (pulse_pressure / 3) + lower;
                                     }
                                     else
                                     {
-                                        s3 = 0;
-                                        s4 = 0;
+                                        pulse_pressure = 0;
+                                        mean_pressure = 0;
                                     }
 
                                     // Scaling by 100 keeps two decimals in an integer key. A diff
                                     // of 3.0 becomes 300, and the string key "00300col1col2".
-                                    intkey[rec] = System.Convert.ToInt32(s3 * 100);
+                                    intkey[rec] = System.Convert.ToInt32(pulse_pressure * 100);
                                     strkey[rec] = intkey[rec].ToString("00000") + sdt[0] + sdt[1];
 
                                     // "###.0#" prints 3 as "3.0" and 0 as ".0".
-                                    sarec = sarec + s3.ToString("###.0#") + "," + s4.ToString("###.0#") + ",";
+                                    sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
                                 }
                                 else if (clm == 106)
                                 {
@@ -2361,36 +2361,36 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s1 = System.Convert.ToDouble(sdt[3]);
+                                        upper = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
-                                        s1 = 0;
+                                        upper = 0;
                                     }
 
                                     try
                                     {
-                                        s2 = System.Convert.ToDouble(sdt[4]);
+                                        lower = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
-                                        s2 = 0;
+                                        lower = 0;
                                     }
-                                    if (s1 != 0 && s2 != 0)
+                                    if (upper != 0 && lower != 0)
                                     {
-                                        s3 = s1 - s2;
-                                        s4 = (s3 / 3) + s2;
+                                        pulse_pressure = upper - lower;
+                                        mean_pressure = (pulse_pressure / 3) + lower;
                                     }
                                     else
                                     {
-                                        s3 = 0;
-                                        s4 = 0;
+                                        pulse_pressure = 0;
+                                        mean_pressure = 0;
                                     }
 
-                                    intkey[rec] = System.Convert.ToInt32(s4 * 100);
+                                    intkey[rec] = System.Convert.ToInt32(mean_pressure * 100);
                                     strkey[rec] = intkey[rec].ToString("00000") + sdt[0] + sdt[1];
 
-                                    sarec = sarec + s3.ToString("###.0#") + "," + s4.ToString("###.0#") + ",";
+                                    sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
                                 }
                                 else
                                 {
@@ -2910,7 +2910,7 @@ namespace TelvaVia
             string[] sdt;
 
             string sarec = "";
-            double s1 = 0, s2 = 0, s3 = 0, s4 = 0;
+            double upper = 0, lower = 0, pulse_pressure = 0, mean_pressure = 0;
 
             int rcnt = 1;
 
@@ -2944,40 +2944,40 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s1 = System.Convert.ToDouble(sdt[3]);
+                                        upper = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
-                                        s1 = 0;
+                                        upper = 0;
                                     }
 
                                     try
                                     {
-                                        s2 = System.Convert.ToDouble(sdt[4]);
+                                        lower = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
-                                        s2 = 0;
+                                        lower = 0;
                                     }
-                                    if (s1 != 0 && s2 != 0)
+                                    if (upper != 0 && lower != 0)
                                     {
-                                        s3 = s1 - s2;
-                                        s4 = (s3 / 3) + s2;
+                                        pulse_pressure = upper - lower;
+                                        mean_pressure = (pulse_pressure / 3) + lower;
                                     }
                                     else
                                     {
-                                        s3 = 0;
-                                        s4 = 0;
+                                        pulse_pressure = 0;
+                                        mean_pressure = 0;
                                     }
 
-                                    intkey[rec] = System.Convert.ToInt32(s3 * 100);
+                                    intkey[rec] = System.Convert.ToInt32(pulse_pressure * 100);
                                     // Bounds are scaled like the key, so a min of 1.5 is compared
                                     // as 150.
                                     strno = fnc_hanichk2(intkey[rec], mark1, min*100, mark2, max*100);
                                     if (strno == 0)
                                     {
                                         strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
-                                        sarec = sarec + s3.ToString("###.0#") + "," + s4.ToString("###.0#") + ",";
+                                        sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
                                     }
                                 }
                                 else if (clm == 106)
@@ -2986,38 +2986,38 @@ namespace TelvaVia
 
                                     try
                                     {
-                                        s1 = System.Convert.ToDouble(sdt[3]);
+                                        upper = System.Convert.ToDouble(sdt[3]);
                                     }
                                     catch
                                     {
-                                        s1 = 0;
+                                        upper = 0;
                                     }
 
                                     try
                                     {
-                                        s2 = System.Convert.ToDouble(sdt[4]);
+                                        lower = System.Convert.ToDouble(sdt[4]);
                                     }
                                     catch
                                     {
-                                        s2 = 0;
+                                        lower = 0;
                                     }
-                                    if (s1 != 0 && s2 != 0)
+                                    if (upper != 0 && lower != 0)
                                     {
-                                        s3 = s1 - s2;
-                                        s4 = (s3 / 3) + s2;
+                                        pulse_pressure = upper - lower;
+                                        mean_pressure = (pulse_pressure / 3) + lower;
                                     }
                                     else
                                     {
-                                        s3 = 0;
-                                        s4 = 0;
+                                        pulse_pressure = 0;
+                                        mean_pressure = 0;
                                     }
 
-                                    intkey[rec] = System.Convert.ToInt32(s4 * 100);
+                                    intkey[rec] = System.Convert.ToInt32(mean_pressure * 100);
                                     strno = fnc_hanichk2(intkey[rec], mark1, min * 100, mark2, max * 100);
                                     if (strno == 0)
                                     {
                                         strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
-                                        sarec = sarec + s3.ToString("###.0#") + "," + s4.ToString("###.0#") + ",";
+                                        sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
                                     }
                                     
                                 }
