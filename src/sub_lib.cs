@@ -2544,7 +2544,7 @@ namespace TelvaVia
 
             string strdt = "";
             string[] sdt;
-            int indt = 0;
+            int out_of_range = 0;
 
             int rcnt = 1;
 
@@ -2558,7 +2558,7 @@ namespace TelvaVia
                 do
                 {
                     // Reset per line, so a filtered-out row does not affect the next one.
-                    indt = 0;
+                    out_of_range = 0;
                     strdt = sr.ReadLine();
 
 
@@ -2600,8 +2600,8 @@ namespace TelvaVia
                                                 // 0 means inside the range. Inside it the string key
                                                 // puts the names before the count, so a keytype 1
                                                 // sort orders by name.
-                                                indt = fnc_hanichk(intkey[rec], mark1, min * 10, mark2, max * 10);
-                                                if (indt == 0)
+                                                out_of_range = fnc_hanichk(intkey[rec], mark1, min * 10, mark2, max * 10);
+                                                if (out_of_range == 0)
                                                 {
                                                     strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
                                                 }
@@ -2629,8 +2629,8 @@ namespace TelvaVia
                                 {
                                 }
 
-                                //  indt変数が0の時のみレコードをセット（0以外は標準偏差の範囲外データ）
-                                if (indt == 0)
+                                //  out_of_range変数が0の時のみレコードをセット（0以外は標準偏差の範囲外データ）
+                                if (out_of_range == 0)
                                 {
                                     // The row still takes a slot (rec grows) but stays null, so
                                     // the writer skips it.
@@ -2915,7 +2915,7 @@ namespace TelvaVia
             int rcnt = 1;
 
 
-            int strno = 0;
+            int out_of_range = 0;
 
             // 書込表示数
             int writesu = 10;
@@ -2926,7 +2926,7 @@ namespace TelvaVia
 
                 do
                 {
-                    strno = 0;
+                    out_of_range = 0;
                     strdt = sr.ReadLine();
 
                     if (rcnt >= startrec)
@@ -2973,8 +2973,8 @@ namespace TelvaVia
                                     intkey[rec] = System.Convert.ToInt32(pulse_pressure * 100);
                                     // Bounds are scaled like the key, so a min of 1.5 is compared
                                     // as 150.
-                                    strno = fnc_hanichk2(intkey[rec], mark1, min*100, mark2, max*100);
-                                    if (strno == 0)
+                                    out_of_range = fnc_hanichk2(intkey[rec], mark1, min*100, mark2, max*100);
+                                    if (out_of_range == 0)
                                     {
                                         strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
                                         sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
@@ -3013,8 +3013,8 @@ namespace TelvaVia
                                     }
 
                                     intkey[rec] = System.Convert.ToInt32(mean_pressure * 100);
-                                    strno = fnc_hanichk2(intkey[rec], mark1, min * 100, mark2, max * 100);
-                                    if (strno == 0)
+                                    out_of_range = fnc_hanichk2(intkey[rec], mark1, min * 100, mark2, max * 100);
+                                    if (out_of_range == 0)
                                     {
                                         strkey[rec] = sdt[0] + sdt[1] + intkey[rec].ToString("d4");
                                         sarec = sarec + pulse_pressure.ToString("###.0#") + "," + mean_pressure.ToString("###.0#") + ",";
@@ -3023,12 +3023,12 @@ namespace TelvaVia
                                 }
                                 else
                                 {
-                                    // strno stays 0 and the row is kept.
+                                    // out_of_range stays 0 and the row is kept.
                                     intkey[rec] = System.Convert.ToInt32(sdt[clm - 1]);
                                     strkey[rec] = intkey[rec].ToString("d4") + sdt[0] + sdt[1];
                                 }
 
-                                if (strno == 0)
+                                if (out_of_range == 0)
                                 {
                                     allrec[rec] = sarec;
                                 }
