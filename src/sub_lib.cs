@@ -3321,7 +3321,7 @@ namespace TelvaVia
             string t = "";
 
             int nkey;
-            int nkey_max;
+            int nkey_m;
 
             string[] aryd;
 
@@ -3406,12 +3406,12 @@ namespace TelvaVia
                     try
                     {
                         aryd = dt[m].Split(new Char[] { ',' });		// CSVで判定用
-                        nkey_max = System.Convert.ToInt32(aryd[keyno]);
+                        nkey_m = System.Convert.ToInt32(aryd[keyno]);
                         
-                        if (nkey > nkey_max || (nkey == nkey_max && string.CompareOrdinal(t, aryd[keyno + 1]) > 0))
+                        if (nkey > nkey_m || (nkey == nkey_m && string.CompareOrdinal(t, aryd[keyno + 1]) > 0))
                         {
                             compare_recno = m;
-                            nkey = nkey_max;
+                            nkey = nkey_m;
                             t = aryd[keyno + 1];
                         }
                     }
