@@ -3277,7 +3277,6 @@ namespace TelvaVia
                 {
                     //指定したパスに存在するとき
 
-                    FileInfo fi = new FileInfo(fp);
                     Encoding enc = Encoding.GetEncoding("Shift_JIS");
                     System.IO.StreamWriter w = new System.IO.StreamWriter(fp, true, enc);
                     w.WriteLine(data);
