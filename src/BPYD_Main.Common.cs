@@ -7,6 +7,8 @@ using System.Data.Odbc;
 
 namespace TelvaVia
 {
+    // The build takes this file before BPYD_Main.cs (by name), so cdatamax is set before the
+    // arrays there are sized with it.
     public partial class BPYD_Main : System.Windows.Forms.Form
     {
         public static int GamenPrintYesNo = 0;
