@@ -54,7 +54,7 @@ namespace TelvaVia
             DirectoryInfo t_dir = Directory.GetParent(BPYD_Main.user_fp);
             // Record files sit in the same folder as the user file and are named by user name plus
             // a type suffix. For example, if the user file's parent folder is C:\data and
-            // p_username is "abc", line 47 gives C:\data\abc_BPC1.txt.
+            // p_username is "abc", the lines below give C:\data\abc_BPC1.txt.
             string fp = t_dir + @"\" + BPYD_Main.p_username;
             //--------------------------------------------------------
             string fpwk;

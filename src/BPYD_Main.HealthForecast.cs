@@ -15,7 +15,7 @@ namespace TelvaVia
                 int serial;
 
                 // Column 0 of bpyd_dt holds day serials counted from 1899/12/30, so serial 2
-                // becomes 1900/01/01 once it is added with AddDays on line 58.
+                // becomes 1900/01/01 once it is added with AddDays below.
                 DateTime d0 = new DateTime(1899, 12, 30, 0, 0, 0); //1899/12/30 0:0:0 開始日
 
                 int prevSerial = 0;
@@ -507,14 +507,14 @@ namespace TelvaVia
                 fc_message = "";
 
                 // Each call returns a level score and also appends advice and raises abnormal_cnt.
-                // So fc_message must be cleared first, and abnormal_cnt was reset on line 376.
+                // So fc_message must be cleared first, and abnormal_cnt was reset near the top of this method.
                 t1 = fnc_calculate(1, kijun_bpu, hyoujun_BPC1, fc_bpu_b0_d, fc_bpu_b1_d, fc_bpu_b2_d);
                 t2 = fnc_calculate(2, kijun_bpd, hyoujun_BPE1, fc_bpd_b0_d, fc_bpd_b1_d, fc_bpd_b2_d);
                 t3 = fnc_calculate(3, fc_MYKu_d, fc_MYKd_d, fc_myk_b0_d, fc_myk_b1_d, fc_myk_b2_d);
                 t4 = fnc_calculate(4, fc_MKAu_d, fc_MKAd_d, fc_mka_b0_d, fc_mka_b1_d, fc_mka_b2_d);
                 t5 = fnc_calculate(5, fc_AVBu_d, fc_AVBd_d, fc_avb_b0_d, fc_avb_b1_d, fc_avb_b2_d);
 
-                // This sum is replaced on line 474. Only t1 to t5 themselves are shown on screen.
+                // This sum is replaced a few lines below. Only t1 to t5 themselves are shown on screen.
                 t0 = t1 + t2 + t3 + t4 + t5;
 
                 // The penalty is excess × fc_K1_d × weight. For example, t1 = 20, an excess of 10
